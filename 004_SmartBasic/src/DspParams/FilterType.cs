@@ -1,0 +1,12 @@
+namespace Smart.Basic.DspParams
+{
+    public enum FilterType
+    {
+        /// <summary>
+        /// Numbers are explicit, so keep them as they are.
+        /// </summary>
+        Butterworth = 0,
+        Bessel = 1,
+        Linkwitz_Riley = 2
+    }
+}
