@@ -1,5 +1,5 @@
 using ZenriLor;
-using ZenriLor.Protocal;
+using static ZenriLor.Protocal;
 using PanelApp.Configuration;
 using PanelApp.UserControls;
 using PanelApp.Service;

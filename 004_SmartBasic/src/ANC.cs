@@ -1,12 +1,11 @@
 using System;
 using ZenriLor;
-using ZenriLor.Protocal;
-using ZenriLor.Topo_S;
-using ZenriLor.SubDevice;
-using ZenriLor.SignalProc;
+using static ZenriLor.Protocal;
+using static ZenriLor.Topo_S;
+using static ZenriLor.SubDevice;
 using Smart.Basic.Configuration;
 using System.Xml.Serialization;
-using ZenriLor.ParmControl;
+using static ZenriLor.ParmControl;
 using System.ComponentModel;
 
 namespace Smart.Basic
@@ -15,8 +14,8 @@ namespace Smart.Basic
     {
         using System;
         using ZenriLor;
-        using ZenriLor.SubDevice;
-        using ZenriLor.Topo_S;
+        using static ZenriLor.SubDevice;
+        using static ZenriLor.Topo_S;
         using Configuration;
 
 

@@ -1,9 +1,8 @@
 using System;
 using ZenriLor;
-using ZenriLor.Protocal;
-using ZenriLor.Topo_S;
-using ZenriLor.SubDevice;
-using ZenriLor.SignalProc;
+using static ZenriLor.Protocal;
+using static ZenriLor.Topo_S;
+using static ZenriLor.SubDevice;
 using Smart.Basic.Configuration;
 using System.ComponentModel;
 
@@ -13,8 +12,8 @@ namespace Smart.Basic
     {
         using System;
         using ZenriLor;
-        using ZenriLor.SubDevice;
-        using ZenriLor.Topo_S;
+        using static ZenriLor.SubDevice;
+        using static ZenriLor.Topo_S;
         using Configuration;
 
 

@@ -1,5 +1,5 @@
 using System.Net;
-using ZenriLor.Protocal;
+using static ZenriLor.Protocal;
 using ZenriLor;
 
 namespace Smart.Basic

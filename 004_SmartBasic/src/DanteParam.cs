@@ -1,8 +1,8 @@
 namespace Smart.Basic
 {
     using ZenriLor;
-    using ZenriLor.Protocal;
-    using ZenriLor.SubDevice;
+    using static ZenriLor.Protocal;
+    using static ZenriLor.SubDevice;
     using Smart.Basic.Configuration;
     using System;
 

@@ -7,8 +7,8 @@ using System.Windows.Forms;
 using System.Net;
 
 using ZenriLor;
-using ZenriLor.Protocal;
-using ZenriLor.SubDevice;
+using static ZenriLor.Protocal;
+using static ZenriLor.SubDevice;
 using Smart.Basic.Configuration;
 
 namespace Smart.Basic

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using Smart.Basic.DspParams;
-using ZenriLor.ParmControl;
+using static ZenriLor.ParmControl;
 
 namespace Smart.Basic
 {

@@ -3,7 +3,7 @@ using System.Collections;
 using System.Linq;
 using System.Net;
 using ZenriLor;
-using ZenriLor.SubDevice;
+using static ZenriLor.SubDevice;
 using Smart.Basic.Configuration;
 using CorePackData = ZenriLor.Protocal.CorePackData;
 using eInfoType = ZenriLor.Protocal.eInfoType;

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Threading;
 using System.Net;
 using Smart.Basic.Shingle;
-using ZenriLor.Protocal;
+using static ZenriLor.Protocal;
 
 namespace Smart.Basic
 {

@@ -1,6 +1,6 @@
 using ZenriLor;
-using ZenriLor.Protocal;
-using ZenriLor.Topo_S;
+using static ZenriLor.Protocal;
+using static ZenriLor.Topo_S;
 using System;
 
 namespace Smart.Basic

@@ -13,9 +13,9 @@ using Smart.Basic.Properties;
 using comparisons= ZenriLor.Topo_S.comparisons;
 using cmd_data = ZenriLor.ParmControl.cmd_data;
 using WirelessMic_t = ZenriLor.SubDevice.WirelessMic_t;
-using ZenriLor.Protocal;
+using static ZenriLor.Protocal;
 using ZenriLor;
-using ZenriLor.Topo_S;
+using static ZenriLor.Topo_S;
 
 namespace Smart.Basic
 {

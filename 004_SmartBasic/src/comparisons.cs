@@ -1,5 +1,5 @@
 using ZenriLor;
-using ZenriLor.Topo_S;
+using static ZenriLor.Topo_S;
 using System;
 using System.Collections.Generic;
 

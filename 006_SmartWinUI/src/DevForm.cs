@@ -10,7 +10,7 @@ using Smart.WinUI.UserControls;
 using System.Net;
 
 using ZenriLor;
-using ZenriLor.Protocal;
+using static ZenriLor.Protocal;
 using System.Drawing;
 using Smart.WinUI.Properties;
 namespace Smart.WinUI

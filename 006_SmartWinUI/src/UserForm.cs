@@ -4,8 +4,8 @@ using System.Linq;
 using System.Windows.Forms;
 using Smart.Basic;
 using Smart.Common.Lib;
-using ZenriLor.SubDevice;
-using ZenriLor.Protocal;
+using static ZenriLor.SubDevice;
+using static ZenriLor.Protocal;
 
 namespace Smart.WinUI
 {

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 
 using LorviNo.Common;
 using LorviNo.Properties;
-using LorviNo.Forms.Controls;
 
 namespace LorviNo.ProcType
 {

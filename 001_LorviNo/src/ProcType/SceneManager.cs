@@ -2,9 +2,6 @@ using System.Collections.Generic;
 
 using LorviNo.Common;
 using LorviNo.Properties;
-using MF.Ngan;
-using MF.Ngan.MessageMng;
-using LorviNo.Forms.Controls;
 
 namespace LorviNo.ProcType
 {

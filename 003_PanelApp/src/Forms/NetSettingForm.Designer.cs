@@ -5,7 +5,7 @@ using Smart.Basic.Shingle;
 using Smart.WinUI.UserControls;
 using ZenriLor;
 using ZenriLor.ZenriLor;
-using ZenriLor.Protocal;
+using static ZenriLor.Protocal;
 using System;
 using System.ComponentModel;
 using System.Drawing;

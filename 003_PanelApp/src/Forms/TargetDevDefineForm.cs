@@ -1,5 +1,5 @@
 using ZenriLor;
-using ZenriLor.SubDevice;
+using static ZenriLor.SubDevice;
 using Smart.Basic;
 using Smart.Basic.Configuration;
 using Smart.Basic.Shingle;

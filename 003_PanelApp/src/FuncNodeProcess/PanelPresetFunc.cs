@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using ZenriLor;
 using Smart.Basic;
 using Smart.Basic.Command;
-using Smart.Basic.EGNX;
 using Smart.Basic.Shingle;
 using PanelApp.Properties;
 

@@ -1,15 +1,10 @@
 using ZenriLor;
 using PanelApp;
-using PanelApp.Resource;
 using PanelApp.Service;
-using PanelApp.UserData;
 using Smart.Basic;
 using Smart.Basic.Configuration;
 using Smart.Basic.Shingle;
 using Smart.Common;
-using Smart.Common.Data;
-using Smart.Common.Data.Configuration;
-using Smart.Common.Data.Configuration.AccessRight;
 using Smart.Common.Lib;
 using System;
 using System.Collections.Generic;

@@ -1,9 +1,7 @@
-using NGAN.Core.PanelProperty;
 using PanelApp.Configuration;
 using PanelApp.Properties;
 using PanelApp.UserControls;
 using Smart.Basic.Command;
-using Smart.Basic.Utility;
 using Smart.Common.Lib;
 using Smart.Common.UserControls;
 using Smart.WinUI.UserControls;

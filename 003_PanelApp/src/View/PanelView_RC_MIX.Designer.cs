@@ -2,7 +2,6 @@ using Smart.WinUI.UserControls;
 using Smart.Common.UserControls;
 using Smart.Basic.Command;
 using PanelApp.Configuration;
-using PanelApp.InputException;
 using PanelApp.UserControls;
 namespace PanelApp.View
 {

@@ -3,9 +3,6 @@ using System.Windows.Forms;
 using PanelApp.Configuration;
 using Smart.Common.Lib;
 using System.IO;
-using ZenriLor.ZenriLorHosting.Core;
-using ZenriLor.ZenriLorHosting.CoreControl;
-using PanelApp.InputException;
 using Smart.Common.UserControls;
 
 namespace PanelApp.View

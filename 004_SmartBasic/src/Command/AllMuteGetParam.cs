@@ -1,7 +1,7 @@
-using ZenriLor.Protocal;
+using static ZenriLor.Protocal;
 using System;
 using ZenriLor;
-using ZenriLor.ParmControl;
+using static ZenriLor.ParmControl;
 
 namespace Smart.Basic.Command
 {

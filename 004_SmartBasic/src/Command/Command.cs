@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using ZenriLor;
 using System.Linq.Expressions;
-using ZenriLor.Protocal;
+using static ZenriLor.Protocal;
 
 namespace Smart.Basic.Command
 {

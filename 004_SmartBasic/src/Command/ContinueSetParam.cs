@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 using ZenriLor;
-using ZenriLor.ParmControl;
+using static ZenriLor.ParmControl;
 
 namespace Smart.Basic.Command
 {

@@ -1,7 +1,7 @@
 using System;
 using System.Text;
 using ZenriLor;
-using ZenriLor.Protocal;
+using static ZenriLor.Protocal;
 
 namespace Smart.Basic.Command
 {

@@ -1,7 +1,7 @@
 using ZenriLor;
-using ZenriLor.ParmControl;
-using ZenriLor.Protocal;
-using ZenriLor.Topo_S;
+using static ZenriLor.ParmControl;
+using static ZenriLor.Protocal;
+using static ZenriLor.Topo_S;
 using System;
 using System.Collections.Generic;
 using System.Linq;

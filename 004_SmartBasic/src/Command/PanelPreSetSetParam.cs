@@ -1,6 +1,6 @@
 using ZenriLor;
-using ZenriLor.Protocal;
-using ZenriLor.Topo_S.Protocal;
+using static ZenriLor.Protocal;
+using static ZenriLor.Protocal;
 using Smart.Basic.Shingle;
 using System;
 

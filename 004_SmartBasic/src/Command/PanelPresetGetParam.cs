@@ -1,10 +1,10 @@
 namespace Smart.Basic.Command
 {
     using ZenriLor;
-    using ZenriLor.Protocal;
+    using static ZenriLor.Protocal;
     using System;
     using Smart.Basic.Shingle;
-    using ZenriLor.Topo_S;
+    using static ZenriLor.Topo_S;
     
     /// <summary>
     /// 定义了面板情景加载参数

@@ -1,7 +1,7 @@
 using System;
 using ZenriLor;
-using ZenriLor.Protocal;
-using ZenriLor.ParmControl;
+using static ZenriLor.Protocal;
+using static ZenriLor.ParmControl;
 
 namespace Smart.Basic.Command
 {

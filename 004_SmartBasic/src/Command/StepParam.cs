@@ -1,6 +1,6 @@
 using ZenriLor;
-using ZenriLor.ParmControl;
-using ZenriLor.Protocal;
+using static ZenriLor.ParmControl;
+using static ZenriLor.Protocal;
 using System;
 using System.Linq;
 

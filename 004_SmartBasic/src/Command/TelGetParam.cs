@@ -1,7 +1,7 @@
 using ZenriLor;
-using ZenriLor.ParmControl;
-using ZenriLor.Topo_S;
-using ZenriLor.Topo_S.Protocal;
+using static ZenriLor.ParmControl;
+using static ZenriLor.Topo_S;
+using static ZenriLor.Protocal;
 using System;
 
 namespace Smart.Basic.Command

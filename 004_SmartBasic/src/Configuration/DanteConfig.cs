@@ -5,7 +5,7 @@ using System.Text;
 using System.ComponentModel;
 using System.Collections.Concurrent;
 using Smart.Basic;
-using ZenriLor.SubDevice;
+using static ZenriLor.SubDevice;
 
 
 namespace Smart.Basic.Configuration

@@ -1,8 +1,7 @@
 using System;
 using System.ComponentModel;
 using Smart.Basic;
-using ZenriLor.Topo_S;
-using Smart.Basic.Common;
+using static ZenriLor.Topo_S;
 
 namespace Smart.Basic.DspParams
 {

@@ -1,11 +1,11 @@
 using System;
-using ZenriLor.Topo_S;
+using static ZenriLor.Topo_S;
 using Smart.Basic.DspParams;
 using Smart.Basic;
 
 namespace Smart.Basic.DspParams
 {
-    using ZenriLor.Topo_S;
+    using static ZenriLor.Topo_S;
     /// <summary>
     /// Feedback (howling) suppression settings with sixteen notch slots, each having a type,
     /// frequency, depth and width.

@@ -1,7 +1,7 @@
 namespace Smart.Basic.DspParams
 {
     using Smart.Basic.Configuration;
-    using ZenriLor.Topo_S;
+    using static ZenriLor.Topo_S;
     using System;
     using System.ComponentModel;
 

@@ -3,9 +3,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 
-using MVVM.Model;
 using ZenriLor;
-using ZenriLor.Topo_S;
+using static ZenriLor.Topo_S;
 using Smart.Basic.Configuration;
 
 namespace Smart.Basic.DspParams

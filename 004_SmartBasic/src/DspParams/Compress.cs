@@ -1,6 +1,5 @@
 namespace Smart.Basic.DspParams
 {
-    using Smart.Basic.Languages;
     using System;
     using System.ComponentModel;
 

@@ -1,6 +1,6 @@
 namespace Smart.Basic.DspParams
 {
-    using ZenriLor.Topo_S;
+    using static ZenriLor.Topo_S;
     using System;
     using System.Collections.Generic;
     using System.Text;

@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
 using ZenriLor;
-using ZenriLor.Topo_S;
+using static ZenriLor.Topo_S;
 
 namespace Smart.Basic.DspParams
 {

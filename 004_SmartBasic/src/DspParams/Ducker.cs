@@ -1,9 +1,8 @@
 using System;
 using System.ComponentModel;
 
-using MVVM.Model;
 using ZenriLor;
-using ZenriLor.Topo_S;
+using static ZenriLor.Topo_S;
 
 namespace Smart.Basic.DspParams
 {

@@ -1,4 +1,4 @@
-using ZenriLor.Topo_S;
+using static ZenriLor.Topo_S;
 using ZenriLor;
 using System;
 using System.Collections.Generic;

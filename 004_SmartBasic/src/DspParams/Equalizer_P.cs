@@ -1,4 +1,4 @@
-using ZenriLor.Topo_S;
+using static ZenriLor.Topo_S;
 using System;
 using System.Collections.Generic;
 using System.Linq;

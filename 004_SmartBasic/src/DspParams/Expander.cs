@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 
-using MVVM.Model;
 using ZenriLor;
 
 namespace Smart.Basic.DspParams

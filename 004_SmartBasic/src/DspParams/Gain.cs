@@ -1,5 +1,4 @@
 using System;
-using MVVM.Model;
 using ZenriLor;
 
 namespace Smart.Basic.DspParams

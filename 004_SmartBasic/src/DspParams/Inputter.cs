@@ -3,8 +3,7 @@ using System.Text;
 using Smart.Basic;
 using Smart.Basic.DspParams;
 using Smart.Basic.Configuration;
-using ZenriLor.Topo_S;
-using Smart.Basic.Common;
+using static ZenriLor.Topo_S;
 
 namespace Smart.Basic.DspParams
 {

@@ -2,8 +2,7 @@ using System;
 
 namespace Smart.Basic.DspParams
 {
-    using Smart.Basic.Languages;
-    using ZenriLor.Topo_S;
+    using static ZenriLor.Topo_S;
 
     /// <summary>
     /// 支持配置矩阵数量的混音器

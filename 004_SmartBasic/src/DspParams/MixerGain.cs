@@ -1,6 +1,6 @@
 using System.Linq;
 using Smart.Basic.DspParams;
-using ZenriLor.Topo_S;
+using static ZenriLor.Topo_S;
 
 namespace Smart.Basic.DspParams
 {

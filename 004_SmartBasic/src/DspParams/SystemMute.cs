@@ -1,6 +1,6 @@
 using System;
 using ZenriLor;
-using ZenriLor.ParmControl;
+using static ZenriLor.ParmControl;
 
 namespace Smart.Basic.DspParams
 {

@@ -1,13 +1,13 @@
 using System;
 using System.Collections.Generic;
 using Smart.Basic;
-using ZenriLor.Topo_S;
+using static ZenriLor.Topo_S;
 using System.Linq;
 using System.ComponentModel;
 
 namespace Smart.Basic.DspParams
 {
-    using ZenriLor.Topo_S;
+    using static ZenriLor.Topo_S;
     using System.Linq;
     using Smart.Basic;
 

@@ -1,6 +1,6 @@
 namespace Smart.WinUI.Forms
 {
-    using ZenriLor.Protocal;
+    using static ZenriLor.Protocal;
     using Smart.Basic;
     using Smart.WinUI.UserControls;
     using System;

@@ -2,8 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using Smart.Basic.DspParams;
-using Smart.Com.Language;
-using Smart.WinUI.Diagrams;
 
 namespace Smart.WinUI.UserControls
 {

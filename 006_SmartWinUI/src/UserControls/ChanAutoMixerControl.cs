@@ -1,6 +1,5 @@
 using Smart.Basic;
 using Smart.Basic.DspParams;
-using Smart.Basic.Unit;
 using Smart.Common.Lib;
 using System;
 using System.ComponentModel;

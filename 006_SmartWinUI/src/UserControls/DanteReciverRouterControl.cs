@@ -6,7 +6,7 @@ using System.Text;
 using System.Windows.Forms;
 using Smart.WinUI.UserControls.Component;
 using Smart.Basic;
-using ZenriLor.SubDevice;
+using static ZenriLor.SubDevice;
 using Smart.Basic.Configuration;
 using System.Linq;
 using Smart.WinUI.Properties;

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
-using Smart.WinUI.CommUserControl;
 using Smart.Common.Lib;
 
 namespace Smart.WinUI.UserControls

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using Smart.Common.Lib;
 using System.Drawing.Drawing2D;
-using Smart.WinUI.CommUserControl;
 
 namespace Smart.WinUI.UserControls
 {

@@ -3,11 +3,10 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Smart.Common.Assist;
 using Smart.Basic.DspParams;
 using System.Linq;
 using Smart.Basic;
-using ZenriLor.Topo_S;
+using static ZenriLor.Topo_S;
 
 namespace Smart.WinUI.UserControls
 {

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Smart.Basic.DspParams;
-using Smart.Common.Assist;
 using Smart.Basic;
 
 namespace Smart.WinUI.UserControls

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using Smart.Basic.DspParams;
-using Smart.Common.Assist;
 using Smart.Basic;
 using System.Linq;
 

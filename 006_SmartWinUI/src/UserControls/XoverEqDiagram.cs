@@ -2,14 +2,10 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Drawing.Drawing2D;
-using Smart.WinUI.Controls;
 using Smart.Basic.DspParams;
 
 using ZenriLor;
-using ZenriLor.Topo_S;
-using LorviNo.Control;
-using LorviNo.Control.Parameter;
-using Smart.WinUI.Parameters;
+using static ZenriLor.Topo_S;
 using System.Drawing.Imaging;
 
 

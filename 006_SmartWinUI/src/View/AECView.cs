@@ -4,7 +4,6 @@ namespace Smart.WinUI.View
 	using System.Windows.Forms;
 
 	using Smart.WinUI.Properties;
-    using Smart.WinUI.Render;
     using Smart.WinUI.UserControls;
     using Smart.Basic;
 

@@ -1,9 +1,5 @@
 using Smart.Basic;
-using Smart.Basic.Value;
 using Smart.Common.Lib;
-using Smart.Common.Protocol;
-using Smart.WinUI.Brushs;
-using Smart.WinUI.Enums;
 using Smart.WinUI.UserControls;
 using Smart.WinUI.UserControls.Component;
 using System;

@@ -1,4 +1,3 @@
-using Smart.Basic.ViewData;
 using Smart.WinUI.Service;
 using System.ComponentModel;
 using System.Windows.Forms;

@@ -2,11 +2,8 @@
 
 using System.ComponentModel;
 using System.Windows.Forms;
-using Smart.UILogic.Common;
-using Smart.WinUI.UserControl;
 using Smart.WinUI.UserControls;
 using Smart.WinUI.UserControls.Component;
-using Smart.WinUI.LOG;
 
 #endregion
 

@@ -2,8 +2,6 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using Smart.Basic.Configuration;
-using Smart.WinUI.Enum;
-using Smart.WinUI.Interface;
 using Smart.WinUI.Service;
 using Smart.WinUI.UserControls;
 using Smart.Basic;

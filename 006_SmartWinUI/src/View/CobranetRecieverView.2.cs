@@ -4,7 +4,6 @@ namespace Smart.WinUI.View
     using System.Drawing;
 	using System.Windows.Forms;
 	using Smart.WinUI.UserControls;
-	using Smart.Basic.Log;
 
 	public partial class CobranetRecieverView : BaseView
 	{

@@ -5,11 +5,7 @@ using System.Drawing.Imaging;
 
 using Smart.WinUI.UserControls;
 using Smart.Common;
-using Smart.Basic.Device;
-using Smart.WinUI.Helper;
 
-using Calvetro.Common.Language;
-using Calvetro.Device;
 
 namespace Smart.WinUI.View {
     public partial class CobranetRecieverView : BaseView {

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using ZenriLor.Network;
 using Smart.WinUI.UserControls;
 namespace Smart.WinUI.View
 {

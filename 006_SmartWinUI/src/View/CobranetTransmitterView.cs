@@ -9,7 +9,7 @@ using System.Windows.Forms;
 using Smart.Basic;
 using Smart.WinUI.Properties;
 using Smart.WinUI.UserControls;
-using ZenriLor.SubDevice;
+using static ZenriLor.SubDevice;
 
 #endregion
 

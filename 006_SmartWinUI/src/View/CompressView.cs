@@ -7,11 +7,9 @@ namespace Smart.WinUI.View
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
-    using Basic.Command;
     using Smart.Basic;
     using Smart.Common;
     using Smart.Common.Lib;
-    using Smart.Common.UIManager;
     using Smart.WinUI.UserControls;
 
     #endregion

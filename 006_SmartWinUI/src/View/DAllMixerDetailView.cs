@@ -5,9 +5,7 @@ namespace Smart.WinUI.View
   using System.ComponentModel;
 
   using Smart.Basic.Configuration;
-  using Smart.Basic.NotificationObject;
   using Smart.Common.Lib;
-  using Smart.WinUI.Plugin;
   using Smart.WinUI.Properties;
   using Smart.WinUI.Service;
 

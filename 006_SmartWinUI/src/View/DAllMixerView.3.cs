@@ -1,8 +1,4 @@
 using Smart.Basic;
-using Smart.Basic.DspUnits;
-using Smart.Basic.Unit;
-using Smart.Basic.ViewData;
-using Smart.WinUI.ProxyProperty;
 using Smart.WinUI.Service;
 using Smart.WinUI.UserControls;
 using System.Windows.Forms;

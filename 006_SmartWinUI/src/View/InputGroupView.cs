@@ -8,7 +8,6 @@ using Smart.Basic.Configuration;
 using Smart.WinUI.Configuration;
 using Smart.WinUI.Service;
 using Smart.WinUI.UserControls;
-using Smart.WinUI.View.New;
 
 namespace Smart.WinUI.View
 {

@@ -9,15 +9,12 @@ using Smart.Basic.Configuration;
 
 using Smart.Common.Lib;
 
-using Smart.WinUI.FormLib;
 using Smart.WinUI.Service;
 using Smart.WinUI.Properties;
 using Smart.WinUI.Configuration;
 using Smart.WinUI.UserControls;
 
-using Smart.WinUI.Runtime;
-using Smart.WinUI.Interpreter;
-using ZenriLor.SubDevice;
+using static ZenriLor.SubDevice;
 #endregion
 
 namespace Smart.WinUI.View

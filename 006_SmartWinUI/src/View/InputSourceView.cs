@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using Smart.Common.Tools;
 using Smart.WinUI.UserControls;
 
 namespace Smart.WinUI.View

@@ -11,9 +11,7 @@ using Smart.WinUI.Configuration;
 using Smart.WinUI.UserControls;
 using Smart.Basic.Configuration;
 using Smart.WinUI.View;
-using ZenriLor.AppData;
-using ZenriLor.DeviceInfo.Module.Product.Partner;
-using ZenriLor.SubDevice;
+using static ZenriLor.SubDevice;
 namespace Smart.WinUI.View
 {
     [ToolboxItem(false)]

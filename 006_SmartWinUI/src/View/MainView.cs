@@ -6,10 +6,6 @@ using System.Data;
 using System.Windows.Forms;
 using Smart.WinUI.UserControls.Component;
 using Smart.WinUI.Configuration;
-using Smart.WinUI.Common;
-using Smart.WinUI.ConditionUtility;
-using Smart.WinUI.TouchButtons;
-using Smart.Common.Define;
 using Smart.Basic.Configuration;
 using Smart.WinUI.Properties;
 

@@ -1,13 +1,9 @@
-using Smart.ACNUKernel.Protocol;
 using Smart.Basic;
 using Smart.Basic.Configuration;
-using Smart.Basic.XmlConfiguration;
-using Smart.Common.Lib.LanguageManage;
 using Smart.WinUI.Configuration;
 using Smart.WinUI.Service;
 using Smart.WinUI.Properties;
 using Smart.WinUI.UserControls;
-using NCCPCommands;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

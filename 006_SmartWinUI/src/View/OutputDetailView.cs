@@ -4,7 +4,6 @@ namespace Smart.WinUI.View {
     using System.Windows.Forms;
 
     using Smart.Common.Lib;
-    using Smart.Basic.IO;
     using Smart.Basic.Configuration;
     using Smart.WinUI.Service;
 

@@ -7,7 +7,6 @@ using Smart.Common.Lib;
 using Smart.Basic;
 using System.Linq;
 using Smart.WinUI.Configuration;
-using Smart.WinUI.Function;
 using Smart.WinUI.Service;
 namespace Smart.WinUI.View
 {

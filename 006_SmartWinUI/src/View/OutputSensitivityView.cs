@@ -14,7 +14,6 @@ using System.Windows.Forms;
 
 using Smart.WinUI.UserControls;
 
-using Smart.Basic.Basic;
 
 using Smart.Basic.Configuration;
 

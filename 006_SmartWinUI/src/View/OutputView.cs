@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Smart.WinUI.ObjectModel;
 using Smart.WinUI.UserControls;
 using Smart.WinUI.Service;
 using Smart.WinUI.Properties;

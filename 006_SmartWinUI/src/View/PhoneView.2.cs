@@ -6,7 +6,7 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using ZenriLor;
-using ZenriLor.SubDevice;
+using static ZenriLor.SubDevice;
 using Smart.Basic;
 using Smart.Common.Lib;
 using Smart.WinUI.Properties;

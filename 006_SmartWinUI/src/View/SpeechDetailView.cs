@@ -1,5 +1,4 @@
 using Smart.Basic;
-using Smart.Common.Protocal;
 using Smart.WinUI.Service;
 using System.ComponentModel;
 using System.Drawing;

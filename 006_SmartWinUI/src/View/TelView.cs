@@ -14,8 +14,8 @@ namespace Smart.WinUI.View
     using System.Linq;
     using System.Windows.Forms;
     using ZenriLor;
-    using ZenriLor.SubDevice;
-    using ZenriLor.Protocal;
+    using static ZenriLor.SubDevice;
+    using static ZenriLor.Protocal;
 
     /// <summary>
     /// Telephone panel: a dial keypad, call control buttons and two lists, the device phonebook and

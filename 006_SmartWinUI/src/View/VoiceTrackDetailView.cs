@@ -4,12 +4,8 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using ZenriLor.Protocal;
+using static ZenriLor.Protocal;
 using Smart.Basic.Configuration;
-using Smart.Common.BasicData;
-using Smart.Basic.MeterParam;
-using Smart.Basic.HostConfigManager;
-using Smart.Common.BasicHandler;
 namespace Smart.WinUI.View
 {
     [ToolboxItem(false)] 

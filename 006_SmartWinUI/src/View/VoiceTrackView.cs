@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using ZenriLor;
-using ZenriLor.Protocal;
+using static ZenriLor.Protocal;
 using Smart.Basic;
 using Smart.Common.Lib;
 using Smart.WinUI.Properties;

@@ -1,8 +1,6 @@
-using ZenriLor.ParmControl;
+using static ZenriLor.ParmControl;
 using Smart.Basic.DspParams;
 using Smart.Basic;
-using Smart.Basic.Commands;
-using Smart.Basic.NetData.Pagkages;
 
 namespace Smart.Basic.NetData.Filter
 {

@@ -1,7 +1,7 @@
 using System;
 using Smart.Basic;
 using Smart.Basic.DspParams;
-using ZenriLor.ParmControl;
+using static ZenriLor.ParmControl;
 
 namespace Smart.Basic.NetData.Filter
 {

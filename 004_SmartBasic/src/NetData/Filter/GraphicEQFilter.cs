@@ -1,8 +1,6 @@
 using System;
 
-using ZenriLor.ParmControl;
-using ZenriLor.Codec;
-using MVVM.Model;
+using static ZenriLor.ParmControl;
 
 using Smart.Basic.DspParams;
 

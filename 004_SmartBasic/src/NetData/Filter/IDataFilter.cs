@@ -1,4 +1,4 @@
-using ZenriLor.ParmControl;
+using static ZenriLor.ParmControl;
 
 namespace Smart.Basic.NetData.Filter
 {

@@ -1,16 +1,11 @@
 namespace Smart.Common.Lib
 {
     using Smart.Basic;
-    using Smart.Basic.Attributes;
-    using Smart.Common.Interface;
     using Smart.WinUI.UserControls;
-    using NGAN;
     using System;
     using System.Collections.Generic;
     using System.Runtime.Serialization;
-    using NGAN.Utils;
     using System.ComponentModel;
-    using NGAN.Obsolete;
 
     /// <summary>
     /// Bindings live in static lists, so every bound value and radio stays referenced and hooked

@@ -1,10 +1,8 @@
 namespace Smart.Common.Lib
 {
-    using Smart.Common.Interface;
     using System;
     using System.Collections.Generic;
     using System.Linq;
-    using NGAN.Obsolete;
     using System.Windows.Forms;
 
     /// <summary>

@@ -5,10 +5,7 @@ using System.Threading;
 using System.Windows.Forms;
 
 using Smart.Common;
-using Smart.Common.Engine;
-using Smart.Common.Engine.UnPlayback;
 using Smart.Common.Properties;
-using Smart.Common.Utils;
 
 namespace Smart.WinUI.UserControls {
 	public class SmartScrollBar : UserControl {

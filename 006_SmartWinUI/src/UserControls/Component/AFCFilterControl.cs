@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Smart.Basic.Data;
 using Smart.Basic;
 using Smart.Basic.Configuration;
 using Smart.WinUI.UserControls.Diagram;

@@ -1,9 +1,7 @@
 using System.Windows.Forms;
-using Smart.Common.JSON;
 using Smart.Basic;
 using Smart.WinUI.Properties;
 using Smart.WinUI.View;
-using ZenriLor.Parameter;
 using Smart.Common.Lib;
 
 namespace Smart.WinUI.UserControls.Component

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using Smart.Common.Lib;
-using Smart.WinUI.Theme;
 
 using Smart.Basic.DspParams;
 using Smart.Basic;

@@ -5,7 +5,7 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using ZenriLor.Protocal;
+using static ZenriLor.Protocal;
 using Smart.Basic;
 using Smart.Basic.Configuration;
 using Smart.WinUI.Properties;

@@ -1,11 +1,9 @@
 using System;
 using System.Windows.Forms;
-using Smart.WinUI.Helper;
 using System.ComponentModel;
 using System.Collections.Generic;
 using Smart.Common.Lib;
 using System.Drawing;
-using Smart.Basic.JsonSerialize;
 using Smart.Basic.DspParams;
 using Smart.Basic;
 using Smart.Basic.Configuration;

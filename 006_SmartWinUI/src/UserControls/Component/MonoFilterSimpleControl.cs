@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using Smart.Common.Lib;
-using ZenriLor.Topo_S;
+using static ZenriLor.Topo_S;
 using Smart.Basic;
 using Smart.Basic.DspParams;
 

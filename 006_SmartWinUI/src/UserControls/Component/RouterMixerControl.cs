@@ -7,7 +7,6 @@ namespace Smart.WinUI.UserControls.Component
 
     using Smart.Basic;
     using Smart.Basic.Configuration;
-    using Smart.Output.Entity;
     using Smart.Common.Lib;
     using Smart.WinUI.Properties;
 
