@@ -77,7 +77,7 @@ namespace ZenriLor
 	/// <summary>
 	/// 描述一个空间的基本结构，包含一个ID，以及该空间所有被绑定到的功能
 	/// </summary>
-	public struct Panel_Control_t : ZenriLor.IStruct
+	public struct Panel_Control_t : IStruct
 	{
 		/// <summary>
 		/// 自定义结构体，描述包头

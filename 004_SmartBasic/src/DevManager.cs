@@ -34,10 +34,24 @@ namespace Smart.Basic
             {
                 if (multEndPoint == null)
                 {
-                    multEndPoint = new IPEndPoint(IPAddress.Parse(MultIP), MultPort);
+                    multEndPoint = GetSearchEndPoint("SMART_DEVICE_SEARCH", MultIP, MultPort);
                 }
                 return multEndPoint;
             }
+        }
+
+        /// <summary>
+        /// 搜索地址: 环境变量(ip或ip:port)设置时用它, 否则用默认的组播地址和端口
+        /// </summary>
+        internal static IPEndPoint GetSearchEndPoint(string variable, string defaultIP, int defaultPort)
+        {
+            string setting = Environment.GetEnvironmentVariable(variable);
+            if (string.IsNullOrEmpty(setting))
+            {
+                return new IPEndPoint(IPAddress.Parse(defaultIP), defaultPort);
+            }
+            string[] parts = setting.Trim().Split(':');
+            return new IPEndPoint(IPAddress.Parse(parts[0]), parts.Length > 1 ? int.Parse(parts[1]) : defaultPort);
         }
 
         //当前连接的设备
@@ -650,7 +664,12 @@ namespace Smart.Basic
                         // This must run before DeviceLogined and the requests below, which all use
                         // currentDevice. If the replying IP is not in AvableDevices, currentDevice
                         // stays as it was and the calls that follow may dereference null.
-                        SetCurrentDevice(packData.IP, packData.objData);//登录状态
+                        // 由登录的设备通知设为当前设备; 其回调已用过(或不在列表中)时直接设置
+                        LogicDevice loginDevice = AvableDevices.FirstOrDefault(p => p.IP.Equals(packData.IP));
+                        if (loginDevice != null && loginDevice.CurrentDevChanged != null)
+                            loginDevice.CurrentDevChanged(packData.IP, packData.objData);//登录状态
+                        else
+                            SetCurrentDevice(packData.IP, packData.objData);//登录状态
                         EventHelper.RaiseNetEvent(DeviceLogined, currentDevice, netE);
                         if (BasicConfig.ModuleInfo.IsHaveCA)
                         {

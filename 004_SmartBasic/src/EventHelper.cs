@@ -5,7 +5,7 @@ namespace Smart.Basic
     /// <summary>
     /// 事件辅助类
     /// </summary>
-    public class EventHelper
+    public static class EventHelper
     {
         /// <summary>
         /// 事件调用
@@ -13,7 +13,7 @@ namespace Smart.Basic
         /// <param name="handler">事件处理</param>
         /// <param name="sender">对象</param>
         /// <param name="e">消息</param>
-        public static void RaiseNetEvent(EventHandler<NetEventArgs> handler, object sender, NetEventArgs e)
+        public static void RaiseNetEvent(this EventHandler<NetEventArgs> handler, object sender, NetEventArgs e)
         {
             if (handler != null)
             {
@@ -27,7 +27,7 @@ namespace Smart.Basic
         /// <param name="handler">事件处理</param>
         /// <param name="sender">对象</param>
         /// <param name="e">消息</param>
-        public static void RaiseNetEvent(EventHandler handler, object sender, EventArgs e)
+        public static void RaiseNetEvent(this EventHandler handler, object sender, EventArgs e)
         {
             if (handler != null)
             {
@@ -42,7 +42,7 @@ namespace Smart.Basic
         /// <param name="handler"></param>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        public static void RaiseNetEvent<T>(EventHandler<T> handler, object sender, T e) where T : EventArgs
+        public static void RaiseNetEvent<T>(this EventHandler<T> handler, object sender, T e) where T : EventArgs
         {
             if (handler != null)
             {

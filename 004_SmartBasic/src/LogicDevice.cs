@@ -58,6 +58,11 @@ namespace Smart.Basic
         public event EventHandler<NetEventArgs> GetLICENCEON;
         public event EventHandler<NetEventArgs> SetLICENCEON;
 
+        /// <summary>
+        /// 本设备登录成功时调用(参数为设备IP和登录用户), 由DevManager.Refresh设置
+        /// </summary>
+        public Action<IPAddress, object> CurrentDevChanged;
+
         #endregion
 
         #region 数据与属性
@@ -717,10 +722,10 @@ namespace Smart.Basic
             switch (packData.messageType)
             {
                 case eInfoType.MT_CORE_LICENCE_GET: //licence获取
-                    GetTCPClient.RaiseNetEvent(this, eventArgs);
+                    GetLicenced.RaiseNetEvent(this, eventArgs);
                     break;
                 case eInfoType.MT_CORE_LICENCE_SET://licence设置
-                    SetTCPClient.RaiseNetEvent(this, eventArgs);
+                    SetLicenced.RaiseNetEvent(this, eventArgs);
                     break;
                 case eInfoType.MT_DEV_SERIAL_GET: //串口
                     GetSerialed.RaiseNetEvent(this, eventArgs);
@@ -729,13 +734,13 @@ namespace Smart.Basic
                     SetSerialed.RaiseNetEvent(this, eventArgs);
                     break;
                 case eInfoType.MT_CORE_NETCFG_GET: //网口
-                    GetLicenced.RaiseNetEvent(this, eventArgs);
+                    GetTCPClient.RaiseNetEvent(this, eventArgs);
                     break;
                 case eInfoType.MT_CORE_NETCFG_SET://网口
                     // For this message, handlers receive the sub-type in obj instead of the data
                     // object.
                     eventArgs.obj = packData.subType;
-                    SetLicenced.RaiseNetEvent(this, eventArgs);
+                    SetTCPClient.RaiseNetEvent(this, eventArgs);
                     break;
                 case eInfoType.MT_DEV_CONFIG_GET: //获取配置
                     GetNetCfged.RaiseNetEvent(this, eventArgs);

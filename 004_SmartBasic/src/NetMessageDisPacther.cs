@@ -139,6 +139,10 @@ namespace Smart.Basic
                 {
                     case eInfoType.Login_Ret:
                     case eInfoType.ReLogin_Ret:
+                    // the replies UserParam.Process handles
+                    case eInfoType.UserModify:
+                    case eInfoType.UserInfo:
+                    case eInfoType.UserOne:
                         UserInfoManager.Process(data);
                         break;
                     case eInfoType.PreExtendDev:
@@ -148,6 +152,11 @@ namespace Smart.Basic
                     case eInfoType.Loc_MIC_GPIO_Inf:
                     case eInfoType.Loc_GPIO_Inf:
                     case eInfoType.loc_CallKey_gpio_inf:
+                    // the replies GpioInfoParam.Process handles
+                    case eInfoType.GPIO_INPUT_GET_ACK:
+                    case eInfoType.GPIO_INPUT_SET_ACK:
+                    case eInfoType.GPIO_GET_LEVEL:
+                    case eInfoType.GPIO_OUTPUT_LEVEL:
                         GpioManager.Process(data);
                         break;
                     case eInfoType.WriteScene:
@@ -159,16 +168,33 @@ namespace Smart.Basic
                     case eInfoType.Loc_Camera_Scene_Inf:
                     case eInfoType.CallScene:
                     case eInfoType.SceneChange:
+                    // the replies PresetInfoParam.Process handles
+                    case eInfoType.PPTGETPRESET:
+                    case eInfoType.PPTSETPRESETNAME:
+                    case eInfoType.PPTSAVEMDLTOFILE:
+                    case eInfoType.PPTLOADMDLFILE:
+                    case eInfoType.PPTLOADTOPO:
+                    case eInfoType.PPTUPLOADFILE:
+                    case eInfoType.PPTDOWNLOADFILE:
+                    case eInfoType.PPTTOPOCHANGED:
+                    case eInfoType.PPTSETLOADFACTORYTOPO:
+                    case eInfoType.PPTLOADFACTORYMDLFILE:
                         PresetManager.Process(data);
                         break;
                     case eInfoType.PlayVoice:
                     case eInfoType.StopVoice:
                     case eInfoType.QueryVoiceList:
                     case eInfoType.VoiceState:
+                    // the replies VoiceParam.Process handles
+                    case eInfoType.PACK_SET_TRACE_INFO:
+                    case eInfoType.PACK_GET_TRACE_INFO:
+                    case eInfoType.PACK_SET_TRACE_TRACKER_CMD_INFO:
+                    case eInfoType.PACK_GET_TRACE_TRACKER_CMD_INFO:
                         VoiceManager.Process(data);
                         break;
                     case eInfoType.CascadeMode:
                     case eInfoType.GetCascadeMode:
+                    case eInfoType.Aud_GetCascade:
                         CascadeManager.Process(data);
                         break;
                     case eInfoType.QueryMemText:
@@ -179,6 +205,14 @@ namespace Smart.Basic
                     case eInfoType.QueryVAMemInfo:
                     case eInfoType.SetMuliLangMemTest:
                     case eInfoType.SetVAMemPtz:
+                    // the device reports VertexCollection.Process handles (meters, mute,
+                    // feedback status, parameter changes)
+                    case eInfoType.Level_Report:
+                    case eInfoType.WanSplReport:
+                    case eInfoType.SystemMute:
+                    case eInfoType.SysMuteReportEx:
+                    case eInfoType.HowlingStatus:
+                    case eInfoType.eSetParaReq_BroadCast_BasicAudio_cmd:
                         VertexCollectionManager.Process(data);
                         break;
                     case eInfoType.CTRL_TCP_Relay:
@@ -189,6 +223,9 @@ namespace Smart.Basic
                         break;
                     case eInfoType.IoChangeInfo:
                     case eInfoType.GetEnablePoints:
+                    // the replies CobranetParam.Process handles
+                    case eInfoType.PPTGETCOBRANETINFO:
+                    case eInfoType.PPTSETCOBRANETINFO:
                         CobranetManager.Process(data);
                         break;
                     // Keep-alives are consumed here so they never reach CodeDataParse.
@@ -203,9 +240,10 @@ namespace Smart.Basic
             }
             else
             {
-                // With no current device, only search results are parsed; other messages are
-                // ignored here.
-                if (data.messageType == eInfoType.Search || data.messageType == eInfoType.SearchRet)
+                // With no current device, only search results, the login reply and the device
+                // info reply (connect by IP) are parsed; other messages are ignored here.
+                if (data.messageType == eInfoType.Search || data.messageType == eInfoType.SearchRet
+                    || data.messageType == eInfoType.LOGIN || data.messageType == eInfoType.DEVICE_LIST)
                 {
                     DevManager.CodeDataParse(data);
                 }

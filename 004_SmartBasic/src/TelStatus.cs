@@ -10,6 +10,16 @@ namespace Smart.Basic
         /// </summary>
         Free,
         Ring,
-        Connect
+        Connect,
+
+        // Names the views use for the same three states
+        UnHook = Free,
+        空闲 = Free,
+        InComing = Ring,
+        ConnectIn = Ring,
+        已接听 = Ring,
+        Ringing = Connect,
+        ConnectOut = Connect,
+        电话按下 = Connect
     }
 }

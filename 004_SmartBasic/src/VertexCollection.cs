@@ -10,7 +10,6 @@ using Smart.Basic.NetData.Filter;
 using Smart.Basic.Configuration;
 using Smart.Basic.Properties;
 
-using comparisons= ZenriLor.Topo_S.comparisons;
 using cmd_data = ZenriLor.ParmControl.cmd_data;
 using WirelessMic_t = ZenriLor.SubDevice.WirelessMic_t;
 using static ZenriLor.Protocal;
@@ -825,7 +824,7 @@ namespace Smart.Basic
                 return MyConvert.StrTo4IntArray(value.ToString());
             }
             int[] valueArray = null;
-            if (info.FieldInfo.Type == CompileFiledType.Value)
+            if (info.FieldInfo.Type == CompileFiledType.Simple)
             {
                 valueArray = new int[1];
             }

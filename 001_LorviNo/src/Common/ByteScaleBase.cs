@@ -205,6 +205,22 @@ namespace LorviNo.Common
             this.IsAdjust = _isAdjust;
 
         }
+        /// <summary>
+        /// Without the disable/adjust flags: a plain item with the given access.
+        /// </summary>
+        public OneByteScale(
+            byte _v1,
+            int min,
+            int max,
+            int offset,
+            int columnSpan,
+            EmDataReadWrite dataReadWrite,
+            EmControlType controlType,
+            string _text,
+            string _tipText)
+            : this(_v1, min, max, offset, columnSpan, dataReadWrite, controlType, _text, _tipText, false, false)
+        {
+        }
     }
 
     /// <summary>

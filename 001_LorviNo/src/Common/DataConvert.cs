@@ -4,13 +4,13 @@ using System.Runtime.InteropServices;
 
 namespace LorviNo.Common
 {
-    public class DataConvert
+    public static class DataConvert
     {
         /// <summary>
         /// 将short转成16进制
         /// </summary>
         /// <param name="sValue"></param>
-        public static string ShortToHex(short sValue)
+        public static string ShortToHex(this short sValue)
         {
             // Convert.ToString with base 16 prints negative shorts as two's complement, e.g. -60
             // gives "ffc4".
@@ -35,14 +35,14 @@ namespace LorviNo.Common
             return PolishZero(strHex, 3 * Marshal.SizeOf(usValue));
         }
 
-        public static string ByteToHex(byte bValue)
+        public static string ByteToHex(this byte bValue)
         {
             string strHex = Convert.ToString(bValue, 16);
 
             return PolishZero(strHex, 2 * Marshal.SizeOf(bValue));
         }
 
-        public static string SByteToHex(sbyte bValue)
+        public static string SByteToHex(this sbyte bValue)
         {
             string strHex = Convert.ToString(bValue, 16);
 
@@ -99,7 +99,7 @@ namespace LorviNo.Common
         /// </summary>
         /// <param name="hexString"></param>
         /// <returns></returns>
-        public static byte HexToByte(string hexString)
+        public static byte HexToByte(this string hexString)
         {
             // Parses hex text of one byte; both upper and lower case digits are accepted.
             return byte.Parse(hexString, System.Globalization.NumberStyles.HexNumber);

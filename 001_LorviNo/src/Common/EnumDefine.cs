@@ -56,4 +56,33 @@ namespace LorviNo.Common
 		USHORT,
 		SHORT
 	}
+
+	// 各处理器的项号（中控协议的 item 字节），取值与各模块 RealItemDic/ByteDic 的键一致
+	public enum AFCItem : byte
+	{
+		Direct = 1
+	}
+
+	public enum AGCItem : byte
+	{
+		Direct = 1,
+		startTime = 2,
+		decayTime = 3,
+		gain = 4,
+		threshold = 6,
+		ratio = 7
+	}
+
+	public enum DelayItem : byte
+	{
+		Direct = 1,
+		decayTime = 2
+	}
+
+	public enum GainItem : byte
+	{
+		Mute = 1,
+		TotalGain = 2,
+		Gain = 3
+	}
 }

@@ -80,7 +80,7 @@ namespace LorviNo.Lib
             InitSpeicialIpcMsgReverse();
             InitSpecialGenerateMsg();
             // TopoType selects which DSP configuration fills the index and type dictionaries.
-            SmartVersion = BasicConfig.ModuleInfo.TopoType;
+            SmartVersion = Smart.Basic.Configuration.BasicConfig.ModuleInfo.TopoType;
             Helper.ParseDspConfig(procTypeIndexDic, procIndexTypeDic, SmartVersion);
         }
 

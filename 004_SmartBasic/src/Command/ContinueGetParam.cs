@@ -48,17 +48,17 @@ namespace Smart.Basic.Command
             // zero parameter length differ from an ordinary strip read.
             if (info.Param is Meter)//文件传输指令要单独处理
             {
-                msgType = ZenriLor.Protocal.eInfoType.ePanelType_GetRedFileData;
+                MsgType = ZenriLor.Protocal.eInfoType.ePanelType_GetRedFileData;
                 ActType = ActionType.eGet_Meter_WithValLevelByParaInd;
                 ValueType = TypeEnum.Int32;
                 ParamLen = 0;//文件传输时，参数长度为0
             }
             else//普通strip指令
             {
-                msgType = ZenriLor.Protocal.eInfoType.ePanelType_GetStrip;
+                MsgType = ZenriLor.Protocal.eInfoType.ePanelType_GetStrip;
                 ValueType = TypeEnum.Short;
             }
-            this.algo = Algorithm.IsStrip;
+            this.Algo = Algorithm.IsStrip;
             this.Info = info;
             MaxValue = max;
             MinValue = min;
@@ -71,12 +71,12 @@ namespace Smart.Basic.Command
         protected ContinueGetParam(ContinueGetParam param)
             : this(param.Info, param.MaxValue, param.MinValue)
         {
-            this.algo = param.Algo;
-            this.msgType = param.MsgType;
+            this.Algo = param.Algo;
+            this.MsgType = param.MsgType;
             this.ParamLen = param.ParamLen;
             this.valueType = param.ValueType;
             this.ValueOffset = param.ValueOffset;
-            this.prefixName = param.prefixName;
+            this.PrefixName = param.PrefixName;
         }
 
         public override ValueType[] ToParamStruct()
@@ -92,7 +92,7 @@ namespace Smart.Basic.Command
             VertexCollectionManager.CurrentVertex.GetCommandDataByNotifyValue(Info.Value, out cData);
             stripPram.Value = cData.ToBytes();
 
-            stripPram.Algo = algo;
+            stripPram.Algo = Algo;
             stripPram.ValueType = valueType;
             stripPram.ParamLen = paramLen;
             stripPram.ValueLen = GetValueLen(ValueType);
@@ -112,7 +112,7 @@ namespace Smart.Basic.Command
 
         public override string ToString()
         {
-            return base.prefixName;
+            return base.PrefixName;
         }
     }
 }

@@ -16,8 +16,8 @@ namespace Smart.Basic.Command
         public ContinueSetParam(NotifyValueInfo info, short min, short max)
             : base()
         {
-            this.msgType = ZenriLor.Protocal.eInfoType.ePanelType_SetStrip;
-            this.algo = Algorithm.IsStrip;
+            this.MsgType = ZenriLor.Protocal.eInfoType.ePanelType_SetStrip;
+            this.Algo = Algorithm.IsStrip;
             this.Info = info;
             Min = min;
             Max = max;
@@ -30,8 +30,8 @@ namespace Smart.Basic.Command
         protected ContinueSetParam(ContinueSetParam param)
             : this(param.Info, param.Min, param.Max)
         {
-            this.prefixName = param.prefixName;
-            this.algo = param.Algo;
+            this.PrefixName = param.PrefixName;
+            this.Algo = param.Algo;
         }
 
         public override ValueType[] ToParamStruct()
@@ -70,7 +70,7 @@ namespace Smart.Basic.Command
 
         public override string ToString()
         {
-            return base.prefixName;
+            return base.PrefixName;
         }
     }
 }

@@ -17,6 +17,11 @@ namespace Smart.Basic.Command
         public MicFuncObj MicObj { get; set; }
 
         /// <summary>
+        /// 获取或设置目标墙板
+        /// </summary>
+        public Smart.Basic.Shingle.WallPanel TargetPanel { get; set; }
+
+        /// <summary>
         /// 构造方法
         /// </summary>
         public PanelTalkGetParam(MicFuncObj micObj, LedStatus onColor, LedStatus offColor)

@@ -16,7 +16,7 @@ namespace Smart.Basic.Command
 
         public TelSetParam(NotifyValueInfo info, params object[] values)
         {
-            this.msgType = ZenriLor.Protocal.eInfoType.eSetParaReq_BroadCast_BasicAudio_cmd;
+            this.MsgType = ZenriLor.Protocal.eInfoType.eSetParaReq_BroadCast_BasicAudio_cmd;
             Info = info;
             Values = values.ToArray();
         }
@@ -24,8 +24,8 @@ namespace Smart.Basic.Command
         protected TelSetParam(TelSetParam param)
             : this(param.Info, param.Values)
         {
-            this.prefixName = param.prefixName;
-            this.algo = param.Algo;
+            this.PrefixName = param.PrefixName;
+            this.Algo = param.Algo;
         }
 
         //构造一个表示算法参数，表象参数的结构体以数据域数据 并返回数组表示多个数据
@@ -64,7 +64,7 @@ namespace Smart.Basic.Command
         public override string ToString()
         {
             string s = string.Join("/", Values.Select(v => v.ToString()).ToArray());
-            return prefixName;
+            return PrefixName;
         }
     }
 }

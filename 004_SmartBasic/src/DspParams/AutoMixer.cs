@@ -36,6 +36,19 @@ namespace Smart.Basic.DspParams
         {
 
         }
+
+        /// <summary>
+        /// A channel has no struct of its own: AutoMixer reads and writes its values in the arrays of
+        /// the whole block's struct, the same as BaseParam's defaults.
+        /// </summary>
+        public override object FillAudioStruct()
+        {
+            return 0;
+        }
+
+        public override void FillParams(object Aud_struct)
+        {
+        }
         public void SetParamValue(ChanAutoMixer_t param)
         {
             Priority.Value = param.Priority.Value;

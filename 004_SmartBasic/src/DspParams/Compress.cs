@@ -114,7 +114,7 @@ namespace Smart.Basic.DspParams
         {
             // With no current vertex, for example while parameters are built before a topology is
             // loaded, value changes leave Bypass as it is.
-            if (ZenriLor.Topo_S.VertexCollectionManager.CurrentVertex != null)
+            if (VertexCollectionManager.CurrentVertex != null)
             {
                 this.Bypass.Value = false;
             }
@@ -179,8 +179,8 @@ namespace Smart.Basic.DspParams
         {
             ZenriLor.Topo_S.Compressor_t CompressObj = (ZenriLor.Topo_S.Compressor_t)Aud_struct;
 
-            this.CAttack.Value = (int)CompressObj.CAttack;
-            this.CDecay.Value = (int)CompressObj.CDecay;
+            this.CAttack.Value = (ushort)CompressObj.CAttack;
+            this.CDecay.Value = (ushort)CompressObj.CDecay;
             this.CGain.Value = (int)CompressObj.CGain;
             this.CThresHold.Value = (int)CompressObj.CThresHold;
             this.CRatio.Value = (int)CompressObj.CRatio;

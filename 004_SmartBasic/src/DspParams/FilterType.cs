@@ -7,6 +7,9 @@ namespace Smart.Basic.DspParams
         /// </summary>
         Butterworth = 0,
         Bessel = 1,
-        Linkwitz_Riley = 2
+        Linkwitz_Riley = 2,
+        // Other spellings used by the views
+        ButterWorth = Butterworth,
+        LinkwitzRiley = Linkwitz_Riley
     }
 }

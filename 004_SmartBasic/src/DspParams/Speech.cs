@@ -42,6 +42,19 @@ namespace Smart.Basic.DspParams
         public ChanSpeech() { }
 
         /// <summary>
+        /// A channel has no struct of its own: Speech reads and writes its values in the arrays of
+        /// the whole block's struct, the same as BaseParam's defaults.
+        /// </summary>
+        public override object FillAudioStruct()
+        {
+            return 0;
+        }
+
+        public override void FillParams(object Aud_struct)
+        {
+        }
+
+        /// <summary>
         /// Copies the close, away-open and priority values. Bypass is not copied here.
         /// </summary>
         public void SetParamValue(ChanSpeech param)

@@ -127,10 +127,10 @@ namespace Smart.Basic.DspParams
             xover_t.HighGain = HighCorner.Gain.Value;
             xover_t.LowGain = LowCorner.Gain.Value;
             xover_t.HCorner.Freq = HighCorner.Freq.Value;
-            xover_t.HCorner.Type = (byte)HighCorner.SubType.Value;
+            xover_t.HCorner.Type = HighCorner.SubType.Value;
             xover_t.HCorner.Bypass =Convert.ToByte( HighCorner.ByPass.Value);
             xover_t.LCorner.Freq = LowCorner.Freq.Value;
-            xover_t.LCorner.Type = (byte)LowCorner.SubType.Value;
+            xover_t.LCorner.Type = LowCorner.SubType.Value;
             xover_t.LCorner.Bypass = Convert.ToByte(LowCorner.ByPass.Value);
             xover_t.Bypass = Convert.ToByte(ByPass.Value);
 

@@ -58,7 +58,7 @@ namespace Smart.Basic.Shingle
                 {
                     // Built on first use and then reused, so every search goes to the same
                     // multicast group and port.
-                    multEndPoint = new IPEndPoint(IPAddress.Parse(MultIP), MultPort);
+                    multEndPoint = DevManager.GetSearchEndPoint("SMART_PANEL_SEARCH", MultIP, MultPort);
                 }
 
                 return multEndPoint;

@@ -434,6 +434,41 @@ namespace Smart.Basic.Shingle
             return true;
         }
 
+        /// <summary>
+        /// 由上报数据得到LED状态: 总静音命令按上报值是否非0, 其余命令按上报值是否等于配置值
+        /// (配置命令Value中ValueOffset处的ValueLen字节); 数据不够长时返回false
+        /// </summary>
+        private static bool CalcLedStatus(byte[] data, Panel_ActDown_t downAct, out LedStatus status)
+        {
+            status = downAct.Command.LedParam.Off;
+            int offset = downAct.Command.ValueOffset;
+            int len = downAct.Command.ValueLen;
+            if (len <= 0 || !HasBytes(data, offset, len))
+                return false;
+            bool isOn;
+            if (downAct.Command.ValueType == TypeEnum.DB_VALUE_SYS_ALLMUTE)
+            {
+                isOn = false;
+                for (int i = 0; i < len; i++)
+                {
+                    isOn |= data[offset + i] != 0;
+                }
+            }
+            else
+            {
+                byte[] config = downAct.Command.Value;
+                if (!HasBytes(config, offset, len))
+                    return false;
+                isOn = true;
+                for (int i = 0; i < len; i++)
+                {
+                    isOn &= data[offset + i] == config[offset + i];
+                }
+            }
+            status = isOn ? downAct.Command.LedParam.On : downAct.Command.LedParam.Off;
+            return true;
+        }
+
         private static bool HasBytes(byte[] data, int offset, int size)
         {
             // The long addition keeps offset + size from overflowing, so a large offset fails the

@@ -23,6 +23,16 @@ namespace Smart.WinUI.Configuration
         /// <summary>
         /// DCA
         /// </summary>
-        DCA
+        DCA,
+
+        /// <summary>
+        /// 通道本身（不是编组），ChanViewDetail 的可见性不随 ChanIndex 变化
+        /// </summary>
+        Chan,
+
+        /// <summary>
+        /// 全部（不能作为配置项加入）
+        /// </summary>
+        All
     }
 }

@@ -216,7 +216,7 @@ namespace Smart.WinUI.Configuration
         public static void AddInOutGroupConfiginfo(ChanViewDetail detail,ContainerType containerType)
         {
             // Entries of type All are refused with a message and never registered or saved.
-            if (detail.ChanGroupType != ChanGroupType.All)
+            if (detail.ChanGroupType != GroupType.All)
             {
                 detail.ChanOrGroupNameChanged += new PropertyChangedEventHandler(inOutputGroupConfiginfo_Changed);
                 detail.IsVisibleChanged += new PropertyChangedEventHandler(inOutputGroupConfiginfo_Changed);

@@ -44,7 +44,7 @@ namespace Smart.WinUI.Forms
                     // On Timon topology, the input channel count picks the label format: 5 uses
                     // Config_Low, 13 Config_Middle and 16 Config_High. Any other count keeps the
                     // plain name.
-                    if (BasicConfig.ModuleInfo.TopoType == (ushort)DevTopoType.Timon)
+                    if (BasicConfig.ModuleInfo.TopoType == (ushort)TopoType.G_Timon)
                     {
                         if (ModuleInfoList[0].InChnnNum == 5)
                         {
@@ -70,7 +70,7 @@ namespace Smart.WinUI.Forms
                 if (Count > 1)
                 {
                     label_2.Text = ModuleInfoList[1].VersionName;
-                    if (BasicConfig.ModuleInfo.TopoType == (ushort)DevTopoType.Timon)
+                    if (BasicConfig.ModuleInfo.TopoType == (ushort)TopoType.G_Timon)
                     {
                         if (ModuleInfoList[1].InChnnNum == 5)
                         {
@@ -94,7 +94,7 @@ namespace Smart.WinUI.Forms
                 if (Count > 2)
                 {
                     label_3.Text = ModuleInfoList[2].VersionName;
-                    if (BasicConfig.ModuleInfo.TopoType == (ushort)DevTopoType.Timon)
+                    if (BasicConfig.ModuleInfo.TopoType == (ushort)TopoType.G_Timon)
                     {
                         if (ModuleInfoList[2].InChnnNum == 5)
                         {

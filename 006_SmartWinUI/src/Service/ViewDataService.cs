@@ -57,6 +57,14 @@ namespace Smart.WinUI.Service
         }
 
         /// <summary>
+        /// True when the type's builder takes a channel number (per-channel view data).
+        /// </summary>
+        public static bool IsChanViewData(Type type)
+        {
+            return ViewDataFuncDic.ContainsKey(type) && ViewDataFuncDic[type] is Func<Dictionary<string, List<BaseParam>>, int, IViewData>;
+        }
+
+        /// <summary>
         /// Reads from the live parameters of the current device.
         /// </summary>
         public static T GetViewData<T>() where T : class, IViewData, new()

@@ -90,7 +90,11 @@ namespace Smart.WinUI.UserControls
 		private void UpdateXoverLinePoints()
 		{
 			// Each corner that isn't bypassed shifts and bends the same LinePoints array, so the
-			// two results add up.
+			// two results add up. Nothing to add before a crossover is bound.
+			if (xoverParam == null)
+			{
+				return;
+			}
 			GetFilterPoints(LinePoints, xoverParam.HighCorner, false);
 			GetFilterPoints(LinePoints, xoverParam.LowCorner, true);
 		}

@@ -56,7 +56,7 @@ namespace Smart.WinUI.View
         /// <summary>
         /// 视图数据。
         /// </summary>
-        public override Basic.IViewData ViewData
+        public override IViewData ViewData
         {
             get
             {

@@ -14,12 +14,6 @@ namespace Smart.WinUI.View
 {
     public partial class AllMixerView : BaseView
     {
-        /// <summary>
-        /// Static, so every AllMixerView instance and the static Gain_Click share one pop-up. It
-        /// must be assigned before any dropdown or gain click, or these handlers throw
-        /// NullReferenceException.
-        /// </summary>
-        static MixerGainControl MixerGain = null;
 
         #region 内部实现逻辑
         private void IscheckedButtonAPEnable()
@@ -483,11 +477,6 @@ namespace Smart.WinUI.View
                 IsCurrent = true;
             }
         }
-        /// <summary>
-        /// This holds the last CheckedButton that was right-clicked. Gain_Click reads its name to
-        /// pick the gain slot and to place the pop-up.
-        /// </summary>
-        static CheckedButton TempButton;
         public static void Gain_Click()
         {
             if (GainMixerData != null)

@@ -1,6 +1,5 @@
 namespace Smart.WinUI.View
 {
-    [System.ComponentModel.ToolboxItem(false)]
     partial class DuckerView
     {
         private Smart.WinUI.UserControls.Component.RouterMixerControl ancMixerView;

@@ -3,7 +3,7 @@ using Smart.Basic.DspParams;
 
 namespace Smart.WinUI.View
 {
-    public class GEQViewData : ChanViewData<EQViewData>
+    public class GEQViewData : ChanViewData<GEQViewData>
     {
         public Equalizer_G GEqParam = new Equalizer_G();
 

@@ -36,6 +36,10 @@ namespace Smart.WinUI.View
         /// <summary>
         /// 机械臂
         /// </summary>
-        PB
+        PB,
+        /// <summary>
+        /// 详细区的分配视图（右键菜单复制/粘贴）
+        /// </summary>
+        AssignView
 	};
 }

@@ -748,6 +748,8 @@ namespace Smart.CenterControlCommand
             this.InitRowMergeView();
             InitControlEvent();
 
+            // 主程序的参数变化(VertexCollection、PhoneView 经 InformUI 递交)填入本窗口
+            ZenriLor.InformUI.LorviNoCmdArrived += this.RcvEventData;
         }
 
         private void InitRowMergeView()
@@ -1663,6 +1665,7 @@ namespace Smart.CenterControlCommand
 
         protected override void OnClosed(EventArgs e)
         {
+            ZenriLor.InformUI.LorviNoCmdArrived -= this.RcvEventData;
             Smart.Common.Lib.NotifyValueBinding.UnBindingRadio(this.RadioNotify, this.OperationButtonList.ToArray());
             base.OnClosed(e);
         }

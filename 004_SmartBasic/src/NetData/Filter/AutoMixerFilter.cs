@@ -43,14 +43,14 @@ namespace Smart.Basic.NetData.Filter
                     // Convert.ToInt16 throws OverflowException if the value falls outside the
                     // short range.
                     int val = Convert.ToInt16(cmdData.value[2]);
-                    param.ChanList[cmdData.value[0]].Gain.Value = val;
+                    param.ChanList[cmdData.value[0]].Gain.Value = (short)val;
 
                     return true;
                 }
                 else if (cmdData.item == 8)
                 {
                     int val = Convert.ToInt16(cmdData.value[2]);
-                    param.ChanList[cmdData.value[0]].Priority.Value = val;
+                    param.ChanList[cmdData.value[0]].Priority.Value = (short)val;
 
                     return true;
                 }

@@ -277,7 +277,12 @@ namespace Smart.Common.Lib
         }
     }
 
-    public enum MarkAlign { None,Left, Top, Right, Bottom };
+    /// <summary>
+    /// Side of a scale on which the marks are drawn. Left, Top, TopLeft, TopAndLeft and Near are the
+    /// near side (left of a vertical scale, above a horizontal one); Right, Bottom, BottomCenter,
+    /// Below, Down and RightAndDown the far side; Both and LongLittleBothSides draw on both sides.
+    /// </summary>
+    public enum MarkAlign { None,Left, Top, Right, Bottom, Both, BottomCenter, Below, Down, Near, LongLittleBothSides, RightAndDown, TopAndLeft, TopLeft };
     public enum EnumSlideOrient{Horizontal,Vertical};
     public enum BindingMode { OneWay, TwoWay };
 

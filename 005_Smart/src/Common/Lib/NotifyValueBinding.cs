@@ -12,7 +12,7 @@ namespace Smart.Common.Lib
     /// until it is explicitly unbound.
     /// </summary>
     [Serializable]
-    public class NotifyValueBinding
+    public static class NotifyValueBinding
     {
         private static List<BindingRadioTiem> BindRadioItemList = new List<BindingRadioTiem>();
 
@@ -58,7 +58,7 @@ namespace Smart.Common.Lib
             return false;
         }
 
-        public static void BindingRadio(INotifyValue target, params RadioCheckButton[] radios)
+        public static void BindingRadio(this INotifyValue target, params RadioCheckButton[] radios)
         {
             foreach (var item in radios)
             {
@@ -74,7 +74,7 @@ namespace Smart.Common.Lib
             }
         }
 
-        public static void UnBindingRadio(INotifyValue target, params RadioCheckButton[] radios)
+        public static void UnBindingRadio(this INotifyValue target, params RadioCheckButton[] radios)
         {
             foreach (var item in radios)
             {
@@ -525,7 +525,7 @@ namespace Smart.Common.Lib
         /// <summary>
         /// Adding the same handler twice subscribes it twice, and it then fires twice per change.
         /// </summary>
-        public static void BindingEvent(INotifyValue value, PropertyChangedEventHandler e)
+        public static void BindingEvent(this INotifyValue value, PropertyChangedEventHandler e)
         {
             if (!BindEventDic.ContainsKey(value))
             {

@@ -131,16 +131,16 @@ namespace Smart.WinUI.UserControls.Component
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FilterControl));
-            this.checkedButton_ByPass = new Smart.WinUI.UserControls.Component.CheckedButton();
+            this.checkedButton_ByPass = new Smart.WinUI.UserControls.CheckedButton();
             this.label1 = new System.Windows.Forms.Label();
-            this.levelTrackBar_Freq = new Smart.WinUI.UserControls.Component.LevelTrackBar();
-            this.myTextBox_Freq = new Smart.WinUI.UserControls.Component.MyTextBox();
+            this.levelTrackBar_Freq = new Smart.WinUI.UserControls.LevelTrackBar();
+            this.myTextBox_Freq = new Smart.WinUI.UserControls.MyTextBox();
             this.label2 = new System.Windows.Forms.Label();
-            this.levelTrackBar_Gain = new Smart.WinUI.UserControls.Component.LevelTrackBar();
-            this.myTextBox_Gain = new Smart.WinUI.UserControls.Component.MyTextBox();
+            this.levelTrackBar_Gain = new Smart.WinUI.UserControls.LevelTrackBar();
+            this.myTextBox_Gain = new Smart.WinUI.UserControls.MyTextBox();
             this.label3 = new System.Windows.Forms.Label();
-            this.levelTrackBar_QValue = new Smart.WinUI.UserControls.Component.LevelTrackBar();
-            this.myTextBox_QValue = new Smart.WinUI.UserControls.Component.MyTextBox();
+            this.levelTrackBar_QValue = new Smart.WinUI.UserControls.LevelTrackBar();
+            this.myTextBox_QValue = new Smart.WinUI.UserControls.MyTextBox();
             this.SuspendLayout();
             // 
             // checkedButton_ByPass

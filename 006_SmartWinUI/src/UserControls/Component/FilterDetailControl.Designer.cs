@@ -294,9 +294,9 @@ namespace Smart.WinUI.UserControls.Component
             {
                 if (objectSet != value)
                 {
-                    if (objectSet is FilterSimpleControl)
+                    if (objectSet is MonoFilterSimpleControl)
                     {
-                        (objectSet as FilterSimpleControl).checkedButton_DropDown.Checked = false;
+                        (objectSet as MonoFilterSimpleControl).checkedButton_DropDown.Checked = false;
                     }
                     objectSet = value;
                 }

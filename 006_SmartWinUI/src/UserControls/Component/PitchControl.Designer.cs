@@ -29,10 +29,10 @@ namespace Smart.WinUI.UserControls.Component
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(PitchControl));
-            this.radioCheckButton_Girl = new Smart.WinUI.RadioCheckButton();
-            this.radioCheckButton_Boy = new Smart.WinUI.RadioCheckButton();
-            this.myTextBox_param = new Smart.WinUI.MyTextBox();
-            this.turnKnob_param = new Smart.WinUI.TurnKnob();
+            this.radioCheckButton_Girl = new Smart.WinUI.UserControls.RadioCheckButton();
+            this.radioCheckButton_Boy = new Smart.WinUI.UserControls.RadioCheckButton();
+            this.myTextBox_param = new Smart.WinUI.UserControls.MyTextBox();
+            this.turnKnob_param = new Smart.WinUI.UserControls.TurnKnob();
             this.SuspendLayout();
             // 
             // radioCheckButton_Girl

@@ -1,0 +1,54 @@
+using Smart.WinUI.Service;
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace Smart.WinUI.View
+{
+    /// <summary>
+    /// Cobranet 页面：接收器和发送器
+    /// </summary>
+    [ToolboxItem(false)]
+    public class CobranetDetailView : BaseCollectionView
+    {
+        /// <summary>
+        /// 必需的设计器变量。
+        /// </summary>
+        private System.ComponentModel.IContainer components;
+
+        /// <summary>
+        /// 释放内存
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.AutoScaleMode = AutoScaleMode.None;
+        }
+
+        /// <summary>
+        /// 构造函数
+        /// </summary>
+        public CobranetDetailView()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// 初始化：加入子视图（子视图自己跟随设备登录取数据）
+        /// </summary>
+        public override void Init()
+        {
+            base.Init();
+            AddView(ViewCollection.GetView<CobranetRecieverView>());
+            AddView(ViewCollection.GetView<CobranetTransmitterView>());
+        }
+    }
+}
