@@ -30,6 +30,8 @@ namespace ZenriLor
             }
             if (obj is string)
                 return System.Text.Encoding.UTF8.GetBytes((string)obj);
+            if (obj is Enum)
+                obj = Convert.ChangeType(obj, Enum.GetUnderlyingType(obj.GetType()));
             int size = Marshal.SizeOf(obj);
             byte[] bytes = new byte[size];
             IntPtr ptr = Marshal.AllocHGlobal(size);
@@ -96,6 +98,11 @@ namespace ZenriLor
                 IStruct s = (IStruct)Activator.CreateInstance(type);
                 s.FromBytes(data, ref position);
                 return s;
+            }
+            if (type.IsEnum)
+            {
+                object raw = ToStruct(data, Enum.GetUnderlyingType(type), ref position);
+                return Enum.ToObject(type, raw);
             }
             int size = Marshal.SizeOf(type);
             IntPtr ptr = Marshal.AllocHGlobal(size);

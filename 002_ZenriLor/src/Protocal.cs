@@ -28,7 +28,16 @@
  *   上传(PC -> 设备)：PC 发第 1 包，设备对每包回确认(同类型，msg_num = 已收包号，result = Continue/First)；
  *                     PC 收到确认后发下一包；设备收齐后回 result = Success(固件为 MT_CORE_IMG_COMPLETE，result = Last)。
  *
- * 端口：设备/面板单播端口 1177；搜索发往调用者给出的地址(组播或单播)，应答回到发送方的源端口。
+ *   设备拒绝分包请求时回 msg_totalnum = 0 与失败结果码(如 OPER_FAIL)。
+ *
+ * 请求与应答：每个请求方法(ProtocalRequests.cs)发送一种 eInfoType，设备以同一类型应答(结果码在 msg_result)；
+ *   应答负载的类型见 ReplyType(eInfoType, sub)。设备主动上报(电平 Level_Report、参数变化
+ *   eSetParaReq_BroadCast_BasicAudio_cmd 等)带 result = Status_Request。
+ *   搜索 Search -> SearchRet(SubDevice.AudDev)；按 IP 连接 DEVICE_LIST -> DEVICE_LIST(AudDev)，3 秒无应答报 E_CommucationTimeOut；
+ *   保活：每 3 秒向设备表中每台设备发 KeepAlive，设备回 KeepAliveRet；10 秒无任何报文即视为离线。
+ *
+ * 端口：设备/面板单播端口 1177；搜索发往调用者给出的地址(组播或单播)，应答回到发送方的源端口；
+ *   设备地址取自应答数据报的源地址。
  */
 using System;
 using System.Collections.Generic;
@@ -618,6 +627,14 @@ namespace ZenriLor
                     if (data.objData is SubDevice.AudDev)
                         SubDevice.UpdateDevice(fromIP, (SubDevice.AudDev)data.objData, sourceIndex);
                     break;
+                case eInfoType.DEVICE_LIST:
+                    lock (pendingSpecial)
+                    {
+                        pendingSpecial.Remove(fromIP.ToString());
+                    }
+                    if (data.objData is SubDevice.AudDev)
+                        SubDevice.UpdateDevice(fromIP, (SubDevice.AudDev)data.objData, sourceIndex);
+                    break;
                 case eInfoType.KeepAliveRet:
                 case eInfoType.Keepalive_RES:
                     SubDevice.Touch(fromIP);
@@ -646,7 +663,7 @@ namespace ZenriLor
                     }
                     break;
             }
-            if (type != eInfoType.SearchRet)
+            if (type != eInfoType.SearchRet && type != eInfoType.DEVICE_LIST)
                 SubDevice.Touch(fromIP);
             AddDataToList2(data);
         }

@@ -21,6 +21,7 @@ namespace ZenriLor
         private static readonly Dictionary<eInfoType, Type> ReplyTypes = new Dictionary<eInfoType, Type>()
         {
             { eInfoType.SearchRet, typeof(SubDevice.AudDev) },
+            { eInfoType.DEVICE_LIST, typeof(SubDevice.AudDev) },
             { eInfoType.LOGIN, typeof(SubDevice.tagUserInfo) },
             { eInfoType.UserModify, typeof(UserSet_t) },
             { eInfoType.PPTGETPRESET, typeof(GroupPresetInfo_t) },
@@ -206,6 +207,11 @@ namespace ZenriLor
         private const int TRANSFER_RETRIES = 3;
         private const int KEEPALIVE_PERIOD_MS = 3000;
         private static DateTime lastKeepAlive = DateTime.MinValue;
+        private const int SPECIAL_TIMEOUT_MS = 3000;
+        /// <summary>
+        /// 按 IP 连接(GetSpecialDevInfo)等待应答的地址与期限
+        /// </summary>
+        private static readonly Dictionary<string, DateTime> pendingSpecial = new Dictionary<string, DateTime>();
 
         private class Transfer
         {
@@ -350,11 +356,15 @@ namespace ZenriLor
             }
 
             // 下载
-            if (msg.msg_totalnum == 0 || (result != strCode.Continue && result != strCode.OK && result != strCode.First && result != strCode.EXECUTE && result != strCode.Last))
+            bool chunkResult = result == strCode.Continue || result == strCode.OK || result == strCode.First || result == strCode.EXECUTE || result == strCode.Last;
+            if (msg.msg_totalnum == 0 || !chunkResult)
             {
-                // The device refused the request; its reply goes up as it is.
+                // The device refused the request (or sent nothing to assemble): the transfer ends
+                // with the device's failure code, or with the transfer's own one when the reply
+                // looks like success but carries no chunk.
                 Remove(t);
-                return false;
+                Enqueue(msg, from, chunkResult ? t.FailCode : result, msg);
+                return true;
             }
             if (msg.msg_num == 1)
                 t.Received.Clear();
@@ -434,6 +444,20 @@ namespace ZenriLor
                 lastKeepAlive = DateTime.Now;
                 foreach (IPAddress ip in SubDevice.GetDeviceIPs())
                     Request(ip, eInfoType.KeepAlive, 0, null);
+            }
+            List<string> expired = new List<string>();
+            lock (pendingSpecial)
+            {
+                foreach (var kv in pendingSpecial)
+                    if (kv.Value <= DateTime.Now)
+                        expired.Add(kv.Key);
+                foreach (string k in expired)
+                    pendingSpecial.Remove(k);
+            }
+            foreach (string k in expired)
+            {
+                tagNetMsg msg = BuildMsg(eInfoType.DEVICE_LIST, 0, null);
+                Enqueue(msg, IPAddress.Parse(k), strCode.E_CommucationTimeOut, msg);
             }
             List<Transfer> list;
             lock (transfers)

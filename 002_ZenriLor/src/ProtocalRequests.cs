@@ -41,7 +41,7 @@ namespace ZenriLor
         /// </summary>
         public static bool LoginOnDev(IPAddress targetIP, string name, string pwd)
         {
-            SubDevice.tagUserInfo user = new SubDevice.tagUserInfo(SubDevice.eUserType.USERTYPE_USER, name, pwd, LocalSrc());
+            SubDevice.tagUserInfo user = new SubDevice.tagUserInfo(SubDevice.eUserType.USERTYPE_USER, name, pwd, IPstrTolong(UDP.GetLocalBandIP().ToString()));
             return Request(targetIP, eInfoType.LOGIN, 0, user);
         }
 
@@ -225,9 +225,19 @@ namespace ZenriLor
             return Request(targetIP, eInfoType.MT_CORE_NETCFG_SET, 0, tcpInfo);
         }
 
+        /// <summary>
+        /// 按 IP 连接：向该地址单播 DEVICE_LIST，设备以 DEVICE_LIST(负载 SubDevice.AudDev，同搜索应答)回答，
+        /// 先入设备表再入队；SPECIAL_TIMEOUT_MS 内无应答则入队 DEVICE_LIST，result = E_CommucationTimeOut。
+        /// </summary>
         public static bool GetSpecialDevInfo(IPAddress targetIP)
         {
-            return Request(targetIP, eInfoType.MT_DEV_SPECIAL_GET, 0, null);
+            if (targetIP == null)
+                return false;
+            lock (pendingSpecial)
+            {
+                pendingSpecial[targetIP.ToString()] = DateTime.Now.AddMilliseconds(SPECIAL_TIMEOUT_MS);
+            }
+            return Request(targetIP, eInfoType.DEVICE_LIST, 0, null);
         }
 
         public static bool SendPtzCmd(IPAddress targetIP, PTZCtrlInfo ptzInfo)
@@ -415,21 +425,21 @@ namespace ZenriLor
         }
 
         /// <summary>
-        /// 用户增删改：UserModify，负载 UserSet_t；增加时 OldUser 为空，删除时 NewUser 为空
+        /// 用户增删改：UserModify，msg_sub = UserSet_e，负载 UserSet_t；增加时 OldUser 为空，删除时 NewUser 为空
         /// </summary>
         public static bool AddUser(IPAddress targetIP, SubDevice.UserInfo_t user)
         {
-            return Request(targetIP, eInfoType.UserModify, 1, new UserSet_t() { OldUser = new SubDevice.UserInfo_t(), NewUser = user });
+            return Request(targetIP, eInfoType.UserModify, (byte)UserSet_e.Add, new UserSet_t() { Type = UserSet_e.Add, OldUser = new SubDevice.UserInfo_t(), NewUser = user });
         }
 
         public static bool DelectUser(IPAddress targetIP, SubDevice.UserInfo_t user)
         {
-            return Request(targetIP, eInfoType.UserModify, 2, new UserSet_t() { OldUser = user, NewUser = new SubDevice.UserInfo_t() });
+            return Request(targetIP, eInfoType.UserModify, (byte)UserSet_e.Delete, new UserSet_t() { Type = UserSet_e.Delete, OldUser = user, NewUser = new SubDevice.UserInfo_t() });
         }
 
         public static bool ModifyUser(IPAddress targetIP, SubDevice.UserInfo_t user, SubDevice.UserInfo_t newuser)
         {
-            return Request(targetIP, eInfoType.UserModify, 3, new UserSet_t() { OldUser = user, NewUser = newuser });
+            return Request(targetIP, eInfoType.UserModify, (byte)UserSet_e.Modify, new UserSet_t() { Type = UserSet_e.Modify, OldUser = user, NewUser = newuser });
         }
 
         #endregion

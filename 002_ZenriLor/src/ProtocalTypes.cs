@@ -160,18 +160,32 @@ namespace ZenriLor
             public short threshold;
         }
 
+        public const int TRACE_CHANN_NUM = 16;
+
         /// <summary>
-        /// 声音跟踪的摄像机命令
+        /// 声音跟踪：一个输入通道的门限与摄像机命令
+        /// </summary>
+        [StructLayout(LayoutKind.Sequential, Pack = 1)]
+        public struct TraceUartCmd_t
+        {
+            public short threshold;
+            public byte Length;
+            public byte Reserved;
+            [MarshalAs(UnmanagedType.ByValArray, SizeConst = 32)]
+            public byte[] Cmd;
+        }
+
+        /// <summary>
+        /// 声音跟踪的命令设置：isIndependent 非 0 时每个输入通道用 UartCmd[通道].threshold，否则用共用的 threshold
         /// </summary>
         [StructLayout(LayoutKind.Sequential, Pack = 1)]
         public struct VoiceTracCustomCmd
         {
             public byte chann;
             public byte isIndependent;
-            public byte cmdLen;
-            public byte Reserved;
-            [MarshalAs(UnmanagedType.ByValArray, SizeConst = 64)]
-            public byte[] cmd;
+            public short threshold;
+            [MarshalAs(UnmanagedType.ByValArray, SizeConst = TRACE_CHANN_NUM)]
+            public TraceUartCmd_t[] UartCmd;
         }
 
         /// <summary>
@@ -231,11 +245,22 @@ namespace ZenriLor
         }
 
         /// <summary>
-        /// 用户修改(UserModify 的负载)：旧用户与新用户
+        /// 用户修改的种类
+        /// </summary>
+        public enum UserSet_e : int
+        {
+            Add = 1,
+            Delete = 2,
+            Modify = 3,
+        }
+
+        /// <summary>
+        /// 用户修改(UserModify 的负载)：种类、旧用户与新用户
         /// </summary>
         [StructLayout(LayoutKind.Sequential, Pack = 1)]
         public struct UserSet_t
         {
+            public UserSet_e Type;
             public SubDevice.UserInfo_t OldUser;
             public SubDevice.UserInfo_t NewUser;
         }

@@ -535,7 +535,17 @@ namespace ZenriLor
             public byte[] Password;
             public uint ClientIP;
 
-            public string Name { get { return UserName == null ? "" : Encoding.UTF8.GetString(UserName).TrimEnd('\0'); } }
+            public string Name
+            {
+                get { return UserName == null ? "" : Encoding.UTF8.GetString(UserName).TrimEnd('\0'); }
+                set { UserName = Protocal.Fixed(Encoding.UTF8.GetBytes(value ?? ""), 32); }
+            }
+
+            public string pwd
+            {
+                get { return Password == null ? "" : Encoding.UTF8.GetString(Password).TrimEnd('\0'); }
+                set { Password = Protocal.Fixed(Encoding.UTF8.GetBytes(value ?? ""), 32); }
+            }
 
             public tagUserInfo(eUserType type, byte[] name, byte[] password, uint clientIP)
             {

@@ -265,6 +265,16 @@ namespace Smart.Basic
                 case eInfoType.SetCalllKeysNum:
                 case eInfoType.SetCalllKeysNumRet:
                 case eInfoType.CallKeyInfo:
+                // the panel replies PanelManager.Process handles
+                case eInfoType.Pan_Demand_Reply:
+                case eInfoType.Pan_Sys_Change_Reply:
+                case eInfoType.Pan_Dev_Change_Reply:
+                case eInfoType.Pan_Cfg_Upload_Reply:
+                case eInfoType.Pan_Cfg_Demand_Reply:
+                case eInfoType.Pan_Img_Reply:
+                case eInfoType.Target_Upload_Reply:
+                case eInfoType.Target_Demand_Reply:
+                case eInfoType.Panel_Cmd_Reply:
                     PanelManager.Process(data);
                     break;
             }

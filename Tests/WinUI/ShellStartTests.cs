@@ -11,23 +11,24 @@ using Xunit;
 namespace Smart.Tests.WinUI
 {
     /// <summary>
-    /// The program's start as Program.Run does it after the selection dialog: main window,
-    /// dispatcher, parameter backup, then the window is shown.
+    /// The main window after the program's start (ShellFixture): its containers hold their views,
+    /// the menu swaps detail pages and the language switch changes the texts.
     /// </summary>
     [Collection("WinUI shell")]
     public class ShellStartTests
     {
+        private readonly ShellFixture fixture;
+
+        public ShellStartTests(ShellFixture fixture)
+        {
+            this.fixture = fixture;
+        }
+
         [Fact]
         public void Start_ShowsMainWindowWithItsViewsAndSwitchesLanguage()
         {
-            MainForm form = new MainForm();
-            NetMessageDisPacther.Instance.Start(form);
-            try
+            MainForm form = fixture.MainForm;
             {
-                ParamResetService.Init();
-                form.Show();
-                Application.DoEvents();
-
                 Assert.Equal("MainForm", form.Name);
                 Assert.IsType<MenuView>(ContainerCollection.GetContainer(ContainerType.Menu).View);
                 Assert.IsType<MainView>(ContainerCollection.GetContainer(ContainerType.Detail).View);
@@ -57,11 +58,6 @@ namespace Smart.Tests.WinUI
                 {
                     form.ChangeLanguage(saved);
                 }
-            }
-            finally
-            {
-                form.Close();
-                NetMessageDisPacther.Instance.Stop();
             }
         }
     }

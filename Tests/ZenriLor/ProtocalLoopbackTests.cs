@@ -174,6 +174,17 @@ namespace Smart.Tests.ZenriLor
         }
 
         [Fact]
+        public void Connect_by_ip_without_answer_reports_timeout()
+        {
+            IPAddress silent = IPAddress.Parse("127.0.11.9");
+            Assert.True(Interface.GetSpecialDevInfo(silent));
+            Protocal.CorePackData d = f.WaitFor(Protocal.eInfoType.DEVICE_LIST, x => silent.Equals(x.IP));
+            Assert.Equal(Protocal.strCode.E_CommucationTimeOut, d.result);
+            SubDevice.devinfo info;
+            Assert.False(Interface.GetDevInfo(silent, out info));
+        }
+
+        [Fact]
         public void Topology_download_is_chunked_with_progress_then_the_whole_struct()
         {
             Topo_S.topomatStruct_t topo = new Topo_S.topomatStruct_t(0x1234, Encoding.ASCII.GetBytes("Scene1"), 0, 2500);

@@ -25,6 +25,18 @@ namespace DeviceStub
         public ushort Outputs = 8;
         public DevMode Mode = new DevMode { IsHaveAEC = true, IsHaveAFC = true, IsHaveAutoMixer = true, IsHaveTEL = true, TopoType = 0 };
 
+        /// <summary>
+        /// Plays the "SMART 8x8 Cobranet" or "SMART 8x8 Dante" model instead (AEC, AFC, AutoMixer
+        /// and that network card; no telephone).
+        /// </summary>
+        public void SetNetworkCard(bool dante)
+        {
+            Mode.IsHaveTEL = false;
+            Mode.IsHaveCobranet = !dante;
+            Mode.IsHaveDante = dante;
+            ModelName = dante ? "SMART 8x8 Dante" : "SMART 8x8 Cobranet";
+        }
+
         public string Name = "Stand-in DSP";
         public string SoftVersion = "V6.0.0";
         public byte[] Mac = { 0x02, 0x00, 0x00, 0x00, 0x00, 0x02 };
@@ -82,7 +94,7 @@ namespace DeviceStub
         {
             if (path == null)
             {
-                string dir = Path.GetDirectoryName(typeof(DeviceState).Assembly.Location);
+                string dir = AppDomain.CurrentDomain.BaseDirectory;
                 path = Path.Combine(Path.Combine(dir, "topo"), TopoName + ".dat");
             }
             if (!File.Exists(path))
@@ -238,6 +250,8 @@ namespace DeviceStub
         /// </summary>
         public bool SetVertex(ParmControl.cmd_data cmd)
         {
+            if (cmd.value != null)
+                lastValues[ValueKey(cmd)] = (int[])cmd.value.Clone();
             if (!HasTopology)
                 return false;
             try
@@ -250,6 +264,28 @@ namespace DeviceStub
                 // entry, which the stand-in does not have; the block itself is already changed.
                 return true;
             }
+        }
+
+        /// <summary>
+        /// The values last set for a block parameter (by block, item and, for indexed items, the
+        /// first value), as the panel's polls read them back; 0 until set.
+        /// </summary>
+        private readonly Dictionary<string, int[]> lastValues = new Dictionary<string, int[]>();
+
+        private static string ValueKey(ParmControl.cmd_data cmd)
+        {
+            return cmd.index + ":" + cmd.item + (cmd.value != null && cmd.value.Length > 1 ? ":" + cmd.value[0] : "");
+        }
+
+        public int[] LastValues(ParmControl.cmd_data cmd)
+        {
+            int[] v;
+            if (lastValues.TryGetValue(ValueKey(cmd), out v) && v.Length == cmd.value.Length)
+                return v;
+            v = new int[cmd.value.Length];
+            if (v.Length > 1)
+                v[0] = cmd.value[0];
+            return v;
         }
 
         #endregion
@@ -365,6 +401,24 @@ namespace DeviceStub
         /// <summary>
         /// DSP load in percent, from the per-type cost table Topo_S._CPU over the blocks of each DSP.
         /// </summary>
+        /// <summary>
+        /// One meter channel's level in hundredths of a dB (for a panel's meter poll).
+        /// </summary>
+        public int MeterValue(int index, int channel, DateTime now)
+        {
+            if (!HasTopology)
+                return -6000;
+            bool pastInputs = false;
+            foreach (AudProcr_t v in Current.TopoFileData.VertexArray)
+            {
+                if (v.PType == tagProcerType.TYPE_OUTPUT_CTRL)
+                    pastInputs = true;
+                if (v.PIndex == index)
+                    return (int)Math.Round(Level(!pastInputs, channel, now) * 100);
+            }
+            return -6000;
+        }
+
         public Protocal.tagDspRatio DspLoad()
         {
             double[] load = new double[2];

@@ -11,20 +11,41 @@ namespace DeviceStub
     internal static class Program
     {
         /// <summary>
-        /// DeviceStub.exe [address] – default address 127.0.0.2. Runs until Enter or Ctrl+C.
+        /// DeviceStub.exe [address] [--panel TYPE] [--topo FILE] [--cobranet|--dante] [--quiet] – default address
+        /// 127.0.0.2, panel type PT_RT_TP4, topology topo\Smart4402V6.dat beside the exe.
+        /// Runs until Enter or Ctrl+C.
         /// </summary>
         private static int Main(string[] args)
         {
             IPAddress address = IPAddress.Parse("127.0.0.2");
-            if (args.Length > 0 && !IPAddress.TryParse(args[0], out address))
+            StandInDevice device = new StandInDevice();
+            device.Log = Console.WriteLine;
+            try
             {
-                Console.Error.WriteLine("usage: DeviceStub.exe [loopback address, default 127.0.0.2]");
+                for (int i = 0; i < args.Length; i++)
+                {
+                    if (args[i] == "--panel")
+                        device.State.PanelKind = (ZenriLor.PanelType)Enum.Parse(typeof(ZenriLor.PanelType), args[++i]);
+                    else if (args[i] == "--topo")
+                        device.State.LoadTopology(args[++i]);
+                    else if (args[i] == "--cobranet" || args[i] == "--dante")
+                        device.State.SetNetworkCard(args[i] == "--dante");
+                    else if (args[i] == "--quiet")
+                        device.Log = null;
+                    else
+                        address = IPAddress.Parse(args[i]);
+                }
+            }
+            catch (Exception ex)
+            {
+                Console.Error.WriteLine(ex.Message);
+                Console.Error.WriteLine("usage: DeviceStub.exe [address, default 127.0.0.2] [--panel PT_RT_TP4|PT_RT_MIX|...] [--topo file.dat] [--cobranet|--dante] [--quiet]");
                 return 2;
             }
 
-            StandInDevice device = new StandInDevice();
-            device.Log = Console.WriteLine;
             device.Start(address);
+            if (!device.State.HasTopology)
+                Console.WriteLine("no topology file found: topology download and meters are off");
             Console.WriteLine("stand-in device {0} ({1}) on {2}: device/panel port {3}, search ports {4}/{5}",
                 device.State.Name, device.State.ModelName, address, StandInDevice.DevicePort, StandInDevice.DeviceSearchPort, StandInDevice.PanelSearchPort);
 

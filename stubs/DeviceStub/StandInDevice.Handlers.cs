@@ -288,6 +288,14 @@ namespace DeviceStub
                     ReceiveChunk(s, from, msg, strCode.EXECUTE, strCode.OK, null, bytes => { State.PanelImage = bytes; return true; });
                     break;
 
+                // ---- a wall panel's run mode driving this device ----
+                case eInfoType.CTRLMULT:
+                    RunPanelAction(s, from, msg, data);
+                    break;
+                case eInfoType.CTRLGETCMD:
+                    AnswerPanelQuery(s, from, msg, data);
+                    break;
+
                 default:
                     Trace("   (not handled)");
                     break;
@@ -351,7 +359,7 @@ namespace DeviceStub
                 case eInfoType.PACK_GET_TRACE_INFO:
                     return new MeterCustomCmd { chann = (byte)msg.msg_tag, isIndependent = 0, threshold = -40 };
                 case eInfoType.PACK_GET_TRACE_TRACKER_CMD_INFO:
-                    return new VoiceTracCustomCmd { cmd = new byte[64] };
+                    return new VoiceTracCustomCmd();
                 case eInfoType.PreExtendDev:
                     return State.CasInfo;
             }

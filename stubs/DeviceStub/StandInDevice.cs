@@ -63,6 +63,8 @@ namespace DeviceStub
                 throw new InvalidOperationException("already started");
             Address = address;
             State.SetAddress(address);
+            if (!State.HasTopology)
+                State.LoadTopology(null);
             running = true;
             foreach (int port in new[] { DevicePort, DeviceSearchPort, PanelSearchPort })
             {

@@ -520,7 +520,7 @@ namespace PanelApp.Configuration {
                     BaseParam dspInfo = VertexCollectionManager.CurrentVertex.DspParamDic[cfg.DspConfigName][0];
                     if (dspInfo is Mixer)
                     {
-                        inputNum = (dspInfo as Mixer).InputNum.Value;
+                        inputNum = (int)(dspInfo as Mixer).InputNum.Value;
                         outputNum = (int)(dspInfo as Mixer).OutputNum.Value;
 
                         // The matrix is flattened row by row, one row per input. With 8 outputs,
@@ -531,7 +531,7 @@ namespace PanelApp.Configuration {
                     }
                     if (dspInfo is MixerEx)
                     {
-                        inputNum = (dspInfo as MixerEx).InputNum.Value;
+                        inputNum = (int)(dspInfo as MixerEx).InputNum.Value;
                         outputNum = (int)(dspInfo as MixerEx).OutputNum.Value;
 
                         int index = outputNum * cfg.GenerateIndexs[0] + cfg.GenerateIndexs[1];

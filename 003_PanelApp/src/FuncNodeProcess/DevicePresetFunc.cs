@@ -112,7 +112,7 @@ namespace PanelApp.FuncNodeProcess
             // Only the first command decides the result, so the array must hold at least one
             // entry.
             ICommand_t cmd_t = cmd_ts[0];
-            if (cmd_t.Cmd == (byte)CommandType.Switch_Up)
+            if (cmd_t.Cmd == Protocal.eInfoType.AU_TYPE_DEVICE_CURRENT_PRESET) // DevicePresetSetParam.MsgType
             {
                 // Up packets carry their own target byte, while down packets below use the target
                 // passed in.
@@ -123,7 +123,7 @@ namespace PanelApp.FuncNodeProcess
                 var param = new DevicePresetSetParam(dev, val.Preset) { PrefixName = name };
                 return new SetCommand<DevicePresetSetParam>() { Param = param, Target = up.Target };
             }
-            else if (cmd_t.Cmd == (byte)CommandType.Switch_Down)
+            else if (cmd_t.Cmd == Protocal.eInfoType.PPTLOADMDLFILE) // DevicePresetGetParam.MsgType
             {
                 var down = (Panel_DownCommand_t)cmd_t;
                 var val = DataPack.ToStruct<Device_Switch_t>(down.Value);

@@ -161,7 +161,7 @@ namespace PanelApp.FuncNodeProcess
                         return DataPack.ToStruct<Panel_Talk_t>(ctt.Buffer).IsTalk.ToBool();
                     }).Distinct().ToArray();
 
-                string prefixName = GetPrefixName(talk, (ct as Panel_UpCommand_t).Algo, istalks);
+                string prefixName = GetPrefixName(talk, ((Panel_UpCommand_t)ct).Algo, istalks);
 
                 {
                     Panel_UpCommand_t upt = (Panel_UpCommand_t)ct;

@@ -379,7 +379,7 @@ namespace PanelApp.View
                         LedStatus status = (LedStatus)e.Value;
                         // A flashing status leaves the lamp in its previous state.
                         if (status != LedStatus.LIGHT_FLASH) // 闪烁的情况不处理.
-                            lamp.CheckState = status;
+                            lamp.CheckState = (CheckState)status;
                         break;
                 }
             }

@@ -129,6 +129,12 @@ namespace Smart.WinUI.UserControls
         }
 
         /// <summary>
+        /// 各波段控制点的颜色(按波段号循环取用；为空时用白色)
+        /// </summary>
+        [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public List<Color> EQColorList { get; set; }
+
+        /// <summary>
         /// 固定段数(31段图示均衡时波段频率取1/3倍频程中心频率)
         /// </summary>
         [DefaultValue(0)]
@@ -334,7 +340,15 @@ namespace Smart.WinUI.UserControls
                 }
                 Rectangle r = new Rectangle(point.Location, new Size(point.diameter, point.diameter));
                 bool current = point.band == GdCurrentEQIndex;
-                using (Brush b = new SolidBrush(current ? CurrentLinePen.Color : Color.White))
+                Color bandColor = EQColorList != null && EQColorList.Count > 0 ? EQColorList[point.band % EQColorList.Count] : Color.White;
+                if (current)
+                {
+                    using (Pen ring = new Pen(CurrentLinePen.Color, 2f))
+                    {
+                        g.DrawEllipse(ring, Rectangle.Inflate(r, 2, 2));
+                    }
+                }
+                using (Brush b = new SolidBrush(bandColor))
                 {
                     g.FillEllipse(b, r);
                 }

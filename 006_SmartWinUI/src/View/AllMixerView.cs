@@ -53,7 +53,7 @@ namespace Smart.WinUI.View
                     // On HDMA, USB and CASTING topologies every input button is shown. On other
                     // topologies only the first InChnnNum are shown, so with 8 channels, buttons 0
                     // to 7 are visible.
-                    checkButtonAPList[i].Visible = BasicConfig.ModuleInfo.TopoType == TopoType.HDMA || BasicConfig.ModuleInfo.TopoType == TopoType.HDMA_2AEC || BasicConfig.ModuleInfo.TopoType == TopoType.HDMA_2CAEC || BasicConfig.ModuleInfo.TopoType == TopoType.USB || BasicConfig.ModuleInfo.TopoType == TopoType.USB_2AEC || BasicConfig.ModuleInfo.TopoType == TopoType.CASTING || i < (int)BasicConfig.ModuleInfo.InChnnNum;
+                    checkButtonAPList[i].Visible = BasicConfig.ModuleInfo.TopoType == (int)TopoType.HDMA || BasicConfig.ModuleInfo.TopoType == (int)TopoType.HDMA_2AEC || BasicConfig.ModuleInfo.TopoType == (int)TopoType.HDMA_2CAEC || BasicConfig.ModuleInfo.TopoType == (int)TopoType.USB || BasicConfig.ModuleInfo.TopoType == (int)TopoType.USB_2AEC || BasicConfig.ModuleInfo.TopoType == (int)TopoType.CASTING || i < (int)BasicConfig.ModuleInfo.InChnnNum;
                     checkButtonAPList[i].Value = allMixerData.MixerValues[i];
                     toolTip.SetToolTip(checkButtonAPList[i], Resources.InputChanAlias + allMixerData.InputChanName[i].Value);
                 }
@@ -286,7 +286,7 @@ namespace Smart.WinUI.View
                         {
                             // On HDMA topologies AEC-routed inputs stay in the mixer. Only the
                             // automixer, ducker and SPL feeds are pulled.
-                            if (BasicConfig.ModuleInfo.TopoType != TopoType.HDMA && BasicConfig.ModuleInfo.TopoType != TopoType.HDMA_2AEC && BasicConfig.ModuleInfo.TopoType != TopoType.HDMA_2CAEC)
+                            if (BasicConfig.ModuleInfo.TopoType != (int)TopoType.HDMA && BasicConfig.ModuleInfo.TopoType != (int)TopoType.HDMA_2AEC && BasicConfig.ModuleInfo.TopoType != (int)TopoType.HDMA_2CAEC)
                             {
                                 allMixerData.MixerValues[index].Value = false;
                             }
@@ -351,7 +351,7 @@ namespace Smart.WinUI.View
                 allMixerData.AecParam.ByPass.Value = allMixerData.AecBypassDecideValues.All(v => !v.Value);
             }
             // On HDMA topologies this handler never changes which input buttons are enabled.
-            if (BasicConfig.ModuleConfig.ModuleInfo.TopoType != TopoType.HDMA && BasicConfig.ModuleConfig.ModuleInfo.TopoType != TopoType.HDMA_2CAEC && BasicConfig.ModuleConfig.ModuleInfo.TopoType != TopoType.HDMA_2AEC)
+            if (BasicConfig.ModuleConfig.ModuleInfo.TopoType != (int)TopoType.HDMA && BasicConfig.ModuleConfig.ModuleInfo.TopoType != (int)TopoType.HDMA_2CAEC && BasicConfig.ModuleConfig.ModuleInfo.TopoType != (int)TopoType.HDMA_2AEC)
             {
                 IscheckedButtonAPEnable();
             }

@@ -123,7 +123,6 @@ namespace Smart.WinUI.View
         private Smart.WinUI.UserControls.MyTextBox myTextBox_1Tx6;
         private System.Windows.Forms.Label label8;
         private System.Windows.Forms.ToolTip toolTip;
-        private Font Font;
 
         /// <summary>
         /// Null until the first successful bind. Holds one wrapper per receiver, in Index order.
@@ -247,7 +246,7 @@ namespace Smart.WinUI.View
 
         private void DevManager_DeviceLogoff(object sender, NetEventArgs e)
         {
-            if (CobranetInfoList != null && CobranetInfoList.Count > 0 && Configuration.BasicConfig.ModuleConfig.ModuleInfo.IsCobranet)
+            if (CobranetInfoList != null && CobranetInfoList.Count > 0 && Smart.Basic.Configuration.BasicConfig.ModuleConfig.ModuleInfo.IsCobranet)
             {
                 for (int i = 0; i < CobranetInfoList.Count; i++)
                 {
@@ -260,7 +259,7 @@ namespace Smart.WinUI.View
 
         private void DevManager_DeviceLogined(object sender, NetEventArgs e)
         {
-            if (DevManager.CurrentDevice != null && Configuration.BasicConfig.ModuleConfig.ModuleInfo.IsCobranet)
+            if (DevManager.CurrentDevice != null && Smart.Basic.Configuration.BasicConfig.ModuleConfig.ModuleInfo.IsCobranet)
             {
                 CobranetManager.CurrentCobranet.Get();
             }

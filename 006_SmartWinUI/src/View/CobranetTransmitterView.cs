@@ -15,6 +15,8 @@ using static ZenriLor.SubDevice;
 
 namespace Smart.WinUI.View
 {
+    using Configuration = Smart.Basic.Configuration;
+
     /// <summary>
     /// Settings view for four transmitters. Each has a bundle number, an active lamp and eight
     /// subchannel boxes, filled from CobranetManager and zeroed on logoff.

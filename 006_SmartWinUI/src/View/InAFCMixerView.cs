@@ -69,13 +69,12 @@ namespace Smart.WinUI.View
             this.checkedButton_ByPass.UnCheckedBackPic = Resources.Button_ByPass_Off;
             this.flowLayoutPanel_Mixer.Location = new Point(10, 34);
             this.flowLayoutPanel_Mixer.Name = "flowLayoutPanel_Mixer";
-            this.flowLayoutPanel_Mixer.Size = new Size(1300, 62);
+            this.flowLayoutPanel_Mixer.Size = new Size(1220, 32);
             this.flowLayoutPanel_Mixer.BackColor = Color.Transparent;
-            this.flowLayoutPanel_Filter.Location = new Point(10, 100);
+            this.flowLayoutPanel_Filter.Location = new Point(10, 66);
             this.flowLayoutPanel_Filter.Name = "flowLayoutPanel_Filter";
-            this.flowLayoutPanel_Filter.Size = new Size(1360, 140);
+            this.flowLayoutPanel_Filter.Size = new Size(700, 272);
             this.flowLayoutPanel_Filter.BackColor = Color.Transparent;
-            this.flowLayoutPanel_Filter.WrapContents = false;
             for (int i = 0; i < FilterCount; i++)
             {
                 AFCFilterControl filter = new AFCFilterControl();
@@ -93,7 +92,7 @@ namespace Smart.WinUI.View
             this.AutoScaleMode = AutoScaleMode.None;
             this.BackColor = Color.FromArgb(45, 45, 48);
             this.Name = "InAFCMixerView";
-            this.Size = new Size(1380, 250);
+            this.Size = new Size(1240, 345);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

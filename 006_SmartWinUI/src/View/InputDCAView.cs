@@ -385,7 +385,7 @@ namespace Smart.WinUI.View
                 control.Enabled = true;
             }
             // Admin when offline, or when connected and the user type is not above Monitor.
-            this.isAdmin = !DevManager.ConnState || (DevManager.ConnState && !(UserInfoManager.CurrentUser.UserType > RightType.Monitor));
+            this.isAdmin = !DevManager.ConnState || (DevManager.ConnState && !(UserInfoManager.CurrentUser.UserType > UserType.Operator));
         }
     }
 }

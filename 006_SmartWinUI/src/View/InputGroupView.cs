@@ -225,7 +225,7 @@ namespace Smart.WinUI.View
             }
             // isAdmin is true when disconnected, or when the current user type is Ordinary or
             // lower.
-            isAdmin = (!DevManager.ConnState || (DevManager.ConnState && UserInfoManager.CurrentUser.UserType <= Basic.Service.NguserType.Ordinary)) ? true : false;
+            isAdmin = (!DevManager.ConnState || (DevManager.ConnState && UserInfoManager.CurrentUser.UserType <= UserType.Operator)) ? true : false;
         }
     }
 }

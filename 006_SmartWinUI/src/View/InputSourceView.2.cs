@@ -116,9 +116,9 @@ namespace Smart.WinUI.View
             radioCheckButton_48db.DesiredValue = 48;
             radioCheckButton_54db.DesiredValue = 54;
 
-            radioCheckButton_Pink.DesiredValue = DspParams.GenType.Pink;
-            radioCheckButton_Sine.DesiredValue = DspParams.GenType.Sine;
-            radioCheckButton_White.DesiredValue = DspParams.GenType.White;
+            radioCheckButton_Pink.DesiredValue = Smart.Basic.DspParams.GenType.Pink;
+            radioCheckButton_Sine.DesiredValue = Smart.Basic.DspParams.GenType.Sine;
+            radioCheckButton_White.DesiredValue = Smart.Basic.DspParams.GenType.White;
 
             // TimbreMode 0 means neither voice button is pressed, 1 is Girl and 2 is Boy. The
             // range 0 to 2 limits it to these three states.

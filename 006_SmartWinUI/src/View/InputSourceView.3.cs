@@ -26,10 +26,10 @@ namespace Smart.WinUI.View
                 checkedButton_Pitch.Value = inputSViewData.InpParam.IsPitch;
                 turnKnob_Timbre.Value = inputSViewData.InpParam.PitchParam;
                 myTextBox_Timbre.Value = inputSViewData.InpParam.PitchParam;
-                turnKnob_Freq.Value = inputSViewData.GenParam.Freq;
-                myTextBox_Freq.Value = inputSViewData.GenParam.Freq;
-                turnKnob_Level.Value = inputSViewData.GenParam.Level;
-                myTextBox_Level.Value = inputSViewData.GenParam.Level;
+                turnKnob_Freq.Value = inputSViewData.GenParam.SignalGenAttr.Freq;
+                myTextBox_Freq.Value = inputSViewData.GenParam.SignalGenAttr.Freq;
+                turnKnob_Level.Value = inputSViewData.GenParam.SignalGenAttr.Level;
+                myTextBox_Level.Value = inputSViewData.GenParam.SignalGenAttr.Level;
                 radioCheckButton_Test.Value = TestSignalValue;
                 myTextBox_ID.Value = SiID;
                 myTextBox_WirelessIntensity.Value = SiIntensity;

@@ -135,7 +135,7 @@ namespace Smart.WinUI.View
         /// </summary>
         public static void Bind(FlowLayoutPanel panel, List<CheckedButton> buttons, NotifyValue<bool>[] values, NotifyValue<string>[] names)
         {
-            int count = System.Math.Min((int)Configuration.BasicConfig.ModuleInfo.InChnnNum, values.Length);
+            int count = System.Math.Min((int)Smart.Basic.Configuration.BasicConfig.ModuleInfo.InChnnNum, values.Length);
             panel.SuspendLayout();
             while (buttons.Count < count)
             {

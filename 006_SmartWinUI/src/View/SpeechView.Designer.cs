@@ -9,6 +9,7 @@ namespace Smart.WinUI.View
     using System.Drawing;
     using System.Windows.Forms;
     using Configuration = Smart.Basic.Configuration;
+    using static ZenriLor.SubDevice;
 
     public class SpeechView : BaseView
     {

@@ -1,3 +1,4 @@
+using Smart.Basic;
 using Smart.Basic.DspParams;
 
 namespace Smart.WinUI.View
@@ -8,6 +9,7 @@ namespace Smart.WinUI.View
     public class SpeechViewData : ChanViewData<SpeechViewData>
     {
         public Speech SpeechParam = new Speech();
+        public NotifyValue<string>[] InputChanName = new NotifyValue<string>[0];
 
         public override bool CanPaste(IViewData viewData)
         {
@@ -26,7 +28,7 @@ namespace Smart.WinUI.View
 
         public override object Clone()
         {
-            var retVal = new SpeechViewData { SpeechParam = (Speech)this.SpeechParam.Clone() };
+            var retVal = new SpeechViewData { SpeechParam = (Speech)this.SpeechParam.Clone(), InputChanName = InitCloneData(this.InputChanName) };
             retVal.ChanNumber = this.ChanNumber;
             return retVal;
         }

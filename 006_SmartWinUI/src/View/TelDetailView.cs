@@ -5,7 +5,8 @@ using System.Windows.Forms;
 namespace Smart.WinUI.View
 {
     /// <summary>
-    /// 电话页面（TelView：拨号、接听、拒接、挂机、DTMF、电话簿、通话记录、自动接听/挂机）
+    /// 电话页面：TelView（拨号、接听、拒接、挂机、DTMF、电话簿、通话记录）和 PhoneView（同样的话机，
+    /// 另有自动接听/自动挂机，并把按键发给中控命令窗口）
     /// </summary>
     [ToolboxItem(false)]
     public class TelDetailView : BaseCollectionView
@@ -48,6 +49,7 @@ namespace Smart.WinUI.View
         {
             base.Init();
             AddView(ViewCollection.GetView<TelView>());
+            AddView(ViewCollection.GetView<PhoneView>());
         }
     }
 }

@@ -119,7 +119,7 @@ namespace Smart.WinUI.View
         /// </summary>
         void VoiceParam_SetAutoTraced(object sender, NetEventArgs e)
         {
-            VoiceManager.VoiceParam.GetVoiceTraceInfo((uint)CurrenTraceInfo.chann, (uint)MeterTraceMode.Voice);
+            VoiceManager.VoiceParam.GetVoiceTraceInfo(CurrenTraceInfo.chann, (uint)MeterTraceMode.Voice);
         }
 
         /// <summary>
@@ -145,7 +145,7 @@ namespace Smart.WinUI.View
 
         void VoiceParam_SetAutoTracedCmd(object sender, NetEventArgs e)
         {
-            VoiceManager.VoiceParam.GetVoiceTraceInfo((uint)CurrenTraceInfo.chann, (uint)MeterTraceMode.Voice);
+            VoiceManager.VoiceParam.GetVoiceTraceInfo(CurrenTraceInfo.chann, (uint)MeterTraceMode.Voice);
         }
 
         void VoiceParam_GetAutoTracedCmd(object sender, NetEventArgs e)

@@ -582,7 +582,6 @@ namespace Smart.CenterControlCommand
 
             //初始化，目的为了出现rowMergeView右键菜单
             var dataTable = new System.Data.DataTable();
-            this.rowMergeView1.DataSource = dataTable;
             var row = dataTable.NewRow();
             dataTable.Columns.Add("DgParamType");
             dataTable.Columns.Add("DgParmaIndex");
@@ -594,6 +593,8 @@ namespace Smart.CenterControlCommand
             dataTable.Columns.Add("DgBeginChannel");
             dataTable.Columns.Add("DgEndChannel");
             dataTable.Columns.Add("DgChekcSum");
+            // 列建好后再绑定：Mono 的 DataGridView 不为绑定后才加入的列生成表格列
+            this.rowMergeView1.DataSource = dataTable;
             row["DgParamType"] = "";
             row["DgParmaIndex"] = "";
             row["DgItem"] = "";

@@ -1,6 +1,8 @@
 using System;
 using System.ComponentModel;
 using System.Linq;
+using System.Resources;
+using Smart.WinUI.UserControls;
 using System.Windows.Forms;
 
 namespace Smart.Common.Lib
@@ -25,6 +27,36 @@ namespace Smart.Common.Lib
             var resources = new ComponentResourceManager(control.GetType());
             resources.ApplyResources(control, "$this");
             ApplyChildren(resources, control);
+        }
+
+        /// <summary>
+        /// 用资源管理器中 "前缀_控件名" 的字符串设置控件树中各控件的文本(自定义控件为 MyText)；
+        /// 按钮的选中/未选中文本取 "前缀_控件名_Checked" / "前缀_控件名_UnChecked"。没有对应键的控件不变。
+        /// </summary>
+        public static void ChangeLanguage(ResourceManager rm, string prefix, Control control)
+        {
+            if (rm == null || control == null) return;
+            foreach (Control child in control.Controls)
+            {
+                if (!string.IsNullOrEmpty(child.Name))
+                {
+                    string key = prefix + "_" + child.Name;
+                    string text = rm.GetString(key);
+                    if (text != null)
+                    {
+                        if (child is ControlBase) ((ControlBase)child).MyText = text;
+                        else child.Text = text;
+                    }
+
+                    var button = child as Smart.WinUI.UserControls.ButtonBase;
+                    if (button != null)
+                    {
+                        button.CheckText = rm.GetString(key + "_Checked") ?? button.CheckText;
+                        button.UnCheckText = rm.GetString(key + "_UnChecked") ?? button.UnCheckText;
+                    }
+                }
+                ChangeLanguage(rm, prefix, child);
+            }
         }
 
         private static void ApplyChildren(ComponentResourceManager resources, Control parent)

@@ -159,7 +159,6 @@ namespace Smart.Common.UserControls
             using (var pen = new Pen(Color.White, 2)) g.DrawLine(pen, center.X, knob.Y + 3, center.X, knob.Y + knob.Height / 3f);
             g.Restore(state);
             g.SmoothingMode = mode;
-            base.PaintControl(g, rect);
         }
     }
 }

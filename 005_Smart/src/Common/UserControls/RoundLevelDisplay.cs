@@ -86,7 +86,6 @@ namespace Smart.Common.UserControls
                 }
             }
             g.SmoothingMode = mode;
-            base.PaintControl(g, rect);
         }
     }
 }

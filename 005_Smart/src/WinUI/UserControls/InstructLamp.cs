@@ -9,6 +9,7 @@ namespace Smart.WinUI.UserControls
 {
     /// <summary>
     /// 指示灯：未选中/选中/不定(红灯)三态，按状态显示对应图片；绑定值时 0/false 灭、1/true 亮、其余为不定态。
+    /// 面板视图把 LedStatus 强制转换为 CheckState 赋值，大于 Indeterminate 的值按 LED 颜色显示。
     /// </summary>
     public class InstructLamp : ControlBase
     {
@@ -107,7 +108,16 @@ namespace Smart.WinUI.UserControls
             }
             else
             {
-                color = Color.FromArgb(230, 40, 40);
+                // Beyond Indeterminate a panel LED state (LedStatus, cast by the panel view) picks the colour.
+                switch ((LedStatus)(int)checkState)
+                {
+                    case LedStatus.Green: color = Color.FromArgb(60, 220, 60); break;
+                    case LedStatus.Blue: color = Color.FromArgb(50, 120, 240); break;
+                    case LedStatus.Yellow: color = Color.FromArgb(240, 220, 40); break;
+                    case LedStatus.Orange: color = Color.FromArgb(250, 150, 30); break;
+                    case LedStatus.DarkRed: color = Color.FromArgb(140, 20, 20); break;
+                    default: color = Color.FromArgb(230, 40, 40); break;
+                }
                 img = IndeterminatePic ?? CheckedBackPic;
             }
 
@@ -122,7 +132,6 @@ namespace Smart.WinUI.UserControls
                 g.SmoothingMode = mode;
             }
             DrawImage(g, img, rect);
-            base.PaintControl(g, rect);
         }
     }
 }

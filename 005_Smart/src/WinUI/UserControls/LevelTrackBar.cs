@@ -96,12 +96,12 @@ namespace Smart.WinUI.UserControls
         /// </summary>
         public int CurrentValidValue { get; set; }
 
-        private double[] Points
+        private int[] Points
         {
             get
             {
-                if (dividedPoints != null && dividedPoints.Length >= 2) return ScaleMap.ToDouble(dividedPoints);
-                return new double[] { minValue, maxValue };
+                if (dividedPoints != null && dividedPoints.Length >= 2) return dividedPoints;
+                return new int[] { minValue, maxValue };
             }
         }
 
@@ -167,7 +167,7 @@ namespace Smart.WinUI.UserControls
         {
             Size thumb = ThumbSize(track);
             int travel = Travel(track, thumb);
-            int pos = (int)Math.Round(ScaleMap.ToPosition(currentValue, Points, travel));
+            int pos = DrawHelper.GetValueLocationOnMark(travel, currentValue, Points);
             if (IsVertical)
                 return new Rectangle(track.X + (track.Width - thumb.Width) / 2, track.Bottom - thumb.Height - pos, thumb.Width, thumb.Height);
             return new Rectangle(track.X + pos, track.Y + (track.Height - thumb.Height) / 2, thumb.Width, thumb.Height);
@@ -181,7 +181,7 @@ namespace Smart.WinUI.UserControls
             Size thumb = ThumbSize(track);
             int travel = Travel(track, thumb);
             int pos = IsVertical ? track.Bottom - thumb.Height - thumbStart : thumbStart - track.X;
-            return (int)Math.Round(ScaleMap.ToValue(pos, Points, travel));
+            return DrawHelper.GetPointValueOnMark(travel, pos, Points);
         }
 
         #endregion
@@ -285,14 +285,14 @@ namespace Smart.WinUI.UserControls
             using (var brush = new SolidBrush(Color.FromArgb(20, 20, 22))) g.FillRectangle(brush, groove);
             DrawImage(g, BackImage, track);
 
-            double[] points = Points;
+            int[] points = Points;
             if (IsShowGroupPoint || markAlign != MarkAlign.None)
             {
                 using (var pen = new Pen(Color.FromArgb(140, ForeColor)))
                 {
-                    foreach (double p in points)
+                    foreach (int p in points)
                     {
-                        int pos = (int)Math.Round(ScaleMap.ToPosition(p, points, travel));
+                        int pos = DrawHelper.GetValueLocationOnMark(travel, p, points);
                         if (IsVertical)
                         {
                             int y = track.Bottom - thumbSize.Height / 2 - pos;
@@ -306,7 +306,7 @@ namespace Smart.WinUI.UserControls
                     }
                 }
             }
-            ScaleMarks.Draw(g, rect, track, IsVertical, markAlign, markWidth, points, travel,
+            ScaleMarks.Draw(g, rect, track, IsVertical, markAlign, markWidth, ScaleMap.ToDouble(points), travel,
                 IsVertical ? thumbSize.Height / 2 : thumbSize.Width / 2, ValueDecimalOffset, Font, ForeColor);
 
             // Thumb

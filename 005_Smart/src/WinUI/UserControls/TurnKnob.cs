@@ -249,7 +249,6 @@ namespace Smart.WinUI.UserControls
             }
             g.Restore(state);
             g.SmoothingMode = mode;
-            base.PaintControl(g, rect);
         }
     }
 }

@@ -6,6 +6,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using static ZenriLor.Protocal;
+using EnumUserType = ZenriLor.SubDevice.eUserType;
 using Smart.Basic;
 using Smart.Basic.Configuration;
 using Smart.WinUI.Properties;

@@ -1,0 +1,151 @@
+using System;
+using System.Linq;
+using System.Threading;
+using Smart.Basic;
+using Smart.Basic.DspParams;
+using Xunit;
+using static ZenriLor.Protocal;
+
+namespace Smart.Tests.Smart.Basic
+{
+    /// <summary>
+    /// Device jobs through Smart.Basic's own managers and the program's dispatcher, against the
+    /// stand-in device on loopback.
+    /// </summary>
+    [Collection("device")]
+    public class DeviceJobTests
+    {
+        private readonly DeviceFixture fx;
+
+        public DeviceJobTests(DeviceFixture fx)
+        {
+            this.fx = fx;
+        }
+
+        /// <summary>
+        /// Waits for one raising of a static manager event after the action ran on the UI thread.
+        /// </summary>
+        private NetEventArgs WaitFor(Action<EventHandler<NetEventArgs>> subscribe, Action<EventHandler<NetEventArgs>> unsubscribe, Action action)
+        {
+            NetEventArgs got = null;
+            using (ManualResetEventSlim done = new ManualResetEventSlim())
+            {
+                EventHandler<NetEventArgs> h = (s, e) => { got = e; done.Set(); };
+                subscribe(h);
+                try
+                {
+                    fx.OnUI(action);
+                    done.Wait(DeviceFixture.Timeout);
+                }
+                finally
+                {
+                    unsubscribe(h);
+                }
+            }
+            return got;
+        }
+
+        [Fact]
+        public void Search_FindsTheDeviceOnLoopback()
+        {
+            LogicDevice dev = fx.FindDevice();
+
+            Assert.NotNull(dev);
+            Assert.Equal("SMART 8x8 TC", dev.ModuleInfo.VersionName);
+            Assert.True(dev.IsInSubNet);
+        }
+
+        [Fact]
+        public void Login_WrongPasswordIsRefused_RightPasswordLogsIn()
+        {
+            if (fx.OnUI(() => DevManager.ConnState))
+                WaitFor(h => DevManager.DeviceLogoff += h, h => DevManager.DeviceLogoff -= h, () => DevManager.LoginOff());
+            LogicDevice dev = fx.FindDevice();
+            Assert.NotNull(dev);
+
+            NetEventArgs refused = WaitFor(h => DevManager.DeviceLoginTimeOut += h, h => DevManager.DeviceLoginTimeOut -= h,
+                () => DevManager.LoginOn(dev, "admin", "wrong"));
+            Assert.NotNull(refused);
+            Assert.Equal(strCode.USERNAME_OR_PSW_ERROR, refused.Result);
+            Assert.False(fx.OnUI(() => DevManager.ConnState));
+
+            NetEventArgs logined = WaitFor(h => DevManager.DeviceLogined += h, h => DevManager.DeviceLogined -= h,
+                () => DevManager.LoginOn(dev, "admin", "admin"));
+            Assert.NotNull(logined);
+            Assert.True(fx.OnUI(() => DevManager.CurrentDevice.IP.Equals(DeviceFixture.DeviceIP)));
+        }
+
+        [Fact]
+        public void NotifyValueChange_IsSentToTheDevice()
+        {
+            fx.EnsureLoggedIn();
+            Inputter input = fx.OnUI(() => (Inputter)VertexCollectionManager.CurrentVertex.DspParamDic["InputSource"][2]);
+            Func<byte[]> deviceBlock = () => fx.Device.State.Current.TopoFileData.VertexArray.First(v => v.PIndex == input.CompileIndex).ProcrAttr.ToArray();
+            byte[] before = deviceBlock();
+            bool mute = fx.OnUI(() => input.Mute.Value);
+
+            fx.OnUI(() => input.Mute.Value = !mute);
+
+            byte[] after = before;
+            for (int i = 0; i < 50 && after.SequenceEqual(before); i++)
+            {
+                Thread.Sleep(100);
+                after = deviceBlock();
+            }
+            Assert.False(after.SequenceEqual(before), "the device's block did not change");
+        }
+
+        /// <summary>
+        /// The device's meter reports reach the meter blocks the strips show (InMeter).
+        /// </summary>
+        [Fact]
+        public void MeterReports_ReachTheMeterBlocks()
+        {
+            fx.EnsureLoggedIn();
+            Meter inMeter = fx.OnUI(() => (Meter)VertexCollectionManager.CurrentVertex.DspParamDic["InMeter"][0]);
+            float[] start = fx.OnUI(() => inMeter.LevelValue.Select(v => v.Value).ToArray());
+
+            bool changed = false;
+            for (int i = 0; i < 50 && !changed; i++)
+            {
+                Thread.Sleep(100);
+                changed = !fx.OnUI(() => inMeter.LevelValue.Select(v => v.Value).ToArray()).SequenceEqual(start);
+            }
+            Assert.True(changed, "no meter report reached InMeter");
+        }
+
+        /// <summary>
+        /// Each device reply reaches the DevManager event of its own request (TCP client, licence,
+        /// network settings), not a neighbour's.
+        /// </summary>
+        [Fact]
+        public void Replies_ReachTheirManagersEvents()
+        {
+            fx.EnsureLoggedIn();
+            int tcp = 0, licence = 0, netcfg = 0;
+            EventHandler<NetEventArgs> onTcp = (s, e) => tcp++, onLicence = (s, e) => licence++, onNet = (s, e) => netcfg++;
+            DevManager.GetLicenced += onLicence;
+            DevManager.GetNetCfged += onNet;
+            try
+            {
+                NetEventArgs e = WaitFor(h => DevManager.GetTCPClient += h, h => DevManager.GetTCPClient -= h, () => DevManager.GetTCPClientInfo());
+                Assert.NotNull(e);
+                Assert.IsType<TCPInfo>(e.obj);
+                Assert.Equal(0, licence + netcfg);
+
+                e = WaitFor(h => DevManager.GetLicenced += h, h => DevManager.GetLicenced -= h, () => DevManager.GetLicenceInfo());
+                Assert.NotNull(e);
+                Assert.IsType<LicenceInfo>(e.obj);
+
+                e = WaitFor(h => DevManager.GetNetCfged += h, h => DevManager.GetNetCfged -= h, () => DevManager.GetNetConfig());
+                Assert.NotNull(e);
+                Assert.IsType<NetCfgInfo>(e.obj);
+            }
+            finally
+            {
+                DevManager.GetLicenced -= onLicence;
+                DevManager.GetNetCfged -= onNet;
+            }
+        }
+    }
+}

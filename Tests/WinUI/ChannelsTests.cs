@@ -1,0 +1,126 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Smart.Basic;
+using Smart.Basic.Configuration;
+using Smart.Basic.DspParams;
+using Smart.WinUI.Lib;
+using Smart.WinUI.Service;
+using Smart.WinUI.UserControls;
+using Smart.WinUI.View;
+using Xunit;
+
+namespace Smart.Tests.WinUI
+{
+    /// <summary>
+    /// The channel strips, the input/output detail pages and the digital output mixer against the
+    /// stand-in device (ShellFixture, 127.0.14.2): a click in the view changes the parameter and the
+    /// device's copy of the block; a channel's settings paste onto another channel.
+    /// </summary>
+    [Collection("WinUI shell")]
+    public class ChannelsTests
+    {
+        private readonly ShellFixture fixture;
+
+        public ChannelsTests(ShellFixture fixture)
+        {
+            this.fixture = fixture;
+        }
+
+        private static void Click(Control control)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
+        }
+
+        private static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+        }
+
+        private void LogIn()
+        {
+            if (DevManager.ConnState)
+            {
+                return;
+            }
+            DevManager.SearchDevice();
+            Assert.True(ShellFixture.Pump(() =>
+            {
+                DevManager.Refresh(BasicConfig.TopoKey, false);
+                return DevManager.AvableDevices.Any(d => d.IP.Equals(ShellFixture.StubAddress));
+            }, 5000), "the search does not list the stand-in");
+            DevManager.LoginOn(DevManager.AvableDevices.First(d => d.IP.Equals(ShellFixture.StubAddress)), "admin", "admin");
+            Assert.True(ShellFixture.Pump(() => DevManager.ConnState, 5000), "login failed");
+        }
+
+        /// <summary>
+        /// The stand-in's copy of a block (its parameter bytes), found by the block's compile index.
+        /// </summary>
+        private byte[] DeviceBlock(BaseParam param)
+        {
+            return fixture.Stub.State.Current.TopoFileData.VertexArray.First(v => v.PIndex == param.CompileIndex).ProcrAttr.ToArray();
+        }
+
+        private void AssertReachesDevice(BaseParam param, Action change, string what)
+        {
+            byte[] before = DeviceBlock(param);
+            change();
+            Assert.True(ShellFixture.Pump(() => !DeviceBlock(param).SequenceEqual(before), 5000), what + " did not reach the device");
+        }
+
+        private static BaseView OpenDetail(DetailViewType page, int chan)
+        {
+            ViewCollection.GetView<MenuView>().ShowDetailView(page, chan);
+            Application.DoEvents();
+            return ContainerCollection.GetContainer(ContainerType.Detail).View;
+        }
+
+        [Fact]
+        public void InputStripAndDetail_ChangesReachTheDevice_AndAChannelPastesOntoAnother()
+        {
+            LogIn();
+            try
+            {
+                List<InputView> strips = InputCollectionView.InputViewList.OfType<InputView>().ToList();
+                InputView strip0 = strips[0], strip1 = strips[1];
+                Inputter input0 = strip0.InpViewData.InpParam;
+
+                // mute button of the strip
+                bool mute = input0.Mute.Value;
+                AssertReachesDevice(input0, () => Click(Field<RadioCheckButton>(strip0, "radioCheckButton_M")), "strip mute");
+                Assert.NotEqual(mute, input0.Mute.Value);
+
+                // the input detail page opened for channel 0: compressor bypass
+                InputDetailView detail = Assert.IsType<InputDetailView>(OpenDetail(DetailViewType.InputDetailView, 0));
+                CompressView compress = detail.Views.OfType<CompressView>().Single();
+                Compress comp0 = compress.CompViewData.ComParam;
+                Assert.Same(VertexCollectionManager.CurrentVertex.DspParamDic["Compress"][ViewDataService.GetInputChan(0)], comp0);
+                AssertReachesDevice(comp0, () => Click(Field<CheckedButton>(compress, "checkedButton_ByPass")), "compressor bypass");
+
+                // copy channel 0, paste onto channel 1 (as the strips' context menu does)
+                comp0.CThresHold.Value = comp0.CThresHold.Value == -100 ? -200 : -100;
+                strip0.InpViewData.ChanGain.Value = strip0.InpViewData.ChanGain.Value == -1200 ? -1000 : -1200;
+                InputViewData data1 = strip1.InpViewData;
+                Compress comp1 = ViewDataService.GetViewData<CompressViewData>(data1.ChanNumber).ComParam;
+                Assert.NotEqual(comp0.CThresHold.Value, comp1.CThresHold.Value);
+
+                strip0.CanSelected = true;
+                strip1.CanSelected = true;
+                strip0.IsSelected = true;
+                ClipboardOperate.Copy();
+                strip0.IsSelected = false;
+                strip1.IsSelected = true;
+                AssertReachesDevice(comp1, ClipboardOperate.Paste, "paste of the compressor");
+                Assert.Equal(comp0.CThresHold.Value, comp1.CThresHold.Value);
+                Assert.Equal(strip0.InpViewData.ChanGain.Value, data1.ChanGain.Value);
+                strip1.IsSelected = false;
+            }
+            finally
+            {
+                OpenDetail(DetailViewType.MainView, 0);
+            }
+        }
+    }
+}

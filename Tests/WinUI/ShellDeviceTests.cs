@@ -1,0 +1,109 @@
+using System;
+using System.Diagnostics;
+using System.Linq;
+using System.Net;
+using System.Windows.Forms;
+using Smart.Basic;
+using Smart.Basic.Configuration;
+using Smart.WinUI;
+using Smart.WinUI.Forms;
+using Smart.WinUI.Properties;
+using Xunit;
+
+namespace Smart.Tests.WinUI
+{
+    /// <summary>
+    /// The device dialogs against the stand-in device (127.0.14.2): login through LoginForm and a
+    /// change made in DSPTCPClientForm read back from the device.
+    /// </summary>
+    [Collection("WinUI shell")]
+    public class ShellDeviceTests
+    {
+        private static readonly IPAddress StubAddress = ShellFixture.StubAddress;
+
+        public ShellDeviceTests(ShellFixture fixture)
+        {
+            // each test starts logged off
+            DevManager.LoginOff();
+            ShellFixture.Pump(() => !DevManager.ConnState, 2000);
+        }
+
+        private static bool Pump(Func<bool> done, int milliseconds)
+        {
+            return ShellFixture.Pump(done, milliseconds);
+        }
+
+        private static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true).Single();
+        }
+
+        private LogicDevice SearchStub()
+        {
+            DevManager.SearchDevice();
+            Assert.True(Pump(() =>
+            {
+                DevManager.Refresh(BasicConfig.TopoKey, false);
+                return DevManager.AvableDevices.Any(d => d.IP.Equals(StubAddress));
+            }, 5000), "the search does not list the stand-in");
+            return DevManager.AvableDevices.First(d => d.IP.Equals(StubAddress));
+        }
+
+        private void Login(LoginForm login, string name, string password)
+        {
+            Find<TextBox>(login, "textBox_UserName").Text = name;
+            Find<TextBox>(login, "textBox_Password").Text = password;
+            Find<Button>(login, "button_OK").PerformClick();
+        }
+
+        [Fact]
+        public void Login_WrongPasswordIsRefused_RightPasswordConnects()
+        {
+            LogicDevice device = SearchStub();
+
+            using (LoginForm login = new LoginForm(device))
+            {
+                login.Show();
+                Login(login, "admin", "wrong");
+                Assert.True(Pump(() => login.Message == Resources.LoginForm_Failed, 5000), "message: " + login.Message);
+                Assert.False(DevManager.ConnState);
+
+                Login(login, "admin", "admin");
+                Assert.True(Pump(() => login.DialogResult == DialogResult.OK, 5000), "message: " + login.Message);
+                Assert.True(DevManager.ConnState);
+                Assert.Equal(StubAddress, DevManager.CurrentDevice.IP);
+            }
+        }
+
+        [Fact]
+        public void TcpClientDialog_ChangeIsReadBackFromTheDevice()
+        {
+            LogicDevice device = SearchStub();
+            using (LoginForm login = new LoginForm(device))
+            {
+                login.Show();
+                Login(login, "admin", "admin");
+                Assert.True(Pump(() => DevManager.ConnState, 5000));
+            }
+
+            string port = "9" + DateTime.Now.Second.ToString("00") + "1";
+            using (DSPTCPClientForm form = new DSPTCPClientForm())
+            {
+                form.Show();
+                TextBox portBox = Find<TextBox>(form, "textBox_Port");
+                Assert.True(Pump(() => portBox.Text != "", 5000), "no TCP client settings from the device");
+                portBox.Text = port;
+                Find<Button>(form, "button_Summit").PerformClick();
+                Pump(() => false, 500);
+                form.Close();
+            }
+            using (DSPTCPClientForm form = new DSPTCPClientForm())
+            {
+                form.Show();
+                TextBox portBox = Find<TextBox>(form, "textBox_Port");
+                Assert.True(Pump(() => portBox.Text == port, 5000), "read back: " + portBox.Text);
+                form.Close();
+            }
+        }
+    }
+}
