@@ -848,7 +848,7 @@ namespace ZenriLor
         #region Dante
 
         public const int DANTE_NAME_LEN = 16;
-        public const int DANTE_CHAN_NUM = 8;
+        public const int DANTE_CHAN_NUM = 16;
         public const int DANTE_REMOTE_NUM = 8;
 
         [StructLayout(LayoutKind.Sequential, Pack = 1)]

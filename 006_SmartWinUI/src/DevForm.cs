@@ -100,7 +100,7 @@ namespace Smart.WinUI
             DevDataGridView.Columns["Version"].HeaderText = Smart.WinUI.Properties.Resources.DevForm_Version;
             DevDataGridView.Columns["Status"].HeaderText = Smart.WinUI.Properties.Resources.DevForm_Status;
             DevDataGridView.Columns["Connect"].HeaderText = Smart.WinUI.Properties.Resources.DevForm_ConnectOrNot;
-            DevDataGridView.Columns["DsporDev"].HeaderText = Smart.WinUI.Properties.Resources.DevForm_DevType;
+            DevDataGridView.Columns["DSPORDEV"].HeaderText = Smart.WinUI.Properties.Resources.DevForm_DevType;
 
             DevDataGridView.Columns["DeviceName"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
             DevDataGridView.Columns["IP"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;

@@ -85,6 +85,10 @@ namespace Smart.Tests.LorviNo
             Field<Smart.WinUI.UserControls.RadioCheckButton>("radioCheckButton_query").Checked = true;
             form.AutoCmdData();
             Assert.Equal("A5AD" + "11" + "02" + "01" + "01000000" + "02" + "02" + "19", Command);
+
+            // 复制: the command goes to the clipboard as it stands
+            typeof(LorviNoForm).GetMethod("button_copy_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+            Assert.Equal(Command, Clipboard.GetText());
         }
 
         [Fact]

@@ -115,6 +115,25 @@ namespace Smart.Tests.Smart.Basic
         }
 
         /// <summary>
+        /// Telephone: dialling and hanging up move the current line's state through TelManager.
+        /// </summary>
+        [Fact]
+        public void Telephone_DialAndHangUp_ChangeTheLineState()
+        {
+            fx.EnsureLoggedIn();
+
+            NetEventArgs dialled = WaitFor(h => TelManager.StatusChanged += h, h => TelManager.StatusChanged -= h,
+                () => TelManager.CurrentTel.Dial("12345"));
+            Assert.NotNull(dialled);
+            Assert.Equal(TelStatus.Connect, fx.OnUI(() => TelManager.CurrentTel.Status));
+
+            NetEventArgs hungUp = WaitFor(h => TelManager.StatusChanged += h, h => TelManager.StatusChanged -= h,
+                () => TelManager.CurrentTel.HangUp());
+            Assert.NotNull(hungUp);
+            Assert.Equal(TelStatus.Free, fx.OnUI(() => TelManager.CurrentTel.Status));
+        }
+
+        /// <summary>
         /// Each device reply reaches the DevManager event of its own request (TCP client, licence,
         /// network settings), not a neighbour's.
         /// </summary>

@@ -139,6 +139,15 @@ namespace Smart.Tests.Smart.Common
             Click(toggle);
             Assert.False(mute.Value);
 
+            // A radio without DesiredValue is a bool toggle when it may be unchecked (strip mute).
+            var muted = new NotifyValue<bool>();
+            var muteRadio = new RadioCheckButton { IsAllowUnChecked = true, Size = new System.Drawing.Size(40, 20) };
+            muteRadio.Value = muted;
+            Click(muteRadio);
+            Assert.True(muted.Value);
+            Click(muteRadio);
+            Assert.False(muted.Value);
+
             var push = new NormalButton { Size = new System.Drawing.Size(40, 20) };
             var states = new List<bool>();
             push.CheckedChanged += (s, e) => states.Add(push.Checked);
@@ -189,6 +198,36 @@ namespace Smart.Tests.Smart.Common
             Raise(inner, "OnKeyDown", new KeyEventArgs(Keys.Enter));
             Assert.Equal(120, gain.Value);
             Assert.Equal("12.0", box.MyText);
+        }
+
+        [Fact]
+        public void UFlowLayoutPanel_PagesByWhatFits_AndReportsPageButtons()
+        {
+            var panel = new UFlowLayoutPanel { Size = new System.Drawing.Size(400, 60), MinMargin = 5 };
+            var changes = new List<string>();
+            panel.IsPageUpEnabledChange += (s, e) => changes.Add("up=" + panel.IsPageUpEnabled);
+            panel.IsPageDownEnabledChange += (s, e) => changes.Add("down=" + panel.IsPageDownEnabled);
+            var items = new List<Control>();
+            for (int i = 0; i < 8; i++)
+            {
+                var item = new CheckedButton { Size = new System.Drawing.Size(60, 40) };
+                items.Add(item);
+                panel.AddControl(item);
+            }
+
+            // 65 px per item: six fit in 400 px, so the second page starts at the seventh.
+            Assert.True(panel.IsPageDownEnabled);
+            Assert.False(panel.IsPageUpEnabled);
+            panel.PageDown();
+            Assert.Equal(6, panel.BeginShowIndex);
+            Assert.Equal(0, items[6].Left);
+            Assert.True(items[5].Right <= 0);
+            Assert.False(panel.IsPageDownEnabled);
+            panel.PageDown();
+            Assert.Equal(6, panel.BeginShowIndex);
+            panel.PageUp();
+            Assert.Equal(0, panel.BeginShowIndex);
+            Assert.Equal(new[] { "down=True", "up=True", "down=False", "up=False", "down=True" }, changes);
         }
     }
 }

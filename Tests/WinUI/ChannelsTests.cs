@@ -87,11 +87,6 @@ namespace Smart.Tests.WinUI
                 InputView strip0 = strips[0], strip1 = strips[1];
                 Inputter input0 = strip0.InpViewData.InpParam;
 
-                // mute button of the strip
-                bool mute = input0.Mute.Value;
-                AssertReachesDevice(input0, () => Click(Field<RadioCheckButton>(strip0, "radioCheckButton_M")), "strip mute");
-                Assert.NotEqual(mute, input0.Mute.Value);
-
                 // the input detail page opened for channel 0: compressor bypass
                 InputDetailView detail = Assert.IsType<InputDetailView>(OpenDetail(DetailViewType.InputDetailView, 0));
                 CompressView compress = detail.Views.OfType<CompressView>().Single();
@@ -116,6 +111,41 @@ namespace Smart.Tests.WinUI
                 Assert.Equal(comp0.CThresHold.Value, comp1.CThresHold.Value);
                 Assert.Equal(strip0.InpViewData.ChanGain.Value, data1.ChanGain.Value);
                 strip1.IsSelected = false;
+
+                // mute button of the strip
+                bool mute = input0.Mute.Value;
+                AssertReachesDevice(input0, () => Click(Field<RadioCheckButton>(strip0, "radioCheckButton_M")), "strip mute");
+                Assert.NotEqual(mute, input0.Mute.Value);
+            }
+            finally
+            {
+                OpenDetail(DetailViewType.MainView, 0);
+            }
+        }
+
+        [Fact]
+        public void OutputMatrixAndDigitalMixer_CrosspointsReachTheDevice()
+        {
+            LogIn();
+            try
+            {
+                // output detail for output 1: the first input's crosspoint in the output matrix
+                OutputDetailView detail = Assert.IsType<OutputDetailView>(OpenDetail(DetailViewType.OutputDetailView, 1));
+                AllMixerView allMixer = detail.Views.OfType<AllMixerView>().Single();
+                AllMixerViewData data = allMixer.AllMixerData;
+                BaseParam matrix = VertexCollectionManager.CurrentVertex.DspParamDic["AllMixer"][0];
+                bool before = data.MixerValues[0].Value;
+                Assert.Same(((Mixer)matrix).MixMatrix[0, ViewDataService.GetOutputChan(1)], data.MixerValues[0]);
+                AssertReachesDevice(matrix, () => Click(Field<List<CheckedButton>>(allMixer, "checkButtonAPList")[0]), "output matrix crosspoint");
+                Assert.NotEqual(before, data.MixerValues[0].Value);
+
+                // the digital output (cascade) mixer: first panel, first input
+                DAllMixerDetailView digital = Assert.IsType<DAllMixerDetailView>(OpenDetail(DetailViewType.DAllMixerDetailView, 0));
+                DChanAllMixerView panel = digital.Views.OfType<DChanAllMixerView>().First();
+                DAllMixerViewData dData = panel.DAllMixerData;
+                before = dData.MixerValues[0].Value;
+                AssertReachesDevice(matrix, () => Click(Field<List<CheckedButton>>(panel, "checkButtonAPList")[0]), "digital output mixer crosspoint");
+                Assert.NotEqual(before, dData.MixerValues[0].Value);
             }
             finally
             {

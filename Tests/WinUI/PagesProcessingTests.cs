@@ -22,6 +22,10 @@ namespace Smart.Tests.WinUI
     [Collection("WinUI shell")]
     public class PagesProcessingTests
     {
+        public PagesProcessingTests(ShellFixture fixture)
+        {
+        }
+
         internal static void Click(Control button)
         {
             typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(button, new object[] { EventArgs.Empty });
@@ -49,14 +53,8 @@ namespace Smart.Tests.WinUI
         [Fact]
         public void ProcessingPages_OpenFromMenu_AndAClickWritesTheirParameter()
         {
-            MainForm form = new MainForm();
-            NetMessageDisPacther.Instance.Start(form);
             try
             {
-                ParamResetService.Init();
-                form.Show();
-                Application.DoEvents();
-
                 // Bypass buttons of the pages that have one: one click toggles the block's bypass.
                 var bypassPages = new List<Tuple<Func<BaseView>, Func<NotifyValue<bool>>>>
                 {
@@ -103,8 +101,6 @@ namespace Smart.Tests.WinUI
             finally
             {
                 ViewCollection.GetView<MenuView>().ShowDetailView(DetailViewType.MainView);
-                form.Close();
-                NetMessageDisPacther.Instance.Stop();
             }
         }
     }

@@ -86,23 +86,35 @@ namespace Smart.Tests.WinUI
                 Assert.True(Pump(() => DevManager.ConnState, 5000));
             }
 
+            // the form fills its fields when the device's reply comes (its own handler runs first)
+            int replies = 0;
+            EventHandler<NetEventArgs> counter = (s, e) => replies++;
+            DevManager.GetTCPClient += counter;
             string port = "9" + DateTime.Now.Second.ToString("00") + "1";
-            using (DSPTCPClientForm form = new DSPTCPClientForm())
+            try
             {
-                form.Show();
-                TextBox portBox = Find<TextBox>(form, "textBox_Port");
-                Assert.True(Pump(() => portBox.Text != "", 5000), "no TCP client settings from the device");
-                portBox.Text = port;
-                Find<Button>(form, "button_Summit").PerformClick();
-                Pump(() => false, 500);
-                form.Close();
+                using (DSPTCPClientForm form = new DSPTCPClientForm())
+                {
+                    form.Show();
+                    TextBox portBox = Find<TextBox>(form, "textBox_Port");
+                    Assert.True(Pump(() => replies == 1, 5000), "no TCP client settings from the device");
+                    portBox.Text = port;
+                    Find<Button>(form, "button_Summit").PerformClick();
+                    Pump(() => false, 500);
+                    form.Close();
+                }
+                using (DSPTCPClientForm form = new DSPTCPClientForm())
+                {
+                    form.Show();
+                    TextBox portBox = Find<TextBox>(form, "textBox_Port");
+                    Assert.True(Pump(() => replies == 2, 5000), "no TCP client settings from the device");
+                    Assert.Equal(port, portBox.Text);
+                    form.Close();
+                }
             }
-            using (DSPTCPClientForm form = new DSPTCPClientForm())
+            finally
             {
-                form.Show();
-                TextBox portBox = Find<TextBox>(form, "textBox_Port");
-                Assert.True(Pump(() => portBox.Text == port, 5000), "read back: " + portBox.Text);
-                form.Close();
+                DevManager.GetTCPClient -= counter;
             }
         }
     }

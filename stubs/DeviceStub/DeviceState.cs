@@ -38,7 +38,7 @@ namespace DeviceStub
         }
 
         public string Name = "Stand-in DSP";
-        public string SoftVersion = "V6.0.0";
+        public string SoftVersion = "6.0.0";
         public byte[] Mac = { 0x02, 0x00, 0x00, 0x00, 0x00, 0x02 };
         public IPAddress Address = IPAddress.Loopback;
         public string Mask = "255.0.0.0";

@@ -8,8 +8,14 @@ using static ZenriLor.SubDevice;
 
 namespace DeviceStub
 {
+    /// <summary>
+    /// The phone book and the call log are tables of fixed slots (number = slot); a slot whose
+    /// number is empty is free, deleting blanks a slot.
+    /// </summary>
     public class PhoneLine
     {
+        public const int Slots = 20;
+
         // States as Smart.Basic's TelStatus numbers them.
         public const byte Free = 0;
         public const byte Ring = 1;
@@ -20,8 +26,33 @@ namespace DeviceStub
         public string Dtmf = "";
         public bool AutoAccept;
         public bool AutoHang;
-        public readonly List<PBInfo_t> PhoneBook = new List<PBInfo_t>();
-        public readonly List<LogInfo_t> CallLog = new List<LogInfo_t>();
+        public readonly PBInfo_t[] PhoneBook = new PBInfo_t[Slots];
+        public readonly LogInfo_t[] CallLog = new LogInfo_t[Slots];
+
+        public PhoneLine()
+        {
+            for (int i = 0; i < Slots; i++)
+            {
+                ClearPhoneBook(i);
+                ClearLog(i);
+            }
+        }
+
+        public bool ClearPhoneBook(int slot)
+        {
+            if (slot < 0 || slot >= Slots)
+                return false;
+            PhoneBook[slot] = new PBInfo_t { PB_NO = slot, Name = new byte[16], TelNumber = new byte[16] };
+            return true;
+        }
+
+        public bool ClearLog(int slot)
+        {
+            if (slot < 0 || slot >= Slots)
+                return false;
+            CallLog[slot] = new LogInfo_t { LogNo = slot, TelNumber = new byte[16] };
+            return true;
+        }
 
         private bool changed;
         private bool outgoing;
@@ -54,37 +85,53 @@ namespace DeviceStub
                 return false;
             if (Status == Connect)
             {
-                LogInfo_t log = new LogInfo_t
+                WriteLog(new LogInfo_t
                 {
-                    LogNo = CallLog.Count + 1,
+                    LogNo = LogSlotFor(Number),
                     StartTime = (uint)(start - new DateTime(1970, 1, 1)).TotalSeconds,
                     Interval = (uint)(DateTime.UtcNow - start).TotalSeconds,
                     Status = 1,
                     InOrOut = (ushort)(outgoing ? 1 : 0),
                     TelNumber = Fixed(Number, 16),
-                };
-                CallLog.Add(log);
+                });
             }
             SetStatus(Free);
             return true;
         }
 
-        public void WritePhoneBook(PBInfo_t entry)
+        public bool WritePhoneBook(PBInfo_t entry)
         {
-            int i = PhoneBook.FindIndex(p => p.PB_NO == entry.PB_NO);
-            if (i >= 0)
-                PhoneBook[i] = entry;
-            else
-                PhoneBook.Add(entry);
+            if (entry.PB_NO < 0 || entry.PB_NO >= Slots)
+                return false;
+            PhoneBook[entry.PB_NO] = entry;
+            return true;
         }
 
-        public void WriteLog(LogInfo_t entry)
+        public bool WriteLog(LogInfo_t entry)
         {
-            int i = CallLog.FindIndex(l => l.LogNo == entry.LogNo);
-            if (i >= 0)
-                CallLog[i] = entry;
-            else
-                CallLog.Add(entry);
+            if (entry.LogNo < 0 || entry.LogNo >= Slots)
+                return false;
+            CallLog[entry.LogNo] = entry;
+            return true;
+        }
+
+        /// <summary>
+        /// The log slot for a call: the one of the same number, else a free one, else the oldest.
+        /// </summary>
+        private int LogSlotFor(string number)
+        {
+            int free = -1, oldest = 0;
+            for (int i = 0; i < Slots; i++)
+            {
+                string n = Encoding.ASCII.GetString(CallLog[i].TelNumber ?? new byte[0]).TrimEnd('\0');
+                if (n == number && n.Length > 0)
+                    return i;
+                if (n.Length == 0 && free < 0)
+                    free = i;
+                if (CallLog[i].StartTime < CallLog[oldest].StartTime)
+                    oldest = i;
+            }
+            return free >= 0 ? free : oldest;
         }
 
         public Protocal.PhoneStatusInfo_t StatusInfo(byte line)

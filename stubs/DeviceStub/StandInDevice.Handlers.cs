@@ -253,6 +253,7 @@ namespace DeviceStub
                     Dante(s, from, msg, data);
                     break;
                 case eInfoType.tel_sApp_to_device:
+                case eInfoType.CTRL_TCP_Relay:
                     Telephone(s, from, msg, data);
                     break;
 
@@ -579,28 +580,30 @@ namespace DeviceStub
                     reply = Encoding.ASCII.GetBytes(number);
                     break;
                 case eTelSubType.TEL_PB_LIST:
-                    reply = phone.PhoneBook.ToArray();
+                    reply = (PBInfo_t[])phone.PhoneBook.Clone();
                     break;
                 case eTelSubType.TEL_PB_WRITE:
-                    phone.WritePhoneBook(DataPack.ToStruct<PBInfo_t>(data));
+                    result = phone.WritePhoneBook(DataPack.ToStruct<PBInfo_t>(data)) ? strCode.OK : strCode.OPER_FAIL;
                     break;
                 case eTelSubType.TEL_PB_DEL:
-                    result = phone.PhoneBook.RemoveAll(p => p.PB_NO == cmd.Index) > 0 ? strCode.OK : strCode.OPER_FAIL;
+                    result = phone.ClearPhoneBook(cmd.Index) ? strCode.OK : strCode.OPER_FAIL;
                     break;
                 case eTelSubType.TEL_PB_CLEAN:
-                    phone.PhoneBook.Clear();
+                    for (int i = 0; i < PhoneLine.Slots; i++)
+                        phone.ClearPhoneBook(i);
                     break;
                 case eTelSubType.TEL_LOG_LIST:
-                    reply = phone.CallLog.ToArray();
+                    reply = (LogInfo_t[])phone.CallLog.Clone();
                     break;
                 case eTelSubType.TEL_LOG_WRITE:
-                    phone.WriteLog(DataPack.ToStruct<LogInfo_t>(data));
+                    result = phone.WriteLog(DataPack.ToStruct<LogInfo_t>(data)) ? strCode.OK : strCode.OPER_FAIL;
                     break;
                 case eTelSubType.TEL_LOG_DEL:
-                    result = phone.CallLog.RemoveAll(l => l.LogNo == cmd.Index) > 0 ? strCode.OK : strCode.OPER_FAIL;
+                    result = phone.ClearLog(cmd.Index) ? strCode.OK : strCode.OPER_FAIL;
                     break;
                 case eTelSubType.TEL_LOG_CLEAN:
-                    phone.CallLog.Clear();
+                    for (int i = 0; i < PhoneLine.Slots; i++)
+                        phone.ClearLog(i);
                     break;
                 case eTelSubType.TEL_AUTO_ACCEPT:
                     phone.AutoAccept = cmd.Value != 0;

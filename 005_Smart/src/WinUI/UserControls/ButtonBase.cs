@@ -312,7 +312,8 @@ namespace Smart.WinUI.UserControls
 
     /// <summary>
     /// 单选按钮：单击选中；已选中时只有 IsAllowUnChecked 才能取消。
-    /// 同组互斥由 GruopRadio 或 NotifyValueBinding.BindingRadio 完成；绑定 Value 时选中即写入 DesiredValue。
+    /// 同组互斥由 GruopRadio 或 NotifyValueBinding.BindingRadio 完成；绑定 Value 时选中即写入 DesiredValue，
+    /// DesiredValue 为空时是布尔开关(选中写 true，取消写 false)。
     /// </summary>
     public class RadioCheckButton : ButtonBase
     {
@@ -335,14 +336,16 @@ namespace Smart.WinUI.UserControls
 
         protected override void OnClick(EventArgs e)
         {
+            // Without a DesiredValue the button is an on/off toggle of a boolean value.
             if (!Checked)
             {
                 Checked = true;
-                WriteValue(DesiredValue);
+                WriteValue(DesiredValue ?? true);
             }
             else if (IsAllowUnChecked)
             {
                 Checked = false;
+                if (DesiredValue == null) WriteValue(false);
             }
             base.OnClick(e);
         }
@@ -351,7 +354,9 @@ namespace Smart.WinUI.UserControls
         {
             if (Value != null && Value.Value != null)
             {
-                Checked = Value.Value.Equals(DesiredValue) || (DesiredValue != null && Value.Value.ToString() == DesiredValue.ToString());
+                Checked = DesiredValue == null
+                    ? Convert.ToBoolean(Value.Value)
+                    : Value.Value.Equals(DesiredValue) || Value.Value.ToString() == DesiredValue.ToString();
             }
             base.OnValueChanged();
         }

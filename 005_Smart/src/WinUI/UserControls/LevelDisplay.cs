@@ -89,8 +89,8 @@ namespace Smart.WinUI.UserControls
         protected override void PaintControl(Graphics g, Rectangle rect)
         {
             bool vertical = rect.Height >= rect.Width;
-            int near = ScaleMarks.IsNear(markAlign) ? markWidth : 0;
-            int far = ScaleMarks.IsFar(markAlign) ? markWidth : 0;
+            int near, far;
+            ScaleMarks.Space(vertical ? rect.Width : rect.Height, markAlign, markWidth, out near, out far);
             Rectangle bar = vertical
                 ? new Rectangle(rect.X + near, rect.Y, Math.Max(1, rect.Width - near - far), rect.Height)
                 : new Rectangle(rect.X, rect.Y + near, rect.Width, Math.Max(1, rect.Height - near - far));
@@ -123,7 +123,8 @@ namespace Smart.WinUI.UserControls
                     g.Restore(state);
                 }
             }
-            ScaleMarks.Draw(g, rect, bar, vertical, markAlign, markWidth, points, length, 0, ValueDecimalOffset, Font, ForeColor);
+            if (near + far > 0)
+                ScaleMarks.Draw(g, rect, bar, vertical, markAlign, markWidth, points, length, 0, ValueDecimalOffset, Font, ForeColor);
         }
     }
 }

@@ -146,16 +146,17 @@ namespace Smart.WinUI.UserControls
         /// </summary>
         private Rectangle TrackArea(Rectangle rect)
         {
-            int near = ScaleMarks.IsNear(markAlign) ? markWidth : 0;
-            int far = ScaleMarks.IsFar(markAlign) ? markWidth : 0;
+            int near, far;
+            ScaleMarks.Space(IsVertical ? rect.Width : rect.Height, markAlign, markWidth, out near, out far);
             if (IsVertical) return new Rectangle(rect.X + near, rect.Y, Math.Max(1, rect.Width - near - far), rect.Height);
             return new Rectangle(rect.X, rect.Y + near, rect.Width, Math.Max(1, rect.Height - near - far));
         }
 
         private Size ThumbSize(Rectangle track)
         {
-            if (buttonImage != null && !IsButtonRec) return buttonImage.Size;
-            return IsVertical ? new Size(Math.Max(8, track.Width * 2 / 3), 16) : new Size(16, Math.Max(8, track.Height * 2 / 3));
+            // A placeholder image (1x1) gives no usable size.
+            if (buttonImage != null && !IsButtonRec && buttonImage.Width > 2 && buttonImage.Height > 2) return buttonImage.Size;
+            return IsVertical ? new Size(Math.Max(8, Math.Min(track.Width - 2, 24)), 16) : new Size(16, Math.Max(8, Math.Min(track.Height - 2, 24)));
         }
 
         private int Travel(Rectangle track, Size thumb)
@@ -306,20 +307,18 @@ namespace Smart.WinUI.UserControls
                     }
                 }
             }
-            ScaleMarks.Draw(g, rect, track, IsVertical, markAlign, markWidth, ScaleMap.ToDouble(points), travel,
+            if (track.Width < rect.Width || track.Height < rect.Height)
+                ScaleMarks.Draw(g, rect, track, IsVertical, markAlign, markWidth, ScaleMap.ToDouble(points), travel,
                 IsVertical ? thumbSize.Height / 2 : thumbSize.Width / 2, ValueDecimalOffset, Font, ForeColor);
 
             // Thumb
             Rectangle thumb = ThumbRect(track);
+            using (var brush = new SolidBrush(Enabled ? Color.FromArgb(200, 200, 205) : Color.Gray)) g.FillRectangle(brush, thumb);
+            using (var pen = new Pen(Color.FromArgb(60, 60, 60))) g.DrawRectangle(pen, thumb.X, thumb.Y, thumb.Width - 1, thumb.Height - 1);
+            if (IsVertical) using (var pen = new Pen(Color.Black)) g.DrawLine(pen, thumb.X + 2, thumb.Y + thumb.Height / 2, thumb.Right - 3, thumb.Y + thumb.Height / 2);
             if (buttonImage != null && !IsButtonRec)
             {
                 DrawImage(g, buttonImage, thumb);
-            }
-            else
-            {
-                using (var brush = new SolidBrush(Enabled ? Color.FromArgb(200, 200, 205) : Color.Gray)) g.FillRectangle(brush, thumb);
-                using (var pen = new Pen(Color.FromArgb(60, 60, 60))) g.DrawRectangle(pen, thumb.X, thumb.Y, thumb.Width - 1, thumb.Height - 1);
-                if (IsVertical) using (var pen = new Pen(Color.Black)) g.DrawLine(pen, thumb.X + 2, thumb.Y + thumb.Height / 2, thumb.Right - 3, thumb.Y + thumb.Height / 2);
             }
             if (IsOnButtonLocation)
             {
@@ -375,6 +374,19 @@ namespace Smart.WinUI.UserControls
                     return true;
             }
             return false;
+        }
+
+        /// <summary>
+        /// 刻度文字区占用的宽度；控件太窄(去掉文字区后不到一半)时不留文字区、不画刻度文字
+        /// </summary>
+        public static void Space(int crossExtent, MarkAlign align, int markWidth, out int near, out int far)
+        {
+            near = IsNear(align) ? markWidth : 0;
+            far = IsFar(align) ? markWidth : 0;
+            if (crossExtent - near - far < Math.Max(8, crossExtent / 2))
+            {
+                near = far = 0;
+            }
         }
 
         /// <summary>

@@ -191,7 +191,17 @@ namespace Smart.WinUI.UserControls
         /// </summary>
         public void PageUp()
         {
-            BeginShowIndex = Math.Max(0, beginShowIndex - Math.Max(1, CountFitting(ShownControls())));
+            // A page back is as many items as fit in the view ending just before the current first one.
+            var shown = ShownControls();
+            int used = 0, count = 0;
+            for (int i = Math.Min(beginShowIndex, shown.Count) - 1; i >= 0; i--)
+            {
+                int need = Extent(shown[i]) + (count > 0 ? MinMargin : 0);
+                if (used + need > Available && count > 0) break;
+                used += need;
+                count++;
+            }
+            BeginShowIndex = Math.Max(0, beginShowIndex - Math.Max(1, count));
             UpdatePanelStatus();
         }
 

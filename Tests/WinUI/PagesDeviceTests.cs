@@ -1,0 +1,169 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Windows.Forms;
+using Smart.Basic;
+using Smart.Basic.Configuration;
+using Smart.WinUI;
+using Smart.WinUI.Service;
+using Smart.WinUI.UserControls;
+using Smart.WinUI.View;
+using Xunit;
+using static ZenriLor.SubDevice;
+
+namespace Smart.Tests.WinUI
+{
+    /// <summary>
+    /// The Cobranet, telephone and Dante pages against the stand-in device of the shell fixture:
+    /// a change made through the page reaches the device and is read back from it.
+    /// </summary>
+    [Collection("WinUI shell")]
+    public class PagesDeviceTests
+    {
+        private readonly ShellFixture fixture;
+
+        public PagesDeviceTests(ShellFixture fixture)
+        {
+            this.fixture = fixture;
+            if (!DevManager.ConnState)
+            {
+                DevManager.SearchDevice();
+                Assert.True(ShellFixture.Pump(() =>
+                {
+                    DevManager.Refresh(BasicConfig.TopoKey, false);
+                    return DevManager.AvableDevices.Any(d => d.IP.Equals(ShellFixture.StubAddress));
+                }, 5000), "the search does not list the stand-in");
+                DevManager.LoginOn(DevManager.AvableDevices.First(d => d.IP.Equals(ShellFixture.StubAddress)), "admin", "admin");
+                Assert.True(ShellFixture.Pump(() => DevManager.ConnState, 5000), "no login");
+            }
+        }
+
+        /// <summary>
+        /// Reads the stand-in's state while its thread may be changing it.
+        /// </summary>
+        private static bool Device(Func<bool> test)
+        {
+            try
+            {
+                return test();
+            }
+            catch (InvalidOperationException)
+            {
+                return false;
+            }
+        }
+
+        private static object Call(object owner, string method, params object[] args)
+        {
+            return owner.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(owner, args);
+        }
+
+        [Fact]
+        public void Cobranet_ReceiverSubchannelReachesTheDeviceAndIsReadBack()
+        {
+            VersionModuleInfo module = BasicConfig.ModuleInfo;
+            bool wasCobranet = module.IsCobranet;
+            module.IsCobranet = true;
+            try
+            {
+                CobranetRecieverView view = new CobranetRecieverView();
+                List<List<MyTextBox>> rx = PagesProcessingTests.Field<List<List<MyTextBox>>>(view, "RxLists");
+                Assert.True(ShellFixture.Pump(() => PagesProcessingTests.Field<object>(view, "CobranetInfoList") != null, 5000), "no Cobranet data from the device");
+
+                // receiver 3, subchannel 4, as typed into its box (receivers take channels 33..64)
+                rx[2][3].Value.Value = (byte)40;
+                Assert.True(ShellFixture.Pump(() => Device(() => fixture.Stub.State.Cobranet.Any(c => c.type == eCobranetType.Reciever && c.Index == 2 && c.ChanText[3] == 40)), 5000), "the device did not keep the subchannel");
+
+                // read back: a new page asks the device and shows what it holds
+                view.ViewDispose();
+                view = new CobranetRecieverView();
+                rx = PagesProcessingTests.Field<List<List<MyTextBox>>>(view, "RxLists");
+                Assert.True(ShellFixture.Pump(() => PagesProcessingTests.Field<object>(view, "CobranetInfoList") != null, 5000), "no Cobranet data on the second read");
+                Assert.Equal((byte)40, Convert.ToByte(rx[2][3].Value.Value));
+                view.ViewDispose();
+            }
+            finally
+            {
+                module.IsCobranet = wasCobranet;
+            }
+        }
+
+        [Fact]
+        public void Telephone_PhoneBookEntryDialAndHangUp_LogIsReadBack()
+        {
+            TelView view = ViewCollection.GetView<TelView>();
+            TelParam tel = TelManager.CurrentTel;
+
+            // phone book: "add" opens the entry editor; it is filled in and confirmed
+            Timer fill = new Timer { Interval = 50 };
+            fill.Tick += (s, e) =>
+            {
+                TelRegForm form = Application.OpenForms.OfType<TelRegForm>().FirstOrDefault();
+                if (form != null)
+                {
+                    fill.Stop();
+                    form.Controls.Find("textBox_UserName", true)[0].Text = "Office";
+                    form.Controls.Find("textBox_TelNumber", true)[0].Text = "5551234";
+                    ((Button)form.Controls.Find("button_OK", true)[0]).PerformClick();
+                }
+            };
+            tel.GetPBList();
+            Assert.True(ShellFixture.Pump(() => tel.PBInfos != null, 5000), "no phone book from the device");
+            fill.Start();
+            Call(view, "MenuItemAdd_Click", null, EventArgs.Empty);
+            Assert.True(ShellFixture.Pump(() => Device(() => fixture.Stub.State.Phone(0).PhoneBook.Any(p => Encoding.UTF8.GetString(p.TelNumber).TrimEnd('\0') == "5551234")), 5000), "the device did not keep the entry");
+            tel.GetPBList();
+            ListView pb = PagesProcessingTests.Field<ListView>(view, "listView_PB");
+            Assert.True(ShellFixture.Pump(() => pb.Items.Cast<ListViewItem>().Any(i => i.SubItems[1].Text == "Office" && i.SubItems[2].Text == "5551234"), 5000), "the entry is not read back");
+
+            // dial the number, then hang up: the device logs the call and the log is read back
+            PagesProcessingTests.Field<NotifyValue<string>>(view, "myTextBox_TelNumValue").Value = "5551234";
+            PagesProcessingTests.Field<CheckedButton>(view, "checkedButton_Dial").Checked = true;
+            Assert.True(ShellFixture.Pump(() => fixture.Stub.State.Phone(0).Status == DeviceStub.PhoneLine.Connect, 5000), "the device did not dial");
+            PagesProcessingTests.Field<CheckedButton>(view, "checkedButton_HangUp").Checked = true;
+            Assert.True(ShellFixture.Pump(() => fixture.Stub.State.Phone(0).Status == DeviceStub.PhoneLine.Free, 5000), "the device did not hang up");
+            tel.GetLogList();
+            ListView log = PagesProcessingTests.Field<ListView>(view, "listView_Log");
+            Assert.True(ShellFixture.Pump(() => log.Items.Cast<ListViewItem>().Any(i => i.SubItems[1].Text == "5551234"), 5000), "the call log is not read back");
+        }
+
+        [Fact]
+        public void Dante_RouteChangeReachesTheDeviceAndIsReadBack()
+        {
+            VersionModuleInfo module = BasicConfig.ModuleInfo;
+            bool wasDante = module.IsDante;
+            module.IsDante = true;
+            try
+            {
+                DanteManager.CurrentDante.GetDanteDevice();
+                Assert.True(ShellFixture.Pump(() => DanteManager.CurrentDanteConfig.RemoteList.Any(r => r.Name != ""), 5000), "no remote Dante devices from the device");
+                RemoteDevice remote = DanteManager.CurrentDanteConfig.RemoteList.First(r => r.Name != "");
+
+                DanteMixerView view = new DanteMixerView();
+                view.Init();
+                DanteReciverRouterControl row = PagesProcessingTests.Field<List<DanteReciverRouterControl>>(view, "rows")[1];
+                // pick the remote device and its first transmitter in the row's two lists
+                ComboFormBox device = PagesProcessingTests.Field<ComboFormBox>(row, "comboFormBox_Label");
+                ComboFormBox channel = PagesProcessingTests.Field<ComboFormBox>(row, "comboFormBox_Channel");
+                device.MyText = remote.Name;
+                Call(row, "comboFormBox_Label_SelectItemChanged", null, EventArgs.Empty);
+                channel.MyText = remote.TxList[0].Name.Value;
+                Call(row, "comboFormBox_Channel_SelectItemChanged", null, EventArgs.Empty);
+                Assert.True(ShellFixture.Pump(() => Encoding.UTF8.GetString(fixture.Stub.State.DanteLocal.Rx[1].RouterDevice).TrimEnd('\0') == remote.Name, 5000), "the device did not keep the route");
+
+                // read back: the local device as the device reports it
+                DanteManager.CurrentDanteConfig.Local.RxList[1].Router.Value = new ChanRouter();
+                DanteManager.CurrentDante.GetDanteDevice();
+                Assert.True(ShellFixture.Pump(() => DanteManager.CurrentDanteConfig.Local.RxList[1].Router.Value.DeviceName == remote.Name, 5000), "the route is not read back");
+                Assert.Equal(remote.TxList[0].Name.Value, DanteManager.CurrentDanteConfig.Local.RxList[1].Router.Value.ChannelName);
+                view.ViewDispose();
+            }
+            finally
+            {
+                module.IsDante = wasDante;
+            }
+        }
+    }
+}
