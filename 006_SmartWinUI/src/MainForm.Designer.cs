@@ -37,6 +37,8 @@ namespace Smart.WinUI
             this.menuItem_Version = new System.Windows.Forms.ToolStripMenuItem();
             this.menuItem_ConfigManager = new System.Windows.Forms.ToolStripMenuItem();
             this.menuItem_CentralControl = new System.Windows.Forms.ToolStripMenuItem();
+            this.menuItem_OpenScene = new System.Windows.Forms.ToolStripMenuItem();
+            this.menuItem_SaveScene = new System.Windows.Forms.ToolStripMenuItem();
             this.menuItem_Language = new System.Windows.Forms.ToolStripMenuItem();
             this.menuItem_Chinese = new System.Windows.Forms.ToolStripMenuItem();
             this.menuItem_English = new System.Windows.Forms.ToolStripMenuItem();
@@ -101,7 +103,9 @@ namespace Smart.WinUI
             this.menuItem_Tools.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.menuItem_Version,
             this.menuItem_ConfigManager,
-            this.menuItem_CentralControl});
+            this.menuItem_CentralControl,
+            this.menuItem_OpenScene,
+            this.menuItem_SaveScene});
             this.menuItem_Tools.Name = "menuItem_Tools";
             this.menuItem_Version.Name = "menuItem_Version";
             this.menuItem_Version.Click += new System.EventHandler(this.menuItem_Version_Click);
@@ -109,6 +113,10 @@ namespace Smart.WinUI
             this.menuItem_ConfigManager.Click += new System.EventHandler(this.menuItem_ConfigManager_Click);
             this.menuItem_CentralControl.Name = "menuItem_CentralControl";
             this.menuItem_CentralControl.Click += new System.EventHandler(this.menuItem_CentralControl_Click);
+            this.menuItem_OpenScene.Name = "menuItem_OpenScene";
+            this.menuItem_OpenScene.Click += new System.EventHandler(this.menuItem_OpenScene_Click);
+            this.menuItem_SaveScene.Name = "menuItem_SaveScene";
+            this.menuItem_SaveScene.Click += new System.EventHandler(this.menuItem_SaveScene_Click);
             // 
             // menuItem_Language
             // 
@@ -229,6 +237,8 @@ namespace Smart.WinUI
         private System.Windows.Forms.ToolStripMenuItem menuItem_Version;
         private System.Windows.Forms.ToolStripMenuItem menuItem_ConfigManager;
         private System.Windows.Forms.ToolStripMenuItem menuItem_CentralControl;
+        private System.Windows.Forms.ToolStripMenuItem menuItem_OpenScene;
+        private System.Windows.Forms.ToolStripMenuItem menuItem_SaveScene;
         private System.Windows.Forms.ToolStripMenuItem menuItem_Language;
         private System.Windows.Forms.ToolStripMenuItem menuItem_Chinese;
         private System.Windows.Forms.ToolStripMenuItem menuItem_English;

@@ -103,6 +103,9 @@ namespace Smart.WinUI
             menuItem_User.Enabled = connected;
             menuItem_TCPClient.Enabled = connected;
             menuItem_ExtendDev.Enabled = connected;
+            // 本地场景文件只能在未连接时打开（VertexCollection.CanLoadLocal），保存的是从设备下载的场景
+            menuItem_OpenScene.Enabled = !connected;
+            menuItem_SaveScene.Enabled = connected;
         }
 
         /// <summary>
@@ -122,6 +125,8 @@ namespace Smart.WinUI
             menuItem_Version.Text = Resources.MainForm_MenuVersion;
             menuItem_ConfigManager.Text = Resources.MainForm_MenuConfigManager;
             menuItem_CentralControl.Text = Resources.MainForm_MenuCentralControl;
+            menuItem_OpenScene.Text = Resources.MainForm_MenuOpenScene;
+            menuItem_SaveScene.Text = Resources.MainForm_MenuSaveScene;
             menuItem_Language.Text = Resources.MainForm_MenuLanguage;
             menuItem_Help.Text = Resources.MainForm_MenuHelp;
             menuItem_HelpFile.Text = Resources.MainForm_MenuHelpFile;
@@ -316,6 +321,36 @@ namespace Smart.WinUI
             else
             {
                 lorviNoForm.Activate();
+            }
+        }
+
+        /// <summary>
+        /// 打开本地场景文件（.dat）到界面（未连接设备时）
+        /// </summary>
+        private void menuItem_OpenScene_Click(object sender, EventArgs e)
+        {
+            using (OpenFileDialog dialog = new OpenFileDialog())
+            {
+                dialog.Filter = "NGAN(*.dat)|*.dat";
+                if (dialog.ShowDialog(this) == DialogResult.OK)
+                {
+                    VertexCollectionManager.CurrentVertex.Load(BasicConfig.TopoKey, dialog.FileName);
+                }
+            }
+        }
+
+        /// <summary>
+        /// 把从设备下载的当前场景保存为本地文件（.dat），可再用主界面的“上传”导入到设备的场景
+        /// </summary>
+        private void menuItem_SaveScene_Click(object sender, EventArgs e)
+        {
+            using (SaveFileDialog dialog = new SaveFileDialog())
+            {
+                dialog.Filter = "NGAN(*.dat)|*.dat";
+                if (dialog.ShowDialog(this) == DialogResult.OK)
+                {
+                    VertexCollectionManager.CurrentVertex.Save(dialog.FileName);
+                }
             }
         }
 

@@ -95,6 +95,9 @@ namespace Smart.Tests.WinUI
         {
             TelView view = ViewCollection.GetView<TelView>();
             TelParam tel = TelManager.CurrentTel;
+            // the page asks the device for the line state; an idle line opens the keypad
+            view.DevManager_DeviceLogin(null, null);
+            Assert.True(ShellFixture.Pump(() => PagesProcessingTests.Field<CheckedButton>(view, "checkedButton_Num1").Enabled, 5000), "the keypad stays closed");
 
             // phone book: "add" opens the entry editor; it is filled in and confirmed
             Timer fill = new Timer { Interval = 50 };

@@ -11,6 +11,15 @@ using ZenriLor;
 namespace Smart.Tests.ZenriLor
 {
     /// <summary>
+    /// The protocol core is process-wide (one socket, one queue, the device port), so these tests
+    /// run alone, not beside other parts' tests in the same run.
+    /// </summary>
+    [CollectionDefinition("ZenriLor loopback", DisableParallelization = true)]
+    public class LoopbackCollection : ICollectionFixture<LoopbackFixture>
+    {
+    }
+
+    /// <summary>
     /// Starts the protocol core once (Interface.Start) with its own queue and locker, and a minimal
     /// device on 127.0.11.1 that reads requests with Protocal.tagNetMsg.TryParse and answers with
     /// BuildMsg/ToBytes.
@@ -21,6 +30,7 @@ namespace Smart.Tests.ZenriLor
         public readonly Queue<Protocal.CorePackData> Queue = new Queue<Protocal.CorePackData>();
         public readonly object Locker = new object();
         public readonly UdpClient Device;
+        private readonly int savedPort = Protocal.DevicePort;
 
         public LoopbackFixture()
         {
@@ -86,10 +96,12 @@ namespace Smart.Tests.ZenriLor
         {
             Interface.Stop();
             Device.Close();
+            Protocal.DevicePort = savedPort;
         }
     }
 
-    public class ProtocalLoopbackTests : IClassFixture<LoopbackFixture>
+    [Collection("ZenriLor loopback")]
+    public class ProtocalLoopbackTests
     {
         private readonly LoopbackFixture f;
 

@@ -64,6 +64,10 @@ namespace DeviceStub
                     if (data.Length == 0)
                         Send(s, from, eInfoType.SearchRet, 0, State.DeviceInfo());
                     break;
+                case eInfoType.DEVICE_LIST:
+                    // Connect by IP: the same device info as the search answer.
+                    Send(s, from, eInfoType.DEVICE_LIST, 0, State.DeviceInfo());
+                    break;
                 case eInfoType.Pan_Demand_Reply:
                     if (data.Length == 0)
                         Send(s, from, eInfoType.Pan_Demand_Reply, 0, State.PanelInfo());

@@ -857,6 +857,18 @@ namespace Smart.WinUI.Properties {
             }
         }
 
+        public static string MainForm_MenuOpenScene {
+            get {
+                return ResourceManager.GetString("MainForm_MenuOpenScene", resourceCulture);
+            }
+        }
+
+        public static string MainForm_MenuSaveScene {
+            get {
+                return ResourceManager.GetString("MainForm_MenuSaveScene", resourceCulture);
+            }
+        }
+
         public static string MainForm_MenuTCPClient {
             get {
                 return ResourceManager.GetString("MainForm_MenuTCPClient", resourceCulture);

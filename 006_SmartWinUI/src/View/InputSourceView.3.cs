@@ -52,6 +52,7 @@ namespace Smart.WinUI.View
                 inputSViewData.InpParam.Phant.PropertyChanged += new PropertyChangedEventHandler(Phant_PropertyChanged);
                 inputSViewData.InpParam.IsPitch.PropertyChanged += new PropertyChangedEventHandler(IsPitch_PropertyChanged);
 
+                SetWirelessVisible();
                 SetSensitivityEnabled();
                 SetMuteEnable();
                 isShowTimbre();
@@ -66,6 +67,20 @@ namespace Smart.WinUI.View
             if (inputSViewData != null)
             {
                 CurrentVertex_SetInputIntensity(null, null);
+            }
+        }
+
+        /// <summary>
+        /// 无线话筒的控件只对无线输入通道(设备通道12、13，见各无线处理)显示
+        /// </summary>
+        private void SetWirelessVisible()
+        {
+            int chan = ViewDataService.GetInputChan(inputSViewData.ChanNumber);
+            bool wireless = chan == 12 || chan == 13;
+            foreach (Control control in new Control[] { label_ChannelID, myTextBox_ID, label_SiIntensity, myTextBox_WirelessIntensity,
+                                                        label_SiFreQ, myTextBox_SiFreQ, label_SiLevel, myTextBox_VoiceIntensity, checkedButton_MicCtrl })
+            {
+                control.Visible = wireless;
             }
         }
 
