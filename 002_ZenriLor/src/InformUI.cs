@@ -37,11 +37,6 @@ namespace ZenriLor
     public static class InformUI
     {
         /// <summary>
-        /// WM_COPYDATA 消息号
-        /// </summary>
-        public const int WM_COPYDATA = 0x004A;
-
-        /// <summary>
         /// 命令窗口订阅的事件(参数为 LorviNoEventArgs)
         /// </summary>
         public static event Action<object> LorviNoCmdArrived;

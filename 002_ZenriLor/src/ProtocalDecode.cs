@@ -337,6 +337,9 @@ namespace ZenriLor
             strCode result = (strCode)msg.msg_result;
             if (t.Upload)
             {
+                // Progress handlers divide msg_num by msg_totalnum, so the acknowledgement carries
+                // the transfer's own total.
+                msg.msg_totalnum = t.Total;
                 bool progress = type == t.Type && (result == strCode.Continue || result == strCode.First || result == strCode.EXECUTE);
                 if (progress && msg.msg_num < t.Total)
                 {

@@ -180,23 +180,25 @@ namespace Smart.Tests.Smart.Common
         [Fact]
         public void MyTextBox_NumberEntry_ScalesClampsAndRejectsText()
         {
-            var gain = new NotifyValue<int> { Min = -720, Max = 120, Value = 0 };
+            // Gains are kept in 0.01 dB; one decimal is shown.
+            var gain = new NotifyValue<int> { Min = -7200, Max = 1200, Value = 0 };
             var box = new MyTextBox { IsNumberText = true, DecimalOffset = 1 };
             box.Value = gain;
             var inner = (TextBox)box.Controls[0];
 
             inner.Text = "-12.5";
             Raise(inner, "OnKeyDown", new KeyEventArgs(Keys.Enter));
-            Assert.Equal(-125, gain.Value);
+            Assert.Equal(-1250, gain.Value);
+            Assert.Equal("-12.5", box.MyText);
 
             inner.Text = "99";
             Raise(inner, "OnKeyDown", new KeyEventArgs(Keys.Enter));
-            Assert.Equal(120, gain.Value);
+            Assert.Equal(1200, gain.Value);
             Assert.Equal("12.0", box.MyText);
 
             inner.Text = "abc";
             Raise(inner, "OnKeyDown", new KeyEventArgs(Keys.Enter));
-            Assert.Equal(120, gain.Value);
+            Assert.Equal(1200, gain.Value);
             Assert.Equal("12.0", box.MyText);
         }
 

@@ -53,6 +53,8 @@ namespace Smart.Tests.WinUI
             }, 5000), "the search does not list the stand-in");
             DevManager.LoginOn(DevManager.AvableDevices.First(d => d.IP.Equals(ShellFixture.StubAddress)), "admin", "admin");
             Assert.True(ShellFixture.Pump(() => DevManager.ConnState, 5000), "login failed");
+            // the program reads the device's parameters right after the login; let that finish
+            ShellFixture.Pump(() => false, 2000);
         }
 
         /// <summary>

@@ -121,6 +121,13 @@ namespace Smart.Tests.WinUI
             ListView pb = PagesProcessingTests.Field<ListView>(view, "listView_PB");
             Assert.True(ShellFixture.Pump(() => pb.Items.Cast<ListViewItem>().Any(i => i.SubItems[1].Text == "Office" && i.SubItems[2].Text == "5551234"), 5000), "the entry is not read back");
 
+            // the phone view of the same page lists it too, and turns auto answer on at the device
+            PhoneView phone = ViewCollection.GetView<PhoneView>();
+            tel.GetPBList();
+            Assert.True(ShellFixture.Pump(() => PagesProcessingTests.Field<List<TelPBControl>>(phone, "pbItemList").Any(c => c.PBnum == "5551234" && c.PBName == "Office"), 5000), "the phone view does not list the entry");
+            PagesProcessingTests.Click(PagesProcessingTests.Field<CheckedButton>(phone, "radioCheckButton_CloseAutoAccept"));
+            Assert.True(ShellFixture.Pump(() => fixture.Stub.State.Phone(0).AutoAccept, 5000), "auto answer did not reach the device");
+
             // dial the number, then hang up: the device logs the call and the log is read back
             PagesProcessingTests.Field<NotifyValue<string>>(view, "myTextBox_TelNumValue").Value = "5551234";
             PagesProcessingTests.Field<CheckedButton>(view, "checkedButton_Dial").Checked = true;

@@ -17,13 +17,13 @@ namespace DeviceStub
     {
         /// <summary>
         /// Model reported by search: the first VersionCfgs entry of Smart.Basic's ModuleConfig.xml
-        /// ("SMART 8x8 TC": 8 in, 8 out, AEC, AFC, AutoMixer, telephone; TopoType 0 = Smart4402V6).
+        /// ("SMART 8x8 TC": 8 in, 8 out, AEC, AFC, AutoMixer, telephone; TopoType 1, topology Smart4402V6).
         /// </summary>
         public string ModelName = "SMART 8x8 TC";
         public string TopoName = "Smart4402V6";
         public ushort Inputs = 8;
         public ushort Outputs = 8;
-        public DevMode Mode = new DevMode { IsHaveAEC = true, IsHaveAFC = true, IsHaveAutoMixer = true, IsHaveTEL = true, TopoType = 0 };
+        public DevMode Mode = new DevMode { IsHaveAEC = true, IsHaveAFC = true, IsHaveAutoMixer = true, IsHaveTEL = true, TopoType = 1 };
 
         /// <summary>
         /// Plays the "SMART 8x8 Cobranet" or "SMART 8x8 Dante" model instead (AEC, AFC, AutoMixer

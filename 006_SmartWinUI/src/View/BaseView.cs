@@ -269,6 +269,8 @@ namespace Smart.WinUI.View
         /// </summary>
         public virtual void ChangeLanguage()
         {
+            // 视图自己的 .resx（有的话）按当前界面语言重新应用
+            Multilanguage.ChangeLanguage(this);
         }
 
         /// <summary>

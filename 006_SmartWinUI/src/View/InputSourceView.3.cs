@@ -182,18 +182,18 @@ namespace Smart.WinUI.View
             }
             if (TimbreMode.Value == 1)
             {
-                inputSViewData.InpParam.PitchParam.Value = (ushort)turnKnob_TimbreValue(160);
+                inputSViewData.InpParam.PitchParam.Value = (ushort)ClampPitch(160);
             }
             else if (TimbreMode.Value == 2)
             {
-                inputSViewData.InpParam.PitchParam.Value = (ushort)turnKnob_TimbreValue(70);
+                inputSViewData.InpParam.PitchParam.Value = (ushort)ClampPitch(70);
             }
         }
 
         /// <summary>
         /// 音色预设值限制在变调参数的范围内
         /// </summary>
-        private int turnKnob_TimbreValue(int value)
+        private int ClampPitch(int value)
         {
             NotifyValue<ushort> pitch = inputSViewData.InpParam.PitchParam;
             if (!pitch.max.Equals(pitch.min))

@@ -8,7 +8,7 @@ namespace Smart.WinUI.UserControls
 {
     /// <summary>
     /// 推子：滑块在轨道上按分段点(DividedPoints)映射值，值在 MinValue..MaxValue 内。
-    /// 拖动滑块或点击轨道改变值，滚轮/方向键每步 10^ValueDecimalOffset(显示上的 1)，PageUp/PageDown 十步。
+    /// 拖动滑块或点击轨道改变值，滚轮/方向键每步为显示上的 1(ValueDecimalOffset 大于 0 时值以 0.01 为单位，一步 100)，PageUp/PageDown 十步。
     /// 刻度文字按 MarkAlign 画在轨道一侧或两侧，宽 MarkWidth。
     /// </summary>
     public class LevelTrackBar : ControlBase
@@ -109,7 +109,7 @@ namespace Smart.WinUI.UserControls
         {
             get
             {
-                int step = (int)Math.Pow(10, Math.Max(0, ValueDecimalOffset));
+                int step = (int)ControlBase.DisplayScale(ValueDecimalOffset);
                 return Math.Max(1, Math.Min(step, (maxValue - minValue) / 10));
             }
         }
@@ -431,8 +431,8 @@ namespace Smart.WinUI.UserControls
         public static string Format(double value, int decimalOffset)
         {
             if (decimalOffset <= 0) return ((long)Math.Round(value)).ToString();
-            double shown = value / Math.Pow(10, decimalOffset);
-            // Marks read better without trailing zeros: -7200 with offset 2 shows "-72".
+            double shown = value / ControlBase.DisplayScale(decimalOffset);
+            // Marks read better without trailing zeros: -7200 shows "-72".
             return shown.ToString("0." + new string('#', decimalOffset));
         }
     }

@@ -8,7 +8,7 @@ namespace Smart.WinUI.UserControls
 {
     /// <summary>
     /// 带背景图的文本框(内嵌无边框 TextBox)。
-    /// 数字文本(IsNumberText)只接受数字、负号和小数点，回车或离开时按 DecimalOffset 换算成整数值、
+    /// 数字文本(IsNumberText)只接受数字、负号和小数点，回车或离开时按 DecimalOffset 换算成整数值(见 DisplayScale)、
     /// 限制在绑定值的 Min/Max 内写回 Value；输入无效时恢复原值。普通文本随输入写回 Value。
     /// </summary>
     public class MyTextBox : ControlBase
@@ -66,7 +66,7 @@ namespace Smart.WinUI.UserControls
         public bool IsNumberText { get; set; }
 
         /// <summary>
-        /// 小数位数：显示值 = 整数值 / 10^DecimalOffset
+        /// 小数位数：0 时显示整数原值；大于 0 时值以 0.01 为单位，显示 值/100 并保留这么多位小数
         /// </summary>
         public int DecimalOffset
         {
@@ -217,7 +217,7 @@ namespace Smart.WinUI.UserControls
             double number;
             if (double.TryParse(textBox.Text.Trim(), NumberStyles.Float, CultureInfo.InvariantCulture, out number))
             {
-                double raw = Math.Round(number * Math.Pow(10, DecimalOffset));
+                double raw = Math.Round(number * DisplayScale(DecimalOffset));
                 if (Value != null)
                 {
                     if (Value.Min != null && Value.Max != null && !Value.Min.Equals(Value.Max))
