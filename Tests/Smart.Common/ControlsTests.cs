@@ -75,37 +75,39 @@ namespace Smart.Tests.Smart.Common
         }
 
         [Fact]
-        public void LevelTrackBar_DragAndKeys_StayWithinMinMax()
+        public void LevelTrackBar_DragAndKeys_StayWithinTheDividedPoints()
         {
-            var gain = new NotifyValue<int> { Min = -72, Max = 12, Value = 0 };
+            // As on a channel strip: designer MinValue/MaxValue -72/12, the code's points in 0.01 dB.
+            var gain = new NotifyValue<int> { Min = -7200, Max = 1200, Value = 0 };
             var bar = new LevelTrackBar
             {
                 Orientation = Orientation.Vertical,
                 Size = new System.Drawing.Size(40, 200),
                 MinValue = -72,
                 MaxValue = 12,
-                DividedPoints = new[] { -72, -48, -24, 0, 12 },
+                ValueDecimalOffset = 1,
+                DividedPoints = new[] { -7200, -4800, -2400, 0, 1200 },
             };
             bar.Value = gain;
 
             Key(bar, Keys.Up);
-            Assert.Equal(1, gain.Value);
+            Assert.Equal(100, gain.Value);
             Key(bar, Keys.PageUp);
-            Assert.Equal(11, gain.Value);
+            Assert.Equal(1100, gain.Value);
             Key(bar, Keys.PageUp);
-            Assert.Equal(12, gain.Value);
+            Assert.Equal(1200, gain.Value);
 
-            // Clicking the bottom of the track and dragging far below it gives the minimum.
+            // Clicking the bottom of the track and dragging far below it gives the lowest point.
             Raise(bar, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 20, 195, 0));
             Raise(bar, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, 20, 400, 0));
             Raise(bar, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 20, 400, 0));
-            Assert.Equal(-72, gain.Value);
-            Assert.Equal(-72, bar.CurrentValidValue);
+            Assert.Equal(-7200, gain.Value);
+            Assert.Equal(-7200, bar.CurrentValidValue);
 
-            // A click in the middle of the track lands on the middle point, -24 (the segments are equal length).
+            // A click in the middle of the track lands on the middle point, -24 dB (the segments are equal length).
             Raise(bar, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 20, 100, 0));
             Raise(bar, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 20, 100, 0));
-            Assert.InRange(gain.Value, -30, -20);
+            Assert.InRange(gain.Value, -2500, -2300);
         }
 
         [Fact]

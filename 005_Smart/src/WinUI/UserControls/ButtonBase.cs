@@ -185,7 +185,9 @@ namespace Smart.WinUI.UserControls
         protected override void PaintControl(Graphics g, Rectangle rect)
         {
             // Base shape first, so the button shows its state even without (or with blank) images.
-            Color fill = !Enabled ? Color.FromArgb(90, 90, 90) : (Checked ? Color.FromArgb(38, 139, 210) : Color.FromArgb(64, 68, 76));
+            // The state stays visible when disabled too (a dimmer blue when checked).
+            Color fill = !Enabled ? (Checked ? Color.FromArgb(60, 95, 125) : Color.FromArgb(90, 90, 90))
+                : (Checked ? Color.FromArgb(38, 139, 210) : Color.FromArgb(64, 68, 76));
             Rectangle shape = new Rectangle(rect.X, rect.Y, rect.Width - 1, rect.Height - 1);
             if (shape.Width > 2 && shape.Height > 2)
             {

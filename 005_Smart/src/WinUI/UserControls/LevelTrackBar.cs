@@ -7,7 +7,7 @@ using Smart.Common.Lib;
 namespace Smart.WinUI.UserControls
 {
     /// <summary>
-    /// 推子：滑块在轨道上按分段点(DividedPoints)映射值，值在 MinValue..MaxValue 内。
+    /// 推子：滑块在轨道上按分段点(DividedPoints)映射值，值在分段点两端之间(未给分段点时为 MinValue..MaxValue)。
     /// 拖动滑块或点击轨道改变值，滚轮/方向键每步为显示上的 1(ValueDecimalOffset 大于 0 时值以 0.01 为单位，一步 100)，PageUp/PageDown 十步。
     /// 刻度文字按 MarkAlign 画在轨道一侧或两侧，宽 MarkWidth。
     /// </summary>
@@ -105,12 +105,19 @@ namespace Smart.WinUI.UserControls
             }
         }
 
+        /// <summary>
+        /// 值域下限/上限：分段点的两端(调用方常只在代码里给出原始单位的分段点，设计器里的 MinValue/MaxValue 只是初值)
+        /// </summary>
+        private int Low { get { int[] p = Points; return Math.Min(p[0], p[p.Length - 1]); } }
+
+        private int High { get { int[] p = Points; return Math.Max(p[0], p[p.Length - 1]); } }
+
         private int StepSize
         {
             get
             {
                 int step = (int)ControlBase.DisplayScale(ValueDecimalOffset);
-                return Math.Max(1, Math.Min(step, (maxValue - minValue) / 10));
+                return Math.Max(1, Math.Min(step, (High - Low) / 10));
             }
         }
 
@@ -119,8 +126,7 @@ namespace Smart.WinUI.UserControls
         /// </summary>
         private void ChangeValue(int value)
         {
-            int low = Math.Min(minValue, maxValue), high = Math.Max(minValue, maxValue);
-            value = Math.Max(low, Math.Min(high, value));
+            value = Math.Max(Low, Math.Min(High, value));
             if (value == currentValue) return;
             CurrentValue = value;
             CurrentValidValue = value;
@@ -263,10 +269,10 @@ namespace Smart.WinUI.UserControls
                     ChangeValue(currentValue - StepSize * 10);
                     break;
                 case Keys.Home:
-                    ChangeValue(minValue);
+                    ChangeValue(Low);
                     break;
                 case Keys.End:
-                    ChangeValue(maxValue);
+                    ChangeValue(High);
                     break;
             }
         }
