@@ -438,7 +438,7 @@ namespace Smart.WinUI
             {
                 // The leading backslash is kept, e.g. "...\Acme\Logo.ico" gives "\Logo.ico", so it
                 // can be appended directly to outPutPath.
-                ext = filePath.Substring(filePath.LastIndexOf('\\'));//取文件名
+                ext = filePath.Substring(filePath.LastIndexOf(Path.DirectorySeparatorChar));//取文件名
 
                 File.Copy(filePath, outPutPath + ext, true);
             }
@@ -499,7 +499,7 @@ namespace Smart.WinUI
             string ext;
             foreach (var filePath in filesPath)
             {
-                ext = filePath.Substring(filePath.LastIndexOf('\\'));//取文件名
+                ext = filePath.Substring(filePath.LastIndexOf(Path.DirectorySeparatorChar));//取文件名
                 // The name keeps its leading backslash, so index 0 never matches. The > 0 test
                 // therefore catches "ico" or "png" anywhere in the file name, not only in the
                 // extension.

@@ -39,6 +39,9 @@ namespace Smart.WinUI
             // each public property of LogicDevice beside the designer columns.
             DevDataGridView.AutoGenerateColumns = false;
             DevDataGridView.DataSource = DevManager.AvableDevices;
+            // Mono's DataGridView never raises CellParsing, so there an edited name is taken when the cell is validated.
+            if (Type.GetType("Mono.Runtime") != null)
+                DevDataGridView.CellValidating += (s, e) => { if (DevDataGridView.IsCurrentCellInEditMode) DevDataGridView_CellParsing(s, new DataGridViewCellParsingEventArgs(e.RowIndex, e.ColumnIndex, e.FormattedValue, typeof(string), null)); };
         }
 
         /// <summary>

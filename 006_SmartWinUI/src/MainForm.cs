@@ -70,6 +70,8 @@ namespace Smart.WinUI
             ContainerCollection.GetContainer(ContainerType.Output).ShowView(ViewCollection.GetView<OutputCollectionView>());
             // 当前页面重新显示一次（型号切换后详细页是新建的视图）
             menuView.ShowDetailView(DetailViewType.MainView);
+            // MenuView 切换页面时复位复制/粘贴；首页不经过切换，在这里复位一次，ClipboardOperate 从启动起就跟随选中（右键菜单的复制）
+            Smart.WinUI.Lib.ClipboardOperate.CanCopy = false;
             this.ResumeLayout(true);
         }
 

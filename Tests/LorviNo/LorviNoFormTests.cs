@@ -7,12 +7,19 @@ using System.Windows.Forms;
 using Smart.CenterControlCommand;
 using Xunit;
 
-namespace Smart.Tests.LorviNo
+namespace Smart.Tests.LorviNoTests
 {
     /// <summary>
     /// The central-control command window (W26) as the main window opens it: a command built from
     /// the values chosen in it, and one filled from a parameter change handed to InformUI.
     /// </summary>
+    [CollectionDefinition("LorviNo window", DisableParallelization = true)]
+    public class LorviNoWindowCollection
+    {
+        // InformUI's event is process-wide: no other part's test may raise it while these run.
+    }
+
+    [Collection("LorviNo window")]
     public class LorviNoFormTests : IDisposable
     {
         // ProcessorInfo.ComboxID.emGain (the class is internal to LorviNo)
@@ -39,8 +46,9 @@ namespace Smart.Tests.LorviNo
             lorviNo.GetField("instanc", all).SetValue(null, own);
 
             string icon = Path.Combine(Application.StartupPath, "Config\\Logo.ico");
-            if (!File.Exists(icon))
-                File.Copy(Path.Combine(dir, "Config", "Logo.ico"), icon);
+            // (a folder too: with MONO_IOMAP=all the backslash name is Config/Logo.ico)
+            Directory.CreateDirectory(Path.Combine(Application.StartupPath, "Config"));
+            File.Copy(Path.Combine(dir, "Config", "Logo.ico"), icon, true);
         }
 
         public LorviNoFormTests()

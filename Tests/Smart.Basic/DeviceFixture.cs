@@ -11,7 +11,7 @@ using Smart.Basic;
 using Smart.Basic.Configuration;
 using Xunit;
 
-namespace Smart.Tests.Smart.Basic
+namespace Smart.Tests.BasicTests
 {
     /// <summary>
     /// The program's own start: a UI form with NetMessageDisPacther started on it (as 006/003's
@@ -30,6 +30,9 @@ namespace Smart.Tests.Smart.Basic
         public DeviceFixture()
         {
             Environment.SetEnvironmentVariable("SMART_DEVICE_SEARCH", DeviceIP.ToString());
+            // DevManager reads the setting once and keeps the end point; another part's fixture
+            // in the same test process may have made it read its own address first.
+            typeof(DevManager).GetField("multEndPoint", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
             LoadConfigFromTestFolder();
             // The program opens topo\<name>.dat; without MONO_IOMAP Mono takes the backslash
             // literally, so give the file that name too.
@@ -115,20 +118,23 @@ namespace Smart.Tests.Smart.Basic
                 return;
             LogicDevice dev = FindDevice();
             Assert.NotNull(dev);
-            using (ManualResetEventSlim done = new ManualResetEventSlim())
+            OnUI(() => DevManager.LoginOn(dev, "admin", "admin"));
+            Assert.True(WaitUntil(() => OnUI(() => DevManager.CurrentDevice != null && DevManager.CurrentDevice.IP.Equals(DeviceIP))), "no login");
+        }
+
+        /// <summary>
+        /// Polls the state the program keeps (other parts' fixtures in the same process may leave
+        /// handlers on DevManager's static events that throw before a test's own handler runs).
+        /// </summary>
+        public static bool WaitUntil(Func<bool> done)
+        {
+            for (int i = 0; i < Timeout / 100; i++)
             {
-                EventHandler<NetEventArgs> h = (s, e) => done.Set();
-                DevManager.DeviceLogined += h;
-                try
-                {
-                    OnUI(() => DevManager.LoginOn(dev, "admin", "admin"));
-                    Assert.True(done.Wait(Timeout), "no login");
-                }
-                finally
-                {
-                    DevManager.DeviceLogined -= h;
-                }
+                if (done())
+                    return true;
+                Thread.Sleep(100);
             }
+            return done();
         }
 
         public void Dispose()
@@ -144,7 +150,10 @@ namespace Smart.Tests.Smart.Basic
         }
     }
 
-    [CollectionDefinition("device")]
+    /// <summary>
+    /// ZenriLor's network core is one per process, so these tests run apart from other parts'.
+    /// </summary>
+    [CollectionDefinition("device", DisableParallelization = true)]
     public class DeviceCollection : ICollectionFixture<DeviceFixture>
     {
     }

@@ -6,7 +6,7 @@ using Smart.Basic.DspParams;
 using Xunit;
 using static ZenriLor.Protocal;
 
-namespace Smart.Tests.Smart.Basic
+namespace Smart.Tests.BasicTests
 {
     /// <summary>
     /// Device jobs through Smart.Basic's own managers and the program's dispatcher, against the
@@ -59,7 +59,10 @@ namespace Smart.Tests.Smart.Basic
         public void Login_WrongPasswordIsRefused_RightPasswordLogsIn()
         {
             if (fx.OnUI(() => DevManager.ConnState))
-                WaitFor(h => DevManager.DeviceLogoff += h, h => DevManager.DeviceLogoff -= h, () => DevManager.LoginOff());
+            {
+                fx.OnUI(() => DevManager.LoginOff());
+                DeviceFixture.WaitUntil(() => !fx.OnUI(() => DevManager.ConnState));
+            }
             LogicDevice dev = fx.FindDevice();
             Assert.NotNull(dev);
 
@@ -69,10 +72,8 @@ namespace Smart.Tests.Smart.Basic
             Assert.Equal(strCode.USERNAME_OR_PSW_ERROR, refused.Result);
             Assert.False(fx.OnUI(() => DevManager.ConnState));
 
-            NetEventArgs logined = WaitFor(h => DevManager.DeviceLogined += h, h => DevManager.DeviceLogined -= h,
-                () => DevManager.LoginOn(dev, "admin", "admin"));
-            Assert.NotNull(logined);
-            Assert.True(fx.OnUI(() => DevManager.CurrentDevice.IP.Equals(DeviceFixture.DeviceIP)));
+            fx.OnUI(() => DevManager.LoginOn(dev, "admin", "admin"));
+            Assert.True(DeviceFixture.WaitUntil(() => fx.OnUI(() => DevManager.ConnState && DevManager.CurrentDevice.IP.Equals(DeviceFixture.DeviceIP))));
         }
 
         [Fact]

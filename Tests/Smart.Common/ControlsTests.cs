@@ -7,7 +7,7 @@ using Smart.Common.Lib;
 using Smart.WinUI.UserControls;
 using Xunit;
 
-namespace Smart.Tests.Smart.Common
+namespace Smart.Tests.CommonTests
 {
     /// <summary>
     /// The custom controls driven through their own mouse and key handlers (needs a display: xvfb-run -a).

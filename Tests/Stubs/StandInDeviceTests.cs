@@ -8,13 +8,21 @@ using Xunit;
 using ZenriLor;
 using static ZenriLor.Protocal;
 
-namespace Smart.Tests.Stubs
+namespace Smart.Tests.StubsTests
 {
     /// <summary>
     /// What the jobs rest on, through ZenriLor's own client side against the stand-in device on a
     /// loopback address of this part: search and login, and the panel configuration that an upload
     /// leaves on the device and a download brings back unchanged.
     /// </summary>
+    [CollectionDefinition("Stubs network", DisableParallelization = true)]
+    public class StubsNetworkCollection
+    {
+        // ZenriLor's core (UDP sockets, receive queue, Protocal.DevicePort) is process-wide: these
+        // tests run alone, not beside another part's device fixture.
+    }
+
+    [Collection("Stubs network")]
     public class StandInDeviceTests : IDisposable
     {
         private static readonly IPAddress DeviceIP = IPAddress.Parse("127.0.18.2");

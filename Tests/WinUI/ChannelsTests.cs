@@ -12,7 +12,7 @@ using Smart.WinUI.UserControls;
 using Smart.WinUI.View;
 using Xunit;
 
-namespace Smart.Tests.WinUI
+namespace Smart.Tests.WinUITests
 {
     /// <summary>
     /// The channel strips, the input/output detail pages and the digital output mixer against the

@@ -13,7 +13,7 @@ using Smart.WinUI.View;
 using Xunit;
 using static ZenriLor.SubDevice;
 
-namespace Smart.Tests.WinUI
+namespace Smart.Tests.WinUITests
 {
     /// <summary>
     /// The Cobranet, telephone and Dante pages against the stand-in device of the shell fixture:

@@ -12,7 +12,7 @@ using Smart.WinUI.UserControls.Component;
 using Smart.WinUI.View;
 using Xunit;
 
-namespace Smart.Tests.WinUI
+namespace Smart.Tests.WinUITests
 {
     /// <summary>
     /// The processing pages as the menu opens them (MenuView.ShowDetailView by DetailViewType name):

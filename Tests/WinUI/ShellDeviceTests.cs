@@ -10,7 +10,7 @@ using Smart.WinUI.Forms;
 using Smart.WinUI.Properties;
 using Xunit;
 
-namespace Smart.Tests.WinUI
+namespace Smart.Tests.WinUITests
 {
     /// <summary>
     /// The device dialogs against the stand-in device (127.0.14.2): login through LoginForm and a
@@ -115,6 +115,41 @@ namespace Smart.Tests.WinUI
             finally
             {
                 DevManager.GetTCPClient -= counter;
+            }
+        }
+
+        /// <summary>
+        /// W6: the cascade dialog fills itself from the device's CAS reply (only when its handlers are
+        /// subscribed) and a submitted device number comes back when the dialog is opened again.
+        /// </summary>
+        [Fact]
+        public void CascadeDialog_FillsFromTheDevice_AndASubmitIsReadBack()
+        {
+            LogicDevice device = SearchStub();
+            using (LoginForm login = new LoginForm(device))
+            {
+                login.Show();
+                Login(login, "admin", "admin");
+                Assert.True(Pump(() => DevManager.ConnState, 5000));
+            }
+
+            string id = (DateTime.Now.Second % 7 + 2).ToString();
+            using (ExtendDevForm form = new ExtendDevForm())
+            {
+                form.Show();
+                ComboBox type = Find<ComboBox>(form, "comboBox_Type");
+                Assert.True(Pump(() => type.SelectedIndex >= 0, 5000), "the cascade dialog is not filled from the device");
+                Find<TextBox>(form, "textBox_ID").Text = id;
+                Find<Button>(form, "button_Submit").PerformClick();
+                Pump(() => false, 500);
+                form.Close();
+            }
+            using (ExtendDevForm form = new ExtendDevForm())
+            {
+                form.Show();
+                TextBox idBox = Find<TextBox>(form, "textBox_ID");
+                Assert.True(Pump(() => idBox.Text == id, 5000), "device number read back: " + idBox.Text);
+                form.Close();
             }
         }
     }

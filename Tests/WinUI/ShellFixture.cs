@@ -9,7 +9,7 @@ using Smart.WinUI;
 using Smart.WinUI.Service;
 using Xunit;
 
-namespace Smart.Tests.WinUI
+namespace Smart.Tests.WinUITests
 {
     /// <summary>
     /// One program start for the shell tests, as Program.Run does it after the selection dialog:

@@ -8,7 +8,7 @@ using Smart.WinUI.Service;
 using Smart.WinUI.View;
 using Xunit;
 
-namespace Smart.Tests.WinUI
+namespace Smart.Tests.WinUITests
 {
     /// <summary>
     /// The main window after the program's start (ShellFixture): its containers hold their views,

@@ -8,7 +8,7 @@ using System.Threading;
 using Xunit;
 using ZenriLor;
 
-namespace Smart.Tests.ZenriLor
+namespace Smart.Tests.ZenriLorTests
 {
     /// <summary>
     /// The protocol core is process-wide (one socket, one queue, the device port), so these tests

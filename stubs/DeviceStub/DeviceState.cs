@@ -37,6 +37,18 @@ namespace DeviceStub
             ModelName = dante ? "SMART 8x8 Dante" : "SMART 8x8 Cobranet";
         }
 
+        /// <summary>
+        /// Plays "SMART AVA 8x8" instead (adds ANS, ducker, speech priority; TopoType 2, topology
+        /// SmartAVA). Call before Start: the topology is loaded there.
+        /// </summary>
+        public void SetAvaModel()
+        {
+            Mode = new DevMode { IsHaveAEC = true, IsHaveAFC = true, IsHaveANS = true, IsHaveAutoMixer = true, IsHaveTEL = true, IsHaveDuck = true, IsHaveSPL = true, IsSpeech = true, TopoType = 2 };
+            ModelName = "SMART AVA 8x8";
+            TopoName = "SmartAVA";
+            HasTopology = false;
+        }
+
         public string Name = "Stand-in DSP";
         public string SoftVersion = "6.0.0";
         public byte[] Mac = { 0x02, 0x00, 0x00, 0x00, 0x00, 0x02 };

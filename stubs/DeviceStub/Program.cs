@@ -11,7 +11,7 @@ namespace DeviceStub
     internal static class Program
     {
         /// <summary>
-        /// DeviceStub.exe [address] [--panel TYPE] [--topo FILE] [--cobranet|--dante] [--quiet] – default address
+        /// DeviceStub.exe [address] [--panel TYPE] [--topo FILE] [--cobranet|--dante|--ava] [--quiet] – default address
         /// 127.0.0.2, panel type PT_RT_TP4, topology topo\Smart4402V6.dat beside the exe.
         /// Runs until Enter or Ctrl+C.
         /// </summary>
@@ -30,6 +30,8 @@ namespace DeviceStub
                         device.State.LoadTopology(args[++i]);
                     else if (args[i] == "--cobranet" || args[i] == "--dante")
                         device.State.SetNetworkCard(args[i] == "--dante");
+                    else if (args[i] == "--ava")
+                        device.State.SetAvaModel();
                     else if (args[i] == "--quiet")
                         device.Log = null;
                     else
@@ -39,7 +41,7 @@ namespace DeviceStub
             catch (Exception ex)
             {
                 Console.Error.WriteLine(ex.Message);
-                Console.Error.WriteLine("usage: DeviceStub.exe [address, default 127.0.0.2] [--panel PT_RT_TP4|PT_RT_MIX|...] [--topo file.dat] [--cobranet|--dante] [--quiet]");
+                Console.Error.WriteLine("usage: DeviceStub.exe [address, default 127.0.0.2] [--panel PT_RT_TP4|PT_RT_MIX|...] [--topo file.dat] [--cobranet|--dante|--ava] [--quiet]");
                 return 2;
             }
 

@@ -31,6 +31,8 @@ namespace Smart.WinUI.Forms
         private void ExtendDevForm_Load(object sender, EventArgs e)
         {
             this.InitUI();
+            ExtendDevManager.GetCAS += ExtendDevManager_GetCAS;
+            ExtendDevManager.SetCAS += ExtendDevManager_SetCAS;
             this.InitData();
         }
 
@@ -276,6 +278,8 @@ namespace Smart.WinUI.Forms
 
         private void ExtendDevForm_FormClosing(object sender, FormClosingEventArgs e)
         {
+            ExtendDevManager.GetCAS -= ExtendDevManager_GetCAS;
+            ExtendDevManager.SetCAS -= ExtendDevManager_SetCAS;
         }
 
         private void button_Cancel_Click(object sender, EventArgs e)
