@@ -205,14 +205,12 @@ namespace PanelApp.UserControls
 
         void button_SetCurr_Click(object sender, EventArgs e)
         {
-            System.Console.WriteLine("DBG setcurr click");
             if (listView_DevList.SelectedItems.Count > 0)
                 SetCurrent();
         }
 
         void listView_DevList_KeyPress(object sender, KeyPressEventArgs e)
         {
-            System.Console.WriteLine("DBG key " + e.KeyChar + " " + listView_DevList.SelectedItems.Count);
             if (listView_DevList.SelectedItems.Count > 0 && !SimulationControl.IsSimulation)
             {
                 // The C key is a shortcut for setting the selected panel as current.
@@ -223,7 +221,6 @@ namespace PanelApp.UserControls
 
         void SetCurrent()
         {
-            System.Console.WriteLine("DBG SetCurrent " + listView_DevList.SelectedItems.Count);
             TargetDev tar = this.listView_DevList.SelectedItems[0].Tag as TargetDev;
             if (tar.Type == TargetType.Panel)
             {
@@ -496,7 +493,6 @@ namespace PanelApp.UserControls
 
         void UpdateButtonStatus()
         {
-            System.Console.WriteLine("DBG upd " + listView_DevList.SelectedItems.Count + " " + (listView_DevList.SelectedItems.Count > 0 ? (listView_DevList.SelectedItems[0].Tag as TargetDev).Type.ToString() : ""));
             if (SimulationControl.IsSimulation)
             {
                 button_Add.Enabled = false;
