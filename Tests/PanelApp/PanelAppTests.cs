@@ -3,7 +3,7 @@ using System.IO;
 using PanelApp.Service;
 using Xunit;
 
-namespace Smart.Tests.PanelApp
+namespace Smart.Tests.PanelAppTests
 {
     /// <summary>
     /// A8: the firmware image as the Img packaging button builds it (768-byte system file + image,

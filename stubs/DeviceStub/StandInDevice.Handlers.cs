@@ -277,7 +277,8 @@ namespace DeviceStub
                     break;
                 case eInfoType.Target_Upload_Reply:
                     State.PanelTargets = DataPack.ToStruct<Panel_Target_t>(data);
-                    Send(s, from, type, 0, State.PanelTargets);
+                    // PanelApp counts the target list as taken only when the panel answers TARGETLIST_MATCH.
+                    Send(s, from, type, 0, State.PanelTargets, result: strCode.NET_SERVER_ERROR_TARGETLIST_MATCH);
                     break;
                 case eInfoType.Target_Demand_Reply:
                     Send(s, from, type, 0, State.PanelTargets);

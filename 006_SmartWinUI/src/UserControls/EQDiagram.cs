@@ -220,7 +220,8 @@ namespace Smart.WinUI.UserControls
         protected float GetBandFreq(Filter filter, int band)
         {
             float freq = Convert.ToSingle(filter.Freq.Value);
-            if (freq <= 0 && segmentNumber == Feqr_31Bisectrix_Points.Length && band < Feqr_31Bisectrix_Points.Length)
+            // 31段图示均衡的波段频率固定(波段滤波器不带频率，默认1kHz)，按波段取
+            if (segmentNumber == Feqr_31Bisectrix_Points.Length && band < Feqr_31Bisectrix_Points.Length)
             {
                 freq = Feqr_31Bisectrix_Points[band];
             }
