@@ -40,7 +40,7 @@ namespace ZenriLor
 		/// </summary>
 		public byte[] Buffer;
 
-		public UInt16 Size { get { return header.Size; } }
+		public UInt16 Size { get { return header.Size; } set { header.Size = value; } }
 		public Byte Target { get { return header.Target; } set { header.Target = value; } }
 		public ActionType Type { get { return header.Type; } set { header.Type = value; } }
 
