@@ -76,18 +76,19 @@ namespace ZenriLor
     {
         Invaild = 0,
         Ignore = Invaild,
-        DOWN_ACTION = 1,
-        Set = DOWN_ACTION,
+        Set = 1,
         Func = 2,
         Get = 3,
         IO_Event = 4,
+        DOWN_ACTION = IO_Event,
         COM_Event = 5,
-        DEV_REPORT_ACTION = 6,
+        DEV_REPORT_ACTION = COM_Event,
         eGet_Meter_WithValLevelByParaInd = 7,
     }
 
     /// <summary>
-    /// 面板控件类型
+    /// 面板控件类型 (the panel views' control IDs carry it in their second hex digit, which
+    /// SimulationControl reads back: 0x16A1 is a lamp, 0x22A1 a knob, 0x24A2 a level display)
     /// </summary>
     public enum ControlType : byte
     {
@@ -95,16 +96,16 @@ namespace ZenriLor
         Normal_Key = 1,
         BasicKey = Normal_Key,
         Push = Normal_Key,
-        Button = 2,
-        KEY_LED = 3,
+        KNOB = 2,
+        Knob = KNOB,
+        Button = 3,
+        STRIP = 4,
+        Strip = STRIP,
+        Level_Display = STRIP,
+        KEY_LED = 6,
         Led = KEY_LED,
         LED = KEY_LED,
         RoundKeyBack = KEY_LED,
-        KNOB = 5,
-        Knob = KNOB,
-        STRIP = 6,
-        Strip = STRIP,
-        Level_Display = STRIP,
         Slider = 7,
         Switch = 8,
         MultiSwitch = 9,

@@ -20,10 +20,10 @@ using ZenriLor;
 namespace Smart.Tests.PanelAppTests
 {
     /// <summary>
-    /// A4-A6 as PanelManagerForm joins them: the stand-in panel is searched, a TP4 view is put on it,
-    /// a key is bound to a panel preset through FuncProcessService; the configuration is saved to a
-    /// file and opened again, uploaded to the panel (with its target list) and downloaded back, each
-    /// time byte for byte unchanged.
+    /// A4-A6 and A9 as PanelManagerForm joins them: the stand-in panel is searched, a TP4 view is put
+    /// on it, a key is bound through FuncProcessService; the configuration is uploaded to the panel
+    /// (with its target list) and downloaded back, saved to a file and opened again, each time byte
+    /// for byte unchanged; in run mode a key press changes the DSP.
     /// </summary>
     [CollectionDefinition("PanelApp device", DisableParallelization = true)]
     public class PanelAppDeviceCollection { }
@@ -48,7 +48,10 @@ namespace Smart.Tests.PanelAppTests
                     File.Copy(Path.Combine(from, name), target, true);
             }
             Environment.SetEnvironmentVariable("SMART_PANEL_SEARCH", StubAddress.ToString());
+            Environment.SetEnvironmentVariable("SMART_DEVICE_SEARCH", StubAddress.ToString());
             typeof(PanelManager).GetField("multEndPoint", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+            typeof(DevManager).GetField("multEndPoint", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+            stub.State.LoadTopology(Path.Combine(from, "topo", "Smart4402V6.dat"));
             stub.Start(StubAddress);
             form.ShowInTaskbar = false;
             form.Show();
@@ -123,17 +126,81 @@ namespace Smart.Tests.PanelAppTests
                 view.Dispose();
             }
 
-            // A5: save and open, as the Save/Open buttons do it.
+            // A5: save and open, as the Save/Open buttons do it: the key's command comes back on its host.
             PanelManager.UpdateTarget(panel);
             ConfigFile.SaveConfig(new PanelConfigFile { Info = panel.PanelRepInfo, Config = panel.BuildStruct() }, file);
             PanelConfigFile opened = ConfigFile.ReadConfig<PanelConfigFile>(file);
             Assert.Equal(panel.PanelRepInfo.Type, opened.Info.Type);
-            // The whole file is not compared byte for byte: Panel_Act_t.Size has no setter, so the
-            // XML file drops it (open defect in 002, reported); the bound key's action must come back.
-            Panel_Control_t saved = panel.BuildStruct().Scenes[0].Ctrl[0], read = opened.Config.Scenes[0].Ctrl[0];
-            Assert.Equal(saved.ControlID, read.ControlID);
-            Assert.Equal(saved.Act[0].Target, read.Act[0].Target);
-            Assert.Equal(saved.Act[0].Buffer, read.Act[0].Buffer);
+            Assert.Equal(bound, opened.Config.ToBytes());
+            ResolvePanelCfgService.FillConfig(panel, opened.Config);
+            Assert.Equal(bound, panel.BuildStruct().ToBytes());
+        }
+
+        private static TreeNode FindNode(TreeNodeCollection nodes, string name)
+        {
+            foreach (TreeNode node in nodes)
+            {
+                VertexFuncConfig cfg = node.Tag as VertexFuncConfig;
+                TreeNode found = cfg != null && cfg.Name == name ? node : FindNode(node.Nodes, name);
+                if (found != null)
+                    return found;
+            }
+            return null;
+        }
+
+        [Fact]
+        public void RunMode_KeyBoundToInputMute_ChangesTheDsp()
+        {
+            // A2-A4: the panel and the DSP are found (DevSearchForm refreshes the list), the DSP takes
+            // the panel's first slot and a key gets the first input's Mute_On from the function tree.
+            PanelManager.SearchPanel();
+            DevManager.SearchDevice();
+            Assert.True(Pump(() =>
+            {
+                DevManager.Refresh(BasicConfig.TopoKey, false);
+                return PanelManager.SearchPanelList.Count > 0 && DevManager.AvableDevices.Count > 0;
+            }, 5000), "search");
+            WallPanel panel = PanelManager.SearchPanelList[0];
+            PanelManager.CurrentPanel = panel;
+            var view = new PanelView_RC_TP4 { Panel = panel };
+            panel.ConfigList.Add(new PanelConfig { Name = "Hall" });
+            panel.CurrentConfig = panel.ConfigList[0];
+            panel.TargetDevs[0].Device = DevManager.AvableDevices[0];
+            panel.CurrentTargetDev = panel.TargetDevs[0];
+            ICommandSource key = panel.ControlList.First(c => c.Host is CommonHost);
+            ICommandSource lamp = panel.ControlList.First(c => c.Host is DisplayCommandHost);
+            foreach (ICommandSource control in new[] { key, lamp })
+            {
+                panel.CurrentControl = control;
+                TreeNode root = new TreeNode();
+                root.Nodes.AddRange(new DeviceVertexFunc().InitFuncNodes(panel.CurrentTargetDev));
+                Assert.True(FuncProcessService.ProcessFunc(FindNode(root.Nodes, "Mute_On")));
+            }
+
+            // A9: Link starts run mode; a press is sent once the DSP has answered the login, and the
+            // lamp, polling the same mute, lights.
+            Func<string> blocks = () => string.Join(",", stub.State.Current.TopoFileData.VertexArray.SelectMany(v => v.ProcrAttr));
+            string before = blocks();
+            object lampState = null;
+            EventHandler<DisplayControlValueEventArgs> shown = (s, e) => { if (e.ID == lamp.Host.ControlID) lampState = e.Value; };
+            SimulationControl.ParamDispalyed += shown;
+            view.BeingRunMode();
+            try
+            {
+                Assert.True(Pump(() =>
+                {
+                    SimulationControl.KeyControl(key.Host.ControlID);
+                    System.Threading.Thread.Sleep(200);
+                    return blocks() != before;
+                }, 5000), "the key press did not reach the DSP");
+                Assert.True(Pump(() => LedStatus.ON.Equals(lampState), 5000), "the lamp did not light");
+            }
+            finally
+            {
+                SimulationControl.ParamDispalyed -= shown;
+                view.EndRunMode();
+                view.Dispose();
+            }
         }
     }
 }
