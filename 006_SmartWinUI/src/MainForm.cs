@@ -318,6 +318,7 @@ namespace Smart.WinUI
             {
                 lorviNoForm = new LorviNoForm();
                 lorviNoForm.Tag = this;
+                lorviNoForm.ExitEvent += (s, args) => lorviNoForm.Close();
                 lorviNoForm.Show(this);
             }
             else

@@ -91,7 +91,6 @@ namespace Smart.Tests.LorviNoTests
             Assert.Equal("A5AC" + "11" + "02" + "01" + "01000000" + "02" + "02" + "19", Command);
 
             Field<Smart.WinUI.UserControls.RadioCheckButton>("radioCheckButton_query").Checked = true;
-            form.AutoCmdData();
             Assert.Equal("A5AD" + "11" + "02" + "01" + "01000000" + "02" + "02" + "19", Command);
 
             // 复制: the command goes to the clipboard as it stands
@@ -104,15 +103,23 @@ namespace Smart.Tests.LorviNoTests
         {
             // OutGain channel 2 (compile index 228 in Config\LorviNoDspConfig.xml) muted, as VertexCollection reports it
             Assert.True(ZenriLor.InformUI.SendLorviNoCmdMessage(228, 1, 1, new[] { 1 }));
+            WaitForCommand("A5AC" + "11" + "00" + "01" + "01000000" + "01" + "01" + "15");
+            Assert.Equal(GainBlock, Field<ComboBox>("cbProcType").SelectedIndex);
+
+            // a second change on the same channel (unmuted) follows too
+            Assert.True(ZenriLor.InformUI.SendLorviNoCmdMessage(228, 1, 1, new[] { 0 }));
+            WaitForCommand("A5AC" + "11" + "00" + "01" + "00000000" + "01" + "01" + "14");
+        }
+
+        private void WaitForCommand(string expected)
+        {
             DateTime end = DateTime.Now.AddSeconds(3);
-            while (DateTime.Now < end && !Command.StartsWith("A5AC11"))
+            while (DateTime.Now < end && Command != expected)
             {
                 Application.DoEvents();
                 System.Threading.Thread.Sleep(20);
             }
-
-            Assert.Equal(GainBlock, Field<ComboBox>("cbProcType").SelectedIndex);
-            Assert.Equal("A5AC" + "11" + "00" + "01" + "01000000" + "01" + "01" + "15", Command);
+            Assert.Equal(expected, Command);
         }
     }
 }

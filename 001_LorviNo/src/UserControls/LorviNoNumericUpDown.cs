@@ -91,6 +91,16 @@ namespace LorviNo.UserControls
         }
 
         /// <summary>
+        /// Mono leaves ChangingText set when the shown text was already right; the next Text set
+        /// from code (SpecialMessageHelp) would then not become Value nor raise ValueChanged.
+        /// </summary>
+        protected override void UpdateEditText()
+        {
+            base.UpdateEditText();
+            ChangingText = false;
+        }
+
+        /// <summary>
         /// Hàm hủy bỏ control
         /// </summary>
         /// <param name="disposing">trạng thái hủy bỏ</param>

@@ -1705,6 +1705,7 @@ namespace Smart.CenterControlCommand
                         this.LorviNoGuidCode = "A5AD";
                     }
                 }
+                this.AutoCmdData();
             }
         }
 
