@@ -88,6 +88,8 @@ namespace Smart.WinUI
 
         private void ConfigManagerForm_Load(object sender, System.EventArgs e)
         {
+            // Mono drops the selection when DisplayMember is set after DataSource, so it is set first too.
+            listBox_CofnigList.DisplayMember = "Name";
             listBox_CofnigList.DataSource = CompanyManager.CompanySettingList;
             listBox_CofnigList.DisplayMember = "Name";
 
@@ -137,7 +139,10 @@ namespace Smart.WinUI
             // Clearing DataSource first makes the list re-read CompanySettingList, because
             // assigning the same reference again is ignored. Rebinding also selects the first
             // profile and reloads the form through LoadSetting.
+            // Mono keeps the old list position (past the end once the last entry is deleted), hence a fresh BindingContext.
             listBox_CofnigList.DataSource = null;
+            listBox_CofnigList.BindingContext = new BindingContext();
+            listBox_CofnigList.DisplayMember = "Name";
             listBox_CofnigList.DataSource = CompanyManager.CompanySettingList;
             listBox_CofnigList.DisplayMember = "Name";
 
@@ -417,6 +422,8 @@ namespace Smart.WinUI
                 CompanyManager.CompanySettingList.Remove(setting);
 
                 listBox_CofnigList.DataSource = null;
+                listBox_CofnigList.BindingContext = new BindingContext();
+                listBox_CofnigList.DisplayMember = "Name";
                 listBox_CofnigList.DataSource = CompanyManager.CompanySettingList;
                 listBox_CofnigList.DisplayMember = "Name";
             }
@@ -468,6 +475,8 @@ namespace Smart.WinUI
             // overwrite whatever SaveLogoImage wrote for the copy.
             CopyImage(setting, cloneSetting);
             listBox_CofnigList.DataSource = null;
+            listBox_CofnigList.BindingContext = new BindingContext();
+            listBox_CofnigList.DisplayMember = "Name";
             listBox_CofnigList.DataSource = CompanyManager.CompanySettingList;
             listBox_CofnigList.DisplayMember = "Name";
         }

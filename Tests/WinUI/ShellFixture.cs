@@ -47,7 +47,7 @@ namespace Smart.Tests.WinUITests
         {
             string from = AppDomain.CurrentDomain.BaseDirectory;
             string to = Application.StartupPath;
-            foreach (string file in new[] { "SysConfig.xml", "CustomDevice.xml", "InputAndOutputConfig.xml", "ModuleConfig.xml", "DspConfig.xml", Path.Combine("config", "CompanyConfig.xml") })
+            foreach (string file in new[] { "SysConfig.xml", "CustomDevice.xml", "InputAndOutputConfig.xml", "ModuleConfig.xml", "DspConfig.xml", Path.Combine("config", "CompanyConfig.xml"), Path.Combine("Configs", "Default", "CompanyConfig.xml") })
             {
                 string target = Path.Combine(to, file);
                 if (Path.GetFullPath(target) != Path.GetFullPath(Path.Combine(from, file)))

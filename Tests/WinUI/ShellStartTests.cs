@@ -60,5 +60,29 @@ namespace Smart.Tests.WinUITests
                 }
             }
         }
+
+        /// <summary>
+        /// The branding profile form (W7) opens with the first profile selected, so copy works at once;
+        /// deleting the copy, last in the list, leaves the others listed by name, the first selected and shown.
+        /// </summary>
+        [Fact]
+        public void ProfileForm_CopiesAndDeletesTheLastWithoutAClickFirst()
+        {
+            using (ConfigManagerForm form = new ConfigManagerForm())
+            {
+                form.Show();
+                ListBox list = (ListBox)form.Controls["listBox_CofnigList"];
+                Control buttons = form.Controls["groupBox_handle"];
+                int count = list.Items.Count;
+                Assert.Equal(0, list.SelectedIndex);
+                ((Button)buttons.Controls["button_copy"]).PerformClick();
+                Assert.Equal(count + 1, list.Items.Count);
+                list.SelectedIndex = count;
+                ((Button)buttons.Controls["button_delete"]).PerformClick();
+                Assert.Equal(count, list.Items.Count);
+                Assert.Equal("Default", list.GetItemText(list.SelectedItem));
+                Assert.Equal("Default", form.Controls["textBox_SettingName"].Text);
+            }
+        }
     }
 }
