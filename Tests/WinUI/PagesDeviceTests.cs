@@ -60,6 +60,23 @@ namespace Smart.Tests.WinUITests
             return owner.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(owner, args);
         }
 
+        /// <summary>
+        /// W8: the main page's GPIO lamps show the levels the device reports (0 off, 1, 2 on).
+        /// </summary>
+        [Fact]
+        public void MainPage_GpioLampsShowTheDeviceLevels()
+        {
+            ViewCollection.GetView<MenuView>().ShowDetailView(DetailViewType.MainView);
+            Control page = ContainerCollection.GetContainer(ContainerType.Detail).View;
+            Func<int, CheckState> lamp = i => ((InstructLamp)page.Controls.Find("GPIOST" + i, true).Single()).CheckState;
+            fixture.Stub.SetGpio(3, 2);
+            fixture.Stub.SetGpio(5, 1);
+            Assert.True(ShellFixture.Pump(() => lamp(3) == CheckState.Checked && lamp(5) == CheckState.Indeterminate, 3000), "lamps 3, 5: " + lamp(3) + ", " + lamp(5));
+            fixture.Stub.SetGpio(3, 0);
+            Assert.True(ShellFixture.Pump(() => lamp(3) == CheckState.Unchecked, 3000), "lamp 3 stays " + lamp(3));
+            fixture.Stub.SetGpio(5, 0);
+        }
+
         [Fact]
         public void Cobranet_ReceiverSubchannelReachesTheDeviceAndIsReadBack()
         {

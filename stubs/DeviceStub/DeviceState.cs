@@ -49,6 +49,16 @@ namespace DeviceStub
             HasTopology = false;
         }
 
+        /// <summary>
+        /// Plays the 16x16 size of the model ("SMART 16x16 TC", "SMART AVA 16x16" ...): 16 inputs, so
+        /// inputs 13 and 14 (device channels 12, 13) carry the wireless-mic receivers.
+        /// </summary>
+        public void SetSixteenChannels()
+        {
+            Inputs = Outputs = 16;
+            ModelName = ModelName.Replace("8x8", "16x16");
+        }
+
         public string Name = "Stand-in DSP";
         public string SoftVersion = "6.0.0";
         public byte[] Mac = { 0x02, 0x00, 0x00, 0x00, 0x00, 0x02 };
@@ -62,7 +72,7 @@ namespace DeviceStub
         public List<UserInfo_t> Users = new List<UserInfo_t>
         {
             new UserInfo_t(eUserType.USERTYPE_SUPERVISOR, "admin", "admin"),
-            new UserInfo_t(eUserType.USERTYPE_COMMON_USER, "rc", "rc"),
+            new UserInfo_t(eUserType.USERTYPE_USER, "rc", "rc"),
         };
 
         /// <summary>
@@ -453,23 +463,27 @@ namespace DeviceStub
         public WirelessMic_t WirelessMic = new WirelessMic_t { On = 1, Ch1 = 1, Ch2 = 2, Si1 = 80, Si2 = 80, Level1 = 0, Level2 = 0, Version = 1 };
 
         /// <summary>
-        /// A wireless-mic set: Cmd names the field (0 on/off, 1/2 channel, 3/4 signal, 5/6 level).
+        /// A wireless-mic set as the input source view sends it: Cmd 238 on/off, 240 / 225 the channel of
+        /// receiver 1 / 2 (device inputs 12 / 13). 180/165 (IR sync) and 150/135 (auto channel) are
+        /// one-shot commands to the radio, which the stand-in has not: they change nothing.
         /// </summary>
         public void SetWirelessMic(WirelessMic_SetData_t set)
         {
             switch (set.Cmd)
             {
-                case 0: WirelessMic.On = set.Value; break;
-                case 1: WirelessMic.Ch1 = set.Value; break;
-                case 2: WirelessMic.Ch2 = set.Value; break;
-                case 3: WirelessMic.Si1 = set.Value; break;
-                case 4: WirelessMic.Si2 = set.Value; break;
-                case 5: WirelessMic.Level1 = set.Value; break;
-                case 6: WirelessMic.Level2 = set.Value; break;
+                case 238: WirelessMic.On = set.Value; break;
+                case 240: WirelessMic.Ch1 = set.Value; break;
+                case 225: WirelessMic.Ch2 = set.Value; break;
             }
         }
 
         public gpioinfo_t Gpio = NewGpio();
+
+        /// <summary>
+        /// The level of each GPIO lamp of the main page (0 off, 1 and 2 as the program shows them),
+        /// one byte a lamp as the level request returns them; set by the `gpio` line (StandInDevice.SetGpio).
+        /// </summary>
+        public byte[] GpioLevels = new byte[16];
 
         private static gpioinfo_t NewGpio()
         {

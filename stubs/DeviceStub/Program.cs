@@ -11,14 +11,15 @@ namespace DeviceStub
     internal static class Program
     {
         /// <summary>
-        /// DeviceStub.exe [address] [--panel TYPE] [--topo FILE] [--cobranet|--dante|--ava] [--quiet] – default address
-        /// 127.0.0.2, panel type PT_RT_TP4, topology topo\Smart4402V6.dat beside the exe.
-        /// Runs until Enter or Ctrl+C.
+        /// DeviceStub.exe [address] [--panel TYPE] [--topo FILE] [--cobranet|--dante|--ava] [--16x16] [--quiet] – default
+        /// address 127.0.0.2, panel type PT_RT_TP4, topology topo\Smart4402V6.dat beside the exe, 8 inputs and outputs.
+        /// Runs until an empty line or Ctrl+C; reads `gpio` lines from standard input.
         /// </summary>
         private static int Main(string[] args)
         {
             IPAddress address = IPAddress.Parse("127.0.0.2");
             StandInDevice device = new StandInDevice();
+            bool sixteen = false;
             device.Log = Console.WriteLine;
             try
             {
@@ -32,16 +33,20 @@ namespace DeviceStub
                         device.State.SetNetworkCard(args[i] == "--dante");
                     else if (args[i] == "--ava")
                         device.State.SetAvaModel();
+                    else if (args[i] == "--16x16")
+                        sixteen = true;
                     else if (args[i] == "--quiet")
                         device.Log = null;
                     else
                         address = IPAddress.Parse(args[i]);
                 }
+                if (sixteen)
+                    device.State.SetSixteenChannels();
             }
             catch (Exception ex)
             {
                 Console.Error.WriteLine(ex.Message);
-                Console.Error.WriteLine("usage: DeviceStub.exe [address, default 127.0.0.2] [--panel PT_RT_TP4|PT_RT_MIX|...] [--topo file.dat] [--cobranet|--dante|--ava] [--quiet]");
+                Console.Error.WriteLine("usage: DeviceStub.exe [address, default 127.0.0.2] [--panel PT_RT_TP4|PT_RT_MIX|...] [--topo file.dat] [--cobranet|--dante|--ava] [--16x16] [--quiet]");
                 return 2;
             }
 
@@ -53,8 +58,29 @@ namespace DeviceStub
 
             ManualResetEvent quit = new ManualResetEvent(false);
             Console.CancelKeyPress += (s, e) => { e.Cancel = true; quit.Set(); };
-            // Without a console (started in the background) ReadLine returns null at once; then wait for Ctrl+C / kill.
-            new Thread(() => { if (Console.In.ReadLine() != null) quit.Set(); }) { IsBackground = true }.Start();
+            // Lines on standard input: `gpio <ch> <level>` sets a GPIO level; an empty line quits. Without a
+            // console (started in the background) ReadLine returns null at once; then wait for Ctrl+C / kill.
+            new Thread(() =>
+            {
+                string line;
+                while ((line = Console.In.ReadLine()) != null)
+                {
+                    string[] w = line.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+                    try
+                    {
+                        if (w.Length == 0)
+                            quit.Set();
+                        else if (w[0] == "gpio" && w.Length == 3)
+                            device.SetGpio(int.Parse(w[1]), byte.Parse(w[2]));
+                        else
+                            Console.Error.WriteLine("commands: gpio <channel 0-15> <level 0|1|2>; an empty line quits");
+                    }
+                    catch (Exception ex)
+                    {
+                        Console.Error.WriteLine(ex.Message);
+                    }
+                }
+            }) { IsBackground = true }.Start();
             quit.WaitOne();
             device.Stop();
             return 0;

@@ -218,7 +218,7 @@ namespace DeviceStub
                     break;
                 case eInfoType.GPIO_OUTPUT_LEVEL:
                 case eInfoType.GPIO_GET_LEVEL:
-                    Send(s, from, type, 0, State.Gpio.GpioChan.Select(c => (byte)c.OutLevel).ToArray());
+                    Send(s, from, type, 0, State.GpioLevels);
                     break;
 
                 // ---- Cobranet, cascade ----
@@ -633,6 +633,19 @@ namespace DeviceStub
         #endregion
 
         #region reports
+
+        /// <summary>
+        /// Sets the level of GPIO channel ch (0-15, lamp ch of the main page) and reports the levels
+        /// to the logged-in programs, as the device does when an input changes.
+        /// </summary>
+        public void SetGpio(int ch, byte level)
+        {
+            lock (sync)
+            {
+                State.GpioLevels[ch] = level;
+                Report(eInfoType.GPIO_OUTPUT_LEVEL, 0, State.GpioLevels, strCode.OK, null);
+            }
+        }
 
         /// <summary>
         /// Sends a message to every program logged in (except one, e.g. the sender of a change).
