@@ -206,12 +206,14 @@ namespace Smart.Basic
                     case eInfoType.SetMuliLangMemTest:
                     case eInfoType.SetVAMemPtz:
                     // the device reports VertexCollection.Process handles (meters, mute,
-                    // feedback status, parameter changes)
+                    // feedback status, wireless mic, parameter changes)
                     case eInfoType.Level_Report:
                     case eInfoType.WanSplReport:
                     case eInfoType.SystemMute:
                     case eInfoType.SysMuteReportEx:
                     case eInfoType.HowlingStatus:
+                    case eInfoType.WirelessMic_Get:
+                    case eInfoType.WirelessMic_Report:
                     case eInfoType.eSetParaReq_BroadCast_BasicAudio_cmd:
                         VertexCollectionManager.Process(data);
                         break;

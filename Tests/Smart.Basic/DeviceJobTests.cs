@@ -116,6 +116,19 @@ namespace Smart.Tests.BasicTests
         }
 
         /// <summary>
+        /// A wireless-mic set as the input source view sends it (225: receiver 2's channel) comes back
+        /// in the device's report to the vertex the view reads.
+        /// </summary>
+        [Fact]
+        public void WirelessMicSet_ComesBackToTheVertex()
+        {
+            fx.EnsureLoggedIn();
+            byte ch = (byte)(DateTime.Now.Second + 10);
+            fx.OnUI(() => DevManager.SetWirelessSi(new ZenriLor.SubDevice.WirelessMic_SetData_t(225, ch)));
+            Assert.True(DeviceFixture.WaitUntil(() => fx.OnUI(() => VertexCollectionManager.CurrentVertex.WirelessMic.Ch2) == ch));
+        }
+
+        /// <summary>
         /// Telephone: dialling and hanging up move the current line's state through TelManager.
         /// </summary>
         [Fact]
