@@ -103,5 +103,31 @@ namespace Smart.Tests.WinUITests
                 ViewCollection.GetView<MenuView>().ShowDetailView(DetailViewType.MainView);
             }
         }
+
+        [Fact]
+        public void DuckerThreshold_TypingOverTheSelectedValue_CommitsWhatIsTyped()
+        {
+            try
+            {
+                Ducker ducker = (Ducker)Param("InDucker");
+                ducker.ThresHold.Value = -4500;
+                TextBox inner = (TextBox)Field<MyTextBox>(Open<DuckerView>(DetailViewType.DuckerDetailView), "myTextBox_ThresHold").Controls[0];
+                Assert.Equal("-45.0", inner.Text);
+                inner.SelectAll();
+                foreach (char c in "-30")
+                {
+                    // The box sees the key first; a key it lets through replaces the selection.
+                    var e = new KeyPressEventArgs(c);
+                    typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(inner, new object[] { e });
+                    if (!e.Handled) inner.SelectedText = c.ToString();
+                }
+                typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(inner, new object[] { new KeyEventArgs(Keys.Enter) });
+                Assert.Equal(-3000, ducker.ThresHold.Value);
+            }
+            finally
+            {
+                ViewCollection.GetView<MenuView>().ShowDetailView(DetailViewType.MainView);
+            }
+        }
     }
 }

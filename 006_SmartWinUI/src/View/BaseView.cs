@@ -343,6 +343,8 @@ namespace Smart.WinUI.View
             base.OnCreateControl();
             // 子类的 Init 不一定调用 base.Init，所以显示时再挂一次（先摘后挂，不会重复）
             HookMouseDown(this);
+            // 首次显示时（数据已给）按当前语言设置一次标题和文字，与切换语言相同
+            ChangeLanguage();
         }
 
         private void BaseView_ControlAdded(object sender, ControlEventArgs e)

@@ -200,6 +200,9 @@ namespace Smart.WinUI.UserControls
             Invalidate();
         }
 
+        // The parts are laid out from the box's size; a form's auto-scaling must not move them again.
+        protected override bool ScaleChildren { get { return false; } }
+
         protected override void OnFontChanged(EventArgs e)
         {
             base.OnFontChanged(e);

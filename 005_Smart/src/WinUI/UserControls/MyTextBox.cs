@@ -191,9 +191,11 @@ namespace Smart.WinUI.UserControls
             if (uKeyPress != null) uKeyPress(this, e);
             if (e.Handled || !IsNumberText || char.IsControl(e.KeyChar)) return;
 
+            // The keystroke replaces the selection: judge the text that stays.
+            string rest = textBox.Text.Remove(textBox.SelectionStart, textBox.SelectionLength);
             bool allowed = char.IsDigit(e.KeyChar)
-                           || (e.KeyChar == '-' && textBox.SelectionStart == 0 && !textBox.Text.Contains("-"))
-                           || (e.KeyChar == '.' && DecimalOffset > 0 && !textBox.Text.Contains("."));
+                           || (e.KeyChar == '-' && textBox.SelectionStart == 0 && !rest.Contains("-"))
+                           || (e.KeyChar == '.' && DecimalOffset > 0 && !rest.Contains("."));
             e.Handled = !allowed;
         }
 
