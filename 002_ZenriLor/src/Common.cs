@@ -96,28 +96,32 @@ namespace ZenriLor
         Normal_Key = 1,
         BasicKey = Normal_Key,
         Push = Normal_Key,
+        // A key (NormalButton) is also the scene key and the talk key that PanelPresetFunc and
+        // PanelTalkFunc offer their functions to (the kinds that are never a linked display there).
+        RemainButton = Normal_Key,
+        WallPanel = Normal_Key,
         KNOB = 2,
         Knob = KNOB,
-        Button = 3,
+        Led = 3,
+        LED = Led,
         STRIP = 4,
         Strip = STRIP,
         Level_Display = STRIP,
         KEY_LED = 6,
-        Led = KEY_LED,
-        LED = KEY_LED,
         RoundKeyBack = KEY_LED,
+        // A lamp (InstructLamp, a two-colour key LED) is the display kind that a key's command is
+        // linked to (LinkCommandService, DeviceVertexFunc) and that takes the LED colour buttons.
+        StateButton = KEY_LED,
+        Button = KEY_LED,
+        OperateKey = KEY_LED,
         Slider = 7,
         Switch = 8,
         MultiSwitch = 9,
         MomentButton = 10,
-        StateButton = 11,
-        RemainButton = 12,
         PageButton = 13,
-        OperateKey = 15,
         RoundKeyFont = 17,
         Monitor = 19,
         Phantom_PanelTalk = 20,
-        WallPanel = 21,
     }
 
     /// <summary>

@@ -434,7 +434,7 @@ namespace PanelApp
             // 这里判断界面是否打开、设备当前是否选中、数据是否填充合法
             if (PanelManager.CurrentIsAllocate && presetListBinding.SaveCurrentPreset())
             {
-                if (!PanelManager.CurrentPanel.TargetDevs.Any(tar => !tar.IP.Equals(IPAddress.None)))
+                if (!PanelManager.CurrentPanel.TargetDevs.Any(tar => !tar.IP.Equals(IPAddress.Any)))
                 {
                     MsgBoxEx.OK(Properties.Resources.Tip_TargetListNotDefind);
                     return;
@@ -449,7 +449,7 @@ namespace PanelApp
         {
             if (PanelManager.CurrentIsAllocate)
             {
-                if (!PanelManager.CurrentPanel.TargetDevs.Any(tar => !tar.IP.Equals(IPAddress.None)))
+                if (!PanelManager.CurrentPanel.TargetDevs.Any(tar => !tar.IP.Equals(IPAddress.Any)))
                 {
                     MsgBoxEx.OK(Properties.Resources.Tip_TargetListNotDefind);
                     return;

@@ -56,6 +56,8 @@ namespace Smart.Tests.PanelAppTests
             form.ShowInTaskbar = false;
             form.Show();
             NetMessageDisPacther.Instance.Start(form);
+            // The function trees hold the parameters of the vertex that Start has just made anew.
+            PanelAppConfig.ClearVertexConfigCache();
         }
 
         public void Dispose()
@@ -80,23 +82,26 @@ namespace Smart.Tests.PanelAppTests
         [Fact]
         public void BoundKey_SavedOpenedUploadedDownloaded_Unchanged()
         {
-            PanelManager.SearchPanel();
-            Assert.True(Pump(() => PanelManager.SearchPanelList.Count > 0, 5000), "panel search");
-            WallPanel panel = PanelManager.SearchPanelList[0];
+            WallPanel panel = FindPanelAndDsp();
             PanelManager.CurrentPanel = panel;
             var view = new PanelView_RC_TP4 { Panel = panel };
             panel.ConfigList.Add(new PanelConfig { Name = "Hall" });
             panel.CurrentConfig = panel.ConfigList[0];
 
-            // A4: key A switches the panel to its preset 0.
+            // A4: key A switches the panel to its preset 0 (a key is offered the panel's scenes),
+            // lamp A shows the DSP's system mute.
             panel.TargetDevs[0].Panel = panel;
+            panel.TargetDevs[1].Device = DevManager.AvableDevices[0];
             panel.CurrentTargetDev = panel.TargetDevs[0];
             panel.CurrentControl = panel.ControlList.First(c => c.Host is CommonHost);
-            var node = new TreeNode("[1]Hall") { Tag = new PanelPresetFunc.PanelPresetFuncObj(panel, "Hall", 0, eReload.CloseOpen) };
-            Assert.True(FuncProcessService.ProcessFunc(node));
+            Assert.True(FuncProcessService.ProcessFunc(new PanelPresetFunc().InitFuncNodes(panel.CurrentTargetDev)[0].Nodes[0]));
+            panel.CurrentTargetDev = panel.TargetDevs[1];
+            panel.CurrentControl = panel.ControlList.First(c => c.Host is DisplayCommandHost);
+            TreeNode root = new TreeNode();
+            root.Nodes.AddRange(new DeviceVertexFunc().InitFuncNodes(panel.CurrentTargetDev));
+            Assert.True(FuncProcessService.ProcessFunc(FindNode(root.Nodes, "SystemMute_On")));
             panel.SaveCurrentConfig();
             byte[] bound = panel.BuildStruct().ToBytes();
-            Assert.NotEmpty(((CommonHost)panel.CurrentControl.Host).Commands);
 
             // A6: upload, then the target list, then download, as the Upload/Download buttons do it.
             NetEventArgs uploaded = null, listed = null, downloaded = null;
@@ -126,7 +131,7 @@ namespace Smart.Tests.PanelAppTests
                 view.Dispose();
             }
 
-            // A5: save and open, as the Save/Open buttons do it: the key's command comes back on its host.
+            // A5: save and open, as the Save/Open buttons do it: the key's and the lamp's commands come back on their hosts.
             PanelManager.UpdateTarget(panel);
             ConfigFile.SaveConfig(new PanelConfigFile { Info = panel.PanelRepInfo, Config = panel.BuildStruct() }, file);
             PanelConfigFile opened = ConfigFile.ReadConfig<PanelConfigFile>(file);
@@ -134,6 +139,19 @@ namespace Smart.Tests.PanelAppTests
             Assert.Equal(bound, opened.Config.ToBytes());
             ResolvePanelCfgService.FillConfig(panel, opened.Config);
             Assert.Equal(bound, panel.BuildStruct().ToBytes());
+        }
+
+        /// <summary>A2: the panel and the DSP are found (DevSearchForm refreshes the list).</summary>
+        private WallPanel FindPanelAndDsp()
+        {
+            PanelManager.SearchPanel();
+            DevManager.SearchDevice();
+            Assert.True(Pump(() =>
+            {
+                DevManager.Refresh(BasicConfig.TopoKey, false);
+                return PanelManager.SearchPanelList.Count > 0 && DevManager.AvableDevices.Count > 0;
+            }, 5000), "search");
+            return PanelManager.SearchPanelList[0];
         }
 
         private static TreeNode FindNode(TreeNodeCollection nodes, string name)
@@ -151,16 +169,9 @@ namespace Smart.Tests.PanelAppTests
         [Fact]
         public void RunMode_KeyBoundToInputMute_ChangesTheDsp()
         {
-            // A2-A4: the panel and the DSP are found (DevSearchForm refreshes the list), the DSP takes
-            // the panel's first slot and a key gets the first input's Mute_On from the function tree.
-            PanelManager.SearchPanel();
-            DevManager.SearchDevice();
-            Assert.True(Pump(() =>
-            {
-                DevManager.Refresh(BasicConfig.TopoKey, false);
-                return PanelManager.SearchPanelList.Count > 0 && DevManager.AvableDevices.Count > 0;
-            }, 5000), "search");
-            WallPanel panel = PanelManager.SearchPanelList[0];
+            // A2-A4: the DSP takes the panel's first slot, a key gets the first input's Mute_On from
+            // the function tree and is linked (关联) to its lamp.
+            WallPanel panel = FindPanelAndDsp();
             PanelManager.CurrentPanel = panel;
             var view = new PanelView_RC_TP4 { Panel = panel };
             panel.ConfigList.Add(new PanelConfig { Name = "Hall" });
@@ -168,17 +179,16 @@ namespace Smart.Tests.PanelAppTests
             panel.TargetDevs[0].Device = DevManager.AvableDevices[0];
             panel.CurrentTargetDev = panel.TargetDevs[0];
             ICommandSource key = panel.ControlList.First(c => c.Host is CommonHost);
-            ICommandSource lamp = panel.ControlList.First(c => c.Host is DisplayCommandHost);
-            foreach (ICommandSource control in new[] { key, lamp })
-            {
-                panel.CurrentControl = control;
-                TreeNode root = new TreeNode();
-                root.Nodes.AddRange(new DeviceVertexFunc().InitFuncNodes(panel.CurrentTargetDev));
-                Assert.True(FuncProcessService.ProcessFunc(FindNode(root.Nodes, "Mute_On")));
-            }
+            ICommandSource lamp = panel.ControlList.First(c => c.Host == key.Host.LinkHost);
+            panel.CurrentControl = key;
+            TreeNode root = new TreeNode();
+            root.Nodes.AddRange(new DeviceVertexFunc().InitFuncNodes(panel.CurrentTargetDev));
+            Assert.True(FuncProcessService.ProcessFunc(FindNode(root.Nodes, "Mute_On")));
+            MethodInfo link = typeof(FuncProcessService).Assembly.GetType("PanelApp.Service.LinkCommandService").GetMethod("LinkCommand");
+            Assert.True((bool)link.Invoke(null, new object[] { key, ((CommonHost)key.Host).Commands[0], LedStatus.Blue, LedStatus.Red }));
 
             // A9: Link starts run mode; a press is sent once the DSP has answered the login, and the
-            // lamp, polling the same mute, lights.
+            // lamp, polling the same mute, lights in its on colour.
             Func<string> blocks = () => string.Join(",", stub.State.Current.TopoFileData.VertexArray.SelectMany(v => v.ProcrAttr));
             string before = blocks();
             object lampState = null;
@@ -193,7 +203,7 @@ namespace Smart.Tests.PanelAppTests
                     System.Threading.Thread.Sleep(200);
                     return blocks() != before;
                 }, 5000), "the key press did not reach the DSP");
-                Assert.True(Pump(() => LedStatus.ON.Equals(lampState), 5000), "the lamp did not light");
+                Assert.True(Pump(() => LedStatus.Blue.Equals(lampState), 5000), "the lamp did not light");
             }
             finally
             {
