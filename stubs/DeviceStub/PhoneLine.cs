@@ -77,6 +77,31 @@ namespace DeviceStub
         }
 
         /// <summary>
+        /// A call comes in from the number: the line rings, or with auto answer on it answers at once.
+        /// </summary>
+        public bool IncomingCall(string number)
+        {
+            if (Status != Free)
+                return false;
+            Number = number;
+            Dtmf = "";
+            outgoing = false;
+            SetStatus(Ring);
+            if (AutoAccept)
+                Accept();
+            return true;
+        }
+
+        /// <summary>
+        /// The far end hangs up: a ringing line stops; a call ends only with auto hang-up on, else the
+        /// line waits for the program's hang-up.
+        /// </summary>
+        public bool FarEndHangUp()
+        {
+            return (Status == Ring || (Status == Connect && AutoHang)) && HangUp();
+        }
+
+        /// <summary>
         /// Hang up (or reject): a call that was connected goes into the call log.
         /// </summary>
         public bool HangUp()
@@ -91,7 +116,7 @@ namespace DeviceStub
                     StartTime = (uint)(start - new DateTime(1970, 1, 1)).TotalSeconds,
                     Interval = (uint)(DateTime.UtcNow - start).TotalSeconds,
                     Status = 1,
-                    InOrOut = (ushort)(outgoing ? 1 : 0),
+                    InOrOut = (ushort)(outgoing ? 0 : 1),
                     TelNumber = Fixed(Number, 16),
                 });
             }

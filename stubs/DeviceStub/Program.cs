@@ -13,7 +13,7 @@ namespace DeviceStub
         /// <summary>
         /// DeviceStub.exe [address] [--panel TYPE] [--topo FILE] [--cobranet|--dante|--ava] [--quiet] – default address
         /// 127.0.0.2, panel type PT_RT_TP4, topology topo\Smart4402V6.dat beside the exe.
-        /// Runs until Enter or Ctrl+C.
+        /// Runs until an empty line or Ctrl+C; reads `ring`/`hangup` lines from standard input.
         /// </summary>
         private static int Main(string[] args)
         {
@@ -53,8 +53,25 @@ namespace DeviceStub
 
             ManualResetEvent quit = new ManualResetEvent(false);
             Console.CancelKeyPress += (s, e) => { e.Cancel = true; quit.Set(); };
-            // Without a console (started in the background) ReadLine returns null at once; then wait for Ctrl+C / kill.
-            new Thread(() => { if (Console.In.ReadLine() != null) quit.Set(); }) { IsBackground = true }.Start();
+            // Lines on standard input: `ring <number>` rings the phone line from that number, `hangup` hangs up its
+            // far end; an empty line quits. Without a console (started in the background) ReadLine returns null at
+            // once; then wait for Ctrl+C / kill.
+            new Thread(() =>
+            {
+                string line;
+                while ((line = Console.In.ReadLine()) != null)
+                {
+                    string[] w = line.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+                    if (w.Length == 0)
+                        quit.Set();
+                    else if (w[0] == "ring" && w.Length == 2)
+                        Console.WriteLine(device.Ring(w[1]) ? "ringing from " + w[1] : "the line is busy");
+                    else if (w[0] == "hangup" && w.Length == 1)
+                        Console.WriteLine(device.FarEndHangUp() ? "the far end hung up" : "no call ended");
+                    else
+                        Console.Error.WriteLine("commands: ring <number>; hangup; an empty line quits");
+                }
+            }) { IsBackground = true }.Start();
             quit.WaitOne();
             device.Stop();
             return 0;

@@ -630,6 +630,43 @@ namespace DeviceStub
                 Report(eInfoType.CTRL_TCP_Relay, (byte)eTelSubType.TEL_STATUS, phone.StatusInfo((byte)line), strCode.OK, null, (ushort)line);
         }
 
+        /// <summary>
+        /// A call from the number comes in on the line (the exe's `ring` line): the programs logged in are told
+        /// it rings (TEL_RING_IND with the number) and, when the line answers by itself (auto answer), that it
+        /// is connected (TEL_ACCEPT). False when the line is busy.
+        /// </summary>
+        public bool Ring(string number, int line = 0)
+        {
+            lock (sync)
+            {
+                PhoneLine phone = State.Phone(line);
+                if (!phone.IncomingCall(number))
+                    return false;
+                phone.TakeStatusChange();
+                Report(eInfoType.CTRL_TCP_Relay, (byte)eTelSubType.TEL_RING_IND, Encoding.ASCII.GetBytes(number), strCode.OK, null, (ushort)line);
+                if (phone.Status == PhoneLine.Connect)
+                    Report(eInfoType.CTRL_TCP_Relay, (byte)eTelSubType.TEL_ACCEPT, null, strCode.OK, null, (ushort)line);
+                return true;
+            }
+        }
+
+        /// <summary>
+        /// The far end hangs up (the exe's `hangup` line): when that ends the line's call (ringing, or connected
+        /// with auto hang-up on), the programs logged in are told (TEL_HANDUP_IND).
+        /// </summary>
+        public bool FarEndHangUp(int line = 0)
+        {
+            lock (sync)
+            {
+                PhoneLine phone = State.Phone(line);
+                if (!phone.FarEndHangUp())
+                    return false;
+                phone.TakeStatusChange();
+                Report(eInfoType.CTRL_TCP_Relay, (byte)eTelSubType.TEL_HANDUP_IND, null, strCode.OK, null, (ushort)line);
+                return true;
+            }
+        }
+
         #endregion
 
         #region reports
