@@ -135,6 +135,25 @@ namespace Smart.Tests.BasicTests
         }
 
         /// <summary>
+        /// Telephone: a call coming in rings through TelManager with the caller's number, and answering it
+        /// connects the line.
+        /// </summary>
+        [Fact]
+        public void Telephone_IncomingCallRings_AnswerConnects()
+        {
+            fx.EnsureLoggedIn();
+
+            NetEventArgs rang = WaitFor(h => TelManager.Ringed += h, h => TelManager.Ringed -= h, () => fx.Device.Ring("5551234"));
+            Assert.Equal("5551234", rang?.obj);
+            Assert.Equal(TelStatus.Ring, fx.OnUI(() => TelManager.CurrentTel.Status));
+
+            Assert.NotNull(WaitFor(h => TelManager.StatusChanged += h, h => TelManager.StatusChanged -= h, () => TelManager.CurrentTel.Accept()));
+            Assert.Equal(TelStatus.Connect, fx.OnUI(() => TelManager.CurrentTel.Status));
+            Assert.Equal(DeviceStub.PhoneLine.Connect, fx.Device.State.Phone(0).Status);
+            Assert.NotNull(WaitFor(h => TelManager.StatusChanged += h, h => TelManager.StatusChanged -= h, () => TelManager.CurrentTel.HangUp()));
+        }
+
+        /// <summary>
         /// Each device reply reaches the DevManager event of its own request (TCP client, licence,
         /// network settings), not a neighbour's.
         /// </summary>

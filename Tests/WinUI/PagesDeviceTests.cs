@@ -136,7 +136,39 @@ namespace Smart.Tests.WinUITests
             Assert.True(ShellFixture.Pump(() => fixture.Stub.State.Phone(0).Status == DeviceStub.PhoneLine.Free, 5000), "the device did not hang up");
             tel.GetLogList();
             ListView log = PagesProcessingTests.Field<ListView>(view, "listView_Log");
-            Assert.True(ShellFixture.Pump(() => log.Items.Cast<ListViewItem>().Any(i => i.SubItems[1].Text == "5551234"), 5000), "the call log is not read back");
+            Assert.True(ShellFixture.Pump(() => log.Items.Cast<ListViewItem>().Any(i => i.SubItems[2].Text == "5551234"), 5000), "the call log is not read back under its number");
+        }
+
+        /// <summary>
+        /// The call log: the phone view (right) dialled 2468 before; a call dialled on the left is logged once, and
+        /// the phone view writes no record for it (its record of 2468 stays as it was).
+        /// </summary>
+        [Fact]
+        public void Telephone_CallDialledOnTheLeft_PhoneViewWritesNoRecord()
+        {
+            TelView view = ViewCollection.GetView<TelView>();
+            PhoneView phone = ViewCollection.GetView<PhoneView>();
+            Func<string, LogInfo_t[]> logged = n => TelManager.CurrentTel.LogInfos.Where(l => Encoding.ASCII.GetString(l.TelNumber).TrimEnd('\0') == n).ToArray();
+            Action<CheckedButton> press = b => { b.Checked = true; b.Checked = false; };
+
+            PagesProcessingTests.Field<NotifyValue<string>>(phone, "TelZoneValue").Value = "2468";
+            press(PagesProcessingTests.Field<CheckedButton>(phone, "checkedButton_Dial"));
+            Assert.True(ShellFixture.Pump(() => TelManager.CurrentTel.Status == TelStatus.Connect, 5000), "the phone view did not dial");
+            press(PagesProcessingTests.Field<CheckedButton>(phone, "checkedButton_Hangup"));
+            Assert.True(ShellFixture.Pump(() => TelManager.CurrentTel.Status == TelStatus.Free, 5000), "the phone view did not hang up");
+            TelManager.CurrentTel.GetLogList();
+            Assert.True(ShellFixture.Pump(() => logged("2468").Any(l => l.Status == 1), 5000), "the phone view's call is not logged");
+            LogInfo_t before = logged("2468")[0];
+            ShellFixture.Pump(() => false, 1100); // the next call starts in another second
+
+            PagesProcessingTests.Field<NotifyValue<string>>(view, "myTextBox_TelNumValue").Value = "138045";
+            press(PagesProcessingTests.Field<CheckedButton>(view, "checkedButton_Dial"));
+            Assert.True(ShellFixture.Pump(() => TelManager.CurrentTel.Status == TelStatus.Connect, 5000), "the left view did not dial");
+            press(PagesProcessingTests.Field<CheckedButton>(view, "checkedButton_HangUp"));
+            Assert.True(ShellFixture.Pump(() => TelManager.CurrentTel.Status == TelStatus.Free, 5000), "the left view did not hang up");
+            TelManager.CurrentTel.GetLogList();
+            Assert.True(ShellFixture.Pump(() => logged("138045").Length == 1, 5000), "the call is not logged once");
+            Assert.Equal(before.StartTime, logged("2468")[0].StartTime);
         }
 
         [Fact]

@@ -212,7 +212,8 @@ namespace Smart.WinUI.View
         }
 
         /// <summary>
-        /// 通话状态变化：来电时显示号码并闪烁，接通时记开始时间，挂机时记结束时间（写通话记录）
+        /// 通话状态变化：来电时显示号码并闪烁；本视图拨出或接听的通话，接通时记开始时间，挂机时记结束时间（写通话记录）；
+        /// 挂机后重读设备的通话记录（设备自己也记下这次通话）
         /// </summary>
         private void TelManager_StatusChanged(object sender, NetEventArgs e)
         {
@@ -229,6 +230,7 @@ namespace Smart.WinUI.View
                     isSetStartTime = false;
                     TelZoneValue.Value = "";
                     Action = eAction.None;
+                    TelManager.CurrentTel.GetLogList();
                     break;
 
                 case TelStatus.已接听:
@@ -238,14 +240,13 @@ namespace Smart.WinUI.View
                         TelZoneValue.Value = TelNum;
                     }
                     isSetStartTime = false;
-                    Action = eAction.Accepted;
                     timer_Ring.Enabled = true;
                     break;
 
                 case TelStatus.电话按下:
                     timer_Ring.Enabled = false;
                     Isflicker = false;
-                    if (!isSetStartTime)
+                    if (!isSetStartTime && Action != eAction.None)
                     {
                         StartTime = now;
                         isSetStartTime = true;

@@ -591,7 +591,7 @@ namespace Smart.WinUI.View
                         DateTime time2 = time1.AddSeconds(logInfo_ts[i].StartTime);
                         string time = time2.ToString();
                         int logNo = logInfo_ts[i].LogNo;
-                        ListViewItem item = new ListViewItem(new string[] { logNo.ToString(), telNumber, status, num, time }, -1);
+                        ListViewItem item = new ListViewItem(new string[] { logNo.ToString(), status, telNumber, time, num }, -1);
                         this.listView_Log.Items.Add(item);
                     }
                 }
