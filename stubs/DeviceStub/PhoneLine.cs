@@ -57,6 +57,13 @@ namespace DeviceStub
         private bool changed;
         private bool outgoing;
         private DateTime start;
+        private DateTime rang;
+
+        /// <summary>
+        /// The slot of the record the program opened (Status 0) during the current call, or -1: the device
+        /// completes that record when the call ends.
+        /// </summary>
+        private int open = -1;
 
         public void Dial(string number)
         {
@@ -86,9 +93,21 @@ namespace DeviceStub
             Number = number;
             Dtmf = "";
             outgoing = false;
+            start = rang = DateTime.UtcNow;
             SetStatus(Ring);
             if (AutoAccept)
                 Accept();
+            return true;
+        }
+
+        /// <summary>
+        /// True every 3 s while the line rings: each ring is reported again, as the first one.
+        /// </summary>
+        public bool RingsAgain(DateTime now)
+        {
+            if (Status != Ring || now - rang < TimeSpan.FromSeconds(3))
+                return false;
+            rang = now;
             return true;
         }
 
@@ -102,24 +121,23 @@ namespace DeviceStub
         }
 
         /// <summary>
-        /// Hang up (or reject): a call that was connected goes into the call log.
+        /// Hang up (or reject): the call goes into the call log (a call not answered with no length), in the
+        /// record the program opened for it if it did.
         /// </summary>
         public bool HangUp()
         {
             if (Status == Free)
                 return false;
-            if (Status == Connect)
+            WriteLog(new LogInfo_t
             {
-                WriteLog(new LogInfo_t
-                {
-                    LogNo = LogSlotFor(Number),
-                    StartTime = (uint)(start - new DateTime(1970, 1, 1)).TotalSeconds,
-                    Interval = (uint)(DateTime.UtcNow - start).TotalSeconds,
-                    Status = 1,
-                    InOrOut = (ushort)(outgoing ? 0 : 1),
-                    TelNumber = Fixed(Number, 16),
-                });
-            }
+                LogNo = open >= 0 ? open : LogSlotFor(Number),
+                StartTime = (uint)(start - new DateTime(1970, 1, 1)).TotalSeconds,
+                Interval = Status == Connect ? (uint)(DateTime.UtcNow - start).TotalSeconds : 0,
+                Status = 1,
+                InOrOut = (ushort)(outgoing ? 0 : 1),
+                TelNumber = Fixed(Number, 16),
+            });
+            open = -1;
             SetStatus(Free);
             return true;
         }
@@ -136,6 +154,8 @@ namespace DeviceStub
         {
             if (entry.LogNo < 0 || entry.LogNo >= Slots)
                 return false;
+            if (Status != Free && entry.Status == 0)
+                open = entry.LogNo;
             CallLog[entry.LogNo] = entry;
             return true;
         }

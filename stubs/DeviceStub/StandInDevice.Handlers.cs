@@ -687,7 +687,8 @@ namespace DeviceStub
         }
 
         /// <summary>
-        /// Periodic reports: meter levels (from the scene's mutes and gains) and DSP load.
+        /// Periodic reports: meter levels (from the scene's mutes and gains), DSP load, and the ring of a ringing
+        /// phone line.
         /// </summary>
         private void SendReports()
         {
@@ -703,6 +704,9 @@ namespace DeviceStub
                     if (levels.Length > 0)
                         Report(eInfoType.Level_Report, 0, levels, strCode.Status_Request, null);
                     Report(eInfoType.MT_AUD_CHNN_CPULOAD, 0, State.DspLoad(), strCode.OK, null);
+                    PhoneLine phone = State.Phone(0);
+                    if (phone.RingsAgain(DateTime.UtcNow))
+                        Report(eInfoType.CTRL_TCP_Relay, (byte)eTelSubType.TEL_RING_IND, Encoding.ASCII.GetBytes(phone.Number), strCode.OK, null);
                 }
             }
             catch (Exception ex)
