@@ -13,7 +13,7 @@ namespace DeviceStub
         /// <summary>
         /// DeviceStub.exe [address] [--panel TYPE] [--topo FILE] [--cobranet|--dante|--ava] [--16x16] [--quiet] – default
         /// address 127.0.0.2, panel type PT_RT_TP4, topology topo\Smart4402V6.dat beside the exe, 8 inputs and outputs.
-        /// Runs until an empty line or Ctrl+C; reads `gpio` lines from standard input.
+        /// Runs until an empty line or Ctrl+C; reads `gpio`, `ring` and `hangup` lines from standard input.
         /// </summary>
         private static int Main(string[] args)
         {
@@ -58,8 +58,9 @@ namespace DeviceStub
 
             ManualResetEvent quit = new ManualResetEvent(false);
             Console.CancelKeyPress += (s, e) => { e.Cancel = true; quit.Set(); };
-            // Lines on standard input: `gpio <ch> <level>` sets a GPIO level; an empty line quits. Without a
-            // console (started in the background) ReadLine returns null at once; then wait for Ctrl+C / kill.
+            // Lines on standard input: `gpio <ch> <level>` sets a GPIO level, `ring <number>` rings the phone line from
+            // that number, `hangup` hangs up its far end; an empty line quits. Without a console (started in the
+            // background) ReadLine returns null at once; then wait for Ctrl+C / kill.
             new Thread(() =>
             {
                 string line;
@@ -72,8 +73,12 @@ namespace DeviceStub
                             quit.Set();
                         else if (w[0] == "gpio" && w.Length == 3)
                             device.SetGpio(int.Parse(w[1]), byte.Parse(w[2]));
+                        else if (w[0] == "ring" && w.Length == 2)
+                            Console.WriteLine(device.Ring(w[1]) ? "ringing from " + w[1] : "the line is busy");
+                        else if (w[0] == "hangup" && w.Length == 1)
+                            Console.WriteLine(device.FarEndHangUp() ? "the far end hung up" : "no call ended");
                         else
-                            Console.Error.WriteLine("commands: gpio <channel 0-15> <level 0|1|2>; an empty line quits");
+                            Console.Error.WriteLine("commands: gpio <channel 0-15> <level 0|1|2>; ring <number>; hangup; an empty line quits");
                     }
                     catch (Exception ex)
                     {

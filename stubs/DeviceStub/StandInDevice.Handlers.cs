@@ -630,6 +630,43 @@ namespace DeviceStub
                 Report(eInfoType.CTRL_TCP_Relay, (byte)eTelSubType.TEL_STATUS, phone.StatusInfo((byte)line), strCode.OK, null, (ushort)line);
         }
 
+        /// <summary>
+        /// A call from the number comes in on the line (the exe's `ring` line): the programs logged in are told
+        /// it rings (TEL_RING_IND with the number) and, when the line answers by itself (auto answer), that it
+        /// is connected (TEL_ACCEPT). False when the line is busy.
+        /// </summary>
+        public bool Ring(string number, int line = 0)
+        {
+            lock (sync)
+            {
+                PhoneLine phone = State.Phone(line);
+                if (!phone.IncomingCall(number))
+                    return false;
+                phone.TakeStatusChange();
+                Report(eInfoType.CTRL_TCP_Relay, (byte)eTelSubType.TEL_RING_IND, Encoding.ASCII.GetBytes(number), strCode.OK, null, (ushort)line);
+                if (phone.Status == PhoneLine.Connect)
+                    Report(eInfoType.CTRL_TCP_Relay, (byte)eTelSubType.TEL_ACCEPT, null, strCode.OK, null, (ushort)line);
+                return true;
+            }
+        }
+
+        /// <summary>
+        /// The far end hangs up (the exe's `hangup` line): when that ends the line's call (ringing, or connected
+        /// with auto hang-up on), the programs logged in are told (TEL_HANDUP_IND).
+        /// </summary>
+        public bool FarEndHangUp(int line = 0)
+        {
+            lock (sync)
+            {
+                PhoneLine phone = State.Phone(line);
+                if (!phone.FarEndHangUp())
+                    return false;
+                phone.TakeStatusChange();
+                Report(eInfoType.CTRL_TCP_Relay, (byte)eTelSubType.TEL_HANDUP_IND, null, strCode.OK, null, (ushort)line);
+                return true;
+            }
+        }
+
         #endregion
 
         #region reports
@@ -663,7 +700,8 @@ namespace DeviceStub
         }
 
         /// <summary>
-        /// Periodic reports: meter levels (from the scene's mutes and gains) and DSP load.
+        /// Periodic reports: meter levels (from the scene's mutes and gains), DSP load, and the ring of a ringing
+        /// phone line.
         /// </summary>
         private void SendReports()
         {
@@ -679,6 +717,9 @@ namespace DeviceStub
                     if (levels.Length > 0)
                         Report(eInfoType.Level_Report, 0, levels, strCode.Status_Request, null);
                     Report(eInfoType.MT_AUD_CHNN_CPULOAD, 0, State.DspLoad(), strCode.OK, null);
+                    PhoneLine phone = State.Phone(0);
+                    if (phone.RingsAgain(DateTime.UtcNow))
+                        Report(eInfoType.CTRL_TCP_Relay, (byte)eTelSubType.TEL_RING_IND, Encoding.ASCII.GetBytes(phone.Number), strCode.OK, null);
                 }
             }
             catch (Exception ex)
