@@ -129,6 +129,8 @@ namespace Smart.Tests.WinUITests
         public void OutputMatrixAndDigitalMixer_CrosspointsReachTheDevice()
         {
             LogIn();
+            VersionModuleInfo module = BasicConfig.ModuleInfo;
+            bool wasEX = module.IsEX;
             try
             {
                 // output detail for output 1: the first input's crosspoint in the output matrix
@@ -141,17 +143,24 @@ namespace Smart.Tests.WinUITests
                 AssertReachesDevice(matrix, () => Click(Field<List<CheckedButton>>(allMixer, "checkButtonAPList")[0]), "output matrix crosspoint");
                 Assert.NotEqual(before, data.MixerValues[0].Value);
 
-                // the digital output (cascade) mixer: first panel, first input
+                // the digital output (cascade) mixer of an EX model: first panel, first input
+                module.IsEX = true;
                 DAllMixerDetailView digital = Assert.IsType<DAllMixerDetailView>(OpenDetail(DetailViewType.DAllMixerDetailView, 0));
-                DChanAllMixerView panel = digital.Views.OfType<DChanAllMixerView>().First();
+                DAllMixerView panel = digital.Views.OfType<DAllMixerView>().First();
                 DAllMixerViewData dData = panel.DAllMixerData;
                 before = dData.MixerValues[0].Value;
                 AssertReachesDevice(matrix, () => Click(Field<List<CheckedButton>>(panel, "checkButtonAPList")[0]), "digital output mixer crosspoint");
                 Assert.NotEqual(before, dData.MixerValues[0].Value);
+
+                // the cascade settings read from the device unlock the page's device-type box
+                ExtendDevManager.ExtendDevParam.GetExtendDevInfo();
+                Assert.True(ShellFixture.Pump(() => ExtendDevManager.ExtendParam.IsDevEnable.Value, 5000), "no cascade settings from the device");
+                Assert.True(Field<ComboFormBox>(ViewCollection.GetView<DigitalOutputMixerView>(), "comboFormBox_DevType").Controls[0].Enabled);
             }
             finally
             {
                 OpenDetail(DetailViewType.MainView, 0);
+                module.IsEX = wasEX;
             }
         }
     }

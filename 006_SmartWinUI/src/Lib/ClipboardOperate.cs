@@ -111,7 +111,7 @@ namespace Smart.WinUI.Lib
                 // the whole selection.
                 if (!SelectedBinding.SelectedList.Exists(vb => vb is InputView))
                     if (!SelectedBinding.SelectedList.Exists(vb => vb is OutputView))
-                        if (!SelectedBinding.SelectedList.Exists(vb => vb is DChanAllMixerView))
+                        if (!SelectedBinding.SelectedList.Exists(vb => vb is DAllMixerView))
                             return true;
             }
 

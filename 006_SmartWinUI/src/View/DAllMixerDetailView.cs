@@ -77,7 +77,7 @@ namespace Smart.WinUI.View
       this.PageFlowLayoutPanelSuspendLayout();
       this.SuspendLayout();
 
-      List<DChanAllMixerView> dAllMixerViews = new List<DChanAllMixerView>();
+      List<DAllMixerView> dAllMixerViews = new List<DAllMixerView>();
 
       for (int i = 0; i < 16; i++)
       {
@@ -91,7 +91,7 @@ namespace Smart.WinUI.View
         }
         // Panels are fetched by the names "DAllMixerView0" to "DAllMixerView15". The later methods
         // look them up by the same names.
-        DChanAllMixerView dAllMixerView = ViewCollection.GetView<DChanAllMixerView>("DAllMixerView" + i);
+        DAllMixerView dAllMixerView = ViewCollection.GetView<DAllMixerView>("DAllMixerView" + i);
 
         // Panel i binds to view data slot i + 16, so panel 0 reads slot 16 and panel 15 reads slot
         // 31. ChangeVersion uses the same offset, and the two must stay equal.
@@ -129,7 +129,7 @@ namespace Smart.WinUI.View
         {
           break;
         }
-        DChanAllMixerView dAllMixerView = ViewCollection.GetView<DChanAllMixerView>("DAllMixerView" + i);
+        DAllMixerView dAllMixerView = ViewCollection.GetView<DAllMixerView>("DAllMixerView" + i);
         dAllMixerView.Title = String.Format(Resources.DAllMixerView_EText, i + 1);
       }
 
@@ -152,7 +152,7 @@ namespace Smart.WinUI.View
         {
           break;
         }
-        DChanAllMixerView dAllMixerView = ViewCollection.GetView<DChanAllMixerView>("DAllMixerView" + i);
+        DAllMixerView dAllMixerView = ViewCollection.GetView<DAllMixerView>("DAllMixerView" + i);
         dAllMixerView.DAllMixerData = ViewDataService.GetViewData<DAllMixerViewData>(i + 16);
       }
     }
