@@ -50,6 +50,19 @@ namespace DeviceStub
         }
 
         /// <summary>
+        /// Plays "SMART 8x8 NEWEX" instead (AEC, AFC, AutoMixer and the new extension card with 16
+        /// digital outputs; TopoType 12, topology SmartEXN4402V6, whose all-channel mixer has 32
+        /// outputs). Call before Start: the topology is loaded there.
+        /// </summary>
+        public void SetNewExModel()
+        {
+            Mode = new DevMode { IsHaveAEC = true, IsHaveAFC = true, IsHaveAutoMixer = true, IsNewEX = true, TopoType = 12 };
+            ModelName = "SMART 8x8 NEWEX";
+            TopoName = "SmartEXN4402V6";
+            HasTopology = false;
+        }
+
+        /// <summary>
         /// Plays the 16x16 size of the model ("SMART 16x16 TC", "SMART AVA 16x16" ...): 16 inputs, so
         /// inputs 13 and 14 (device channels 12, 13) carry the wireless-mic receivers.
         /// </summary>

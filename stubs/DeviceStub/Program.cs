@@ -11,7 +11,7 @@ namespace DeviceStub
     internal static class Program
     {
         /// <summary>
-        /// DeviceStub.exe [address] [--panel TYPE] [--topo FILE] [--cobranet|--dante|--ava] [--16x16] [--quiet] – default
+        /// DeviceStub.exe [address] [--panel TYPE] [--topo FILE] [--cobranet|--dante|--ava|--newex] [--16x16] [--quiet] – default
         /// address 127.0.0.2, panel type PT_RT_TP4, topology topo\Smart4402V6.dat beside the exe, 8 inputs and outputs.
         /// Runs until an empty line or Ctrl+C; reads `gpio`, `ring` and `hangup` lines from standard input.
         /// </summary>
@@ -33,6 +33,8 @@ namespace DeviceStub
                         device.State.SetNetworkCard(args[i] == "--dante");
                     else if (args[i] == "--ava")
                         device.State.SetAvaModel();
+                    else if (args[i] == "--newex")
+                        device.State.SetNewExModel();
                     else if (args[i] == "--16x16")
                         sixteen = true;
                     else if (args[i] == "--quiet")
@@ -46,7 +48,7 @@ namespace DeviceStub
             catch (Exception ex)
             {
                 Console.Error.WriteLine(ex.Message);
-                Console.Error.WriteLine("usage: DeviceStub.exe [address, default 127.0.0.2] [--panel PT_RT_TP4|PT_RT_MIX|...] [--topo file.dat] [--cobranet|--dante|--ava] [--16x16] [--quiet]");
+                Console.Error.WriteLine("usage: DeviceStub.exe [address, default 127.0.0.2] [--panel PT_RT_TP4|PT_RT_MIX|...] [--topo file.dat] [--cobranet|--dante|--ava|--newex] [--16x16] [--quiet]");
                 return 2;
             }
 
