@@ -130,7 +130,6 @@ namespace Smart.Tests.WinUITests
         {
             LogIn();
             VersionModuleInfo module = BasicConfig.ModuleInfo;
-            bool wasEX = module.IsEX;
             try
             {
                 // output detail for output 1: the first input's crosspoint in the output matrix
@@ -143,9 +142,11 @@ namespace Smart.Tests.WinUITests
                 AssertReachesDevice(matrix, () => Click(Field<List<CheckedButton>>(allMixer, "checkButtonAPList")[0]), "output matrix crosspoint");
                 Assert.NotEqual(before, data.MixerValues[0].Value);
 
-                // the digital output (cascade) mixer of an EX model: first panel, first input
-                module.IsEX = true;
+                // the digital output (cascade) mixer of the NEWEX model (the selection dialog's EX):
+                // 16 panels over the 32-output all-channel mixer; first panel, first input
+                BasicConfig.ModuleInfo = BasicConfig.ModuleConfig.VersionCfgs.First(v => v.VersionName == "SMART 8x8 NEWEX");
                 DAllMixerDetailView digital = Assert.IsType<DAllMixerDetailView>(OpenDetail(DetailViewType.DAllMixerDetailView, 0));
+                Assert.Equal(16, digital.Views.OfType<DAllMixerView>().Count());
                 DAllMixerView panel = digital.Views.OfType<DAllMixerView>().First();
                 DAllMixerViewData dData = panel.DAllMixerData;
                 before = dData.MixerValues[0].Value;
@@ -160,7 +161,7 @@ namespace Smart.Tests.WinUITests
             finally
             {
                 OpenDetail(DetailViewType.MainView, 0);
-                module.IsEX = wasEX;
+                BasicConfig.ModuleInfo = module;
             }
         }
     }
