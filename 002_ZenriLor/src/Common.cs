@@ -140,7 +140,8 @@ namespace ZenriLor
         Panel = PANEL,
         WallPanel = PANEL,
         WallPanelTarget = PANEL,
-        BRILLIANCE_PANEL = 3,
+        // The simulated panel itself, as SimulationControl finds it among the linked panels.
+        BRILLIANCE_PANEL = PANEL,
         Vertex = DEVICE,
         NonePanel = DEVICE,
         InvalidTarget = 0xFF,

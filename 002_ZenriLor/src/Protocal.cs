@@ -210,8 +210,10 @@ namespace ZenriLor
             CTRLGETCMD = 128,
             CTRLGETREP = 129,
             PanelTalk = 130,
-            P_SetPanelScene = 131,
-            cmd_preset = 132,
+            // A panel scene switch (PanelPresetSetParam) and its poll (PanelPresetGetParam) are the
+            // messages that SimulationControl switches on and answers.
+            P_SetPanelScene = CTRLSWTZRES,
+            cmd_preset = CTRLSWTZ,
             condition_Device = 133,
             ePanelType_GetRedFileData = 134,
             ePanelType_GetStrip = AU_TYPE_PANEL_DATA,

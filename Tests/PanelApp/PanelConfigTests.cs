@@ -212,5 +212,50 @@ namespace Smart.Tests.PanelAppTests
                 view.Dispose();
             }
         }
+
+        [Fact]
+        public void RunMode_SceneSwitchKey_ThenAKeyOfTheNewScene_SendsItsCommand()
+        {
+            // The DSP in the first slot, the panel itself in the second (both on the stand-in's
+            // address); in preset 1 a key switches the panel to preset 2, where another key mutes input 1.
+            WallPanel panel = FindPanelAndDsp();
+            PanelManager.CurrentPanel = panel;
+            var view = new PanelView_RC_TP4 { Panel = panel };
+            panel.ConfigList.Add(new PanelConfig { Name = "Hall" });
+            panel.ConfigList.Add(new PanelConfig { Name = "Stage" });
+            panel.CurrentConfig = panel.ConfigList[0];
+            panel.TargetDevs[0].Device = DevManager.AvableDevices[0];
+            panel.TargetDevs[1].Panel = panel;
+            ICommandSource[] keys = panel.ControlList.Where(c => c.Host is CommonHost).Take(2).ToArray();
+            panel.CurrentTargetDev = panel.TargetDevs[1];
+            panel.CurrentControl = keys[0];
+            Assert.True(FuncProcessService.ProcessFunc(new PanelPresetFunc().InitFuncNodes(panel.CurrentTargetDev)[0].Nodes[1]));
+            panel.CurrentConfig = panel.ConfigList[1];
+            panel.CurrentTargetDev = panel.TargetDevs[0];
+            panel.CurrentControl = keys[1];
+            TreeNode root = new TreeNode();
+            root.Nodes.AddRange(new DeviceVertexFunc().InitFuncNodes(panel.CurrentTargetDev));
+            Assert.True(FuncProcessService.ProcessFunc(FindNode(root.Nodes, "Mute_On")));
+            panel.CurrentConfig = panel.ConfigList[0];
+
+            Func<string> blocks = () => string.Join(",", stub.State.Current.TopoFileData.VertexArray.SelectMany(v => v.ProcrAttr));
+            string before = blocks();
+            view.BeingRunMode();
+            try
+            {
+                SimulationControl.KeyControl(keys[0].Host.ControlID);
+                Assert.True(Pump(() =>
+                {
+                    SimulationControl.KeyControl(keys[1].Host.ControlID);
+                    System.Threading.Thread.Sleep(200);
+                    return blocks() != before;
+                }, 5000), "the key of preset 2 did not reach the DSP");
+            }
+            finally
+            {
+                view.EndRunMode();
+                view.Dispose();
+            }
+        }
     }
 }

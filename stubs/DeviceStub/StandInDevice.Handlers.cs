@@ -711,6 +711,7 @@ namespace DeviceStub
             {
                 lock (sync)
                 {
+                    ReleaseHeldTalks();
                     if (clients.Count == 0)
                         return;
                     short[] levels = State.MeterLevels(DateTime.Now);

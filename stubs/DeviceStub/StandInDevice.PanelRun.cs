@@ -2,8 +2,10 @@
 // The device side of PanelApp's run mode (Smart.Basic SimulationControl): a panel's key or knob
 // action (CTRLMULT, a Panel_Act_t whose up-commands carry cmd_data) changes the device's
 // parameters; a panel's poll (CTRLGETCMD) is answered as a device report of the current value, in
-// the layout the panel's down-command reads (the command's cmd_data with the value last).
+// the layout the panel's down-command reads (the command's cmd_data with the value last). A mic talk
+// command (a Panel_Talk_t) sets the talk state of its input channel, which answers the talk poll.
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
@@ -14,6 +16,13 @@ namespace DeviceStub
 {
     public partial class StandInDevice
     {
+        /// <summary>
+        /// Channels talking, until when (UTC). A hold-to-talk key (LocalMic) talks while it is held,
+        /// but the program sends only its press, so the stand-in lets it go HoldTalkMs later.
+        /// </summary>
+        private readonly Dictionary<int, DateTime> talks = new Dictionary<int, DateTime>();
+        private const int HoldTalkMs = 1000;
+
         private void RunPanelAction(Socket s, IPEndPoint from, tagNetMsg msg, byte[] data)
         {
             int pos = 0;
@@ -32,6 +41,19 @@ namespace DeviceStub
                     case eInfoType.AU_TYPE_DEVICE_CURRENT_PRESET:
                         if (State.LoadPreset(DataPack.ToStruct<Device_Switch_t>(cmd.Buffer).Preset))
                             Report(eInfoType.PPTTOPOCHANGED, 0, null, strCode.OK, null);
+                        break;
+                    case eInfoType.APP_XBAR_RQ_GET_MIC_TALK:
+                        {
+                            Panel_Talk_t t = DataPack.ToStruct<Panel_Talk_t>(cmd.Buffer);
+                            if (t.IsTalk == 0)
+                                ReleaseTalk(t.ChannelNum);
+                            else
+                            {
+                                if (!talks.ContainsKey(t.ChannelNum))
+                                    Trace("   talk on, channel {0}", t.ChannelNum + 1);
+                                talks[t.ChannelNum] = cmd.Algo == Algorithm.LocalMic ? DateTime.UtcNow.AddMilliseconds(HoldTalkMs) : DateTime.MaxValue;
+                            }
+                        }
                         break;
                     case eInfoType.SysAllMute:
                         {
@@ -56,6 +78,19 @@ namespace DeviceStub
                         break;
                 }
             }
+        }
+
+        private void ReleaseTalk(int channel)
+        {
+            if (talks.Remove(channel))
+                Trace("   talk off, channel {0}", channel + 1);
+        }
+
+        /// <summary>Lets go the hold-to-talk keys whose time is up (called with the reports).</summary>
+        private void ReleaseHeldTalks()
+        {
+            foreach (int channel in talks.Where(t => t.Value <= DateTime.UtcNow).Select(t => t.Key).ToList())
+                ReleaseTalk(channel);
         }
 
         /// <summary>
@@ -94,6 +129,13 @@ namespace DeviceStub
             {
                 case eInfoType.PPTLOADMDLFILE:
                     report = new Device_Switch_t { Preset = (uint)Math.Max(0, State.CurrentPreset) };
+                    break;
+                case eInfoType.PanelTalk:
+                    {
+                        Panel_Talk_t t = DataPack.ToStruct<Panel_Talk_t>(request);
+                        t.IsTalk = (byte)(talks.ContainsKey(t.ChannelNum) ? 1 : 0);
+                        report = t;
+                    }
                     break;
                 case eInfoType.SysAllMute:
                     {

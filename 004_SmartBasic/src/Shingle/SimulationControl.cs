@@ -8,8 +8,7 @@ namespace Smart.Basic.Shingle
     public partial class SimulationControl
     {
         /// <summary>
-        /// Socket slot used for all simulator traffic, and also the bit that MultCtrlReqProc
-        /// compares target masks against.
+        /// Socket slot used for all simulator traffic.
         /// </summary>
         public const int SimulationSocketIndex = 1;
         private static Dictionary<ushort, ControlObj> CurrentControlDic = new Dictionary<ushort, ControlObj>();
@@ -88,7 +87,12 @@ namespace Smart.Basic.Shingle
                     TargetObj obj = TargetList[i];
                     if (obj.Target.DevType != TargetType.NOTYPE)
                     {
-                        if (obj.IsOnline)
+                        // The simulated panel itself takes the message locally, online or not.
+                        if (obj.IsCurrentPanel)
+                        {
+                            SendDataToMySelf(data, msgType, (ushort)value);
+                        }
+                        else if (obj.IsOnline)
                         {
                             // Sends only to typed targets that are online; the target's bit goes
                             // out as the message tag.
@@ -704,9 +708,9 @@ namespace Smart.Basic.Shingle
             byte target = (byte)reqMsg.msg_tag;
             foreach (var cmd in act.UpAct.Commands)
             {
-                // Only commands whose bits, masked by the tag, leave exactly bit 1 (the simulator
-                // slot) are run locally.
-                if ((target & cmd.Target) == SimulationSocketIndex)
+                // Only commands addressed to the tag's target (the panel's own bit) are run
+                // locally.
+                if ((target & cmd.Target) != 0)
                 {
                     // Commands of the same type as the request are skipped, so a message cannot
                     // resend itself in a loop.
