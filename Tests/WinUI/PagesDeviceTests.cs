@@ -188,6 +188,32 @@ namespace Smart.Tests.WinUITests
             Assert.Equal(before.StartTime, logged("2468")[0].StartTime);
         }
 
+        /// <summary>
+        /// The phone view's call log (right) shows a call the device logged: the item fits its panel.
+        /// </summary>
+        [Fact]
+        public void Telephone_PhoneViewShowsTheCallLog()
+        {
+            PhoneView phone = ViewCollection.GetView<PhoneView>();
+            Action<CheckedButton> press = b => { b.Checked = true; b.Checked = false; };
+            try
+            {
+                ViewCollection.GetView<MenuView>().ShowDetailView(DetailViewType.TelDetailView);
+                PagesProcessingTests.Field<NotifyValue<string>>(phone, "TelZoneValue").Value = "97531";
+                press(PagesProcessingTests.Field<CheckedButton>(phone, "checkedButton_Dial"));
+                Assert.True(ShellFixture.Pump(() => TelManager.CurrentTel.Status == TelStatus.Connect, 5000), "the phone view did not dial");
+                press(PagesProcessingTests.Field<CheckedButton>(phone, "checkedButton_Hangup"));
+                Assert.True(ShellFixture.Pump(() => TelManager.CurrentTel.Status == TelStatus.Free, 5000), "the phone view did not hang up");
+                TelManager.CurrentTel.GetLogList();
+                Control log = PagesProcessingTests.Field<Control>(phone, "uFlowLayoutPanel_Log");
+                Assert.True(ShellFixture.Pump(() => log.Controls.OfType<TelLogControl>().Any(c => c.TextLogValue.EndsWith("97531") && c.Visible), 5000), "the call is not shown");
+            }
+            finally
+            {
+                ViewCollection.GetView<MenuView>().ShowDetailView(DetailViewType.MainView);
+            }
+        }
+
         [Fact]
         public void Dante_RouteChangeReachesTheDeviceAndIsReadBack()
         {

@@ -292,6 +292,9 @@ namespace Smart.WinUI.View
                 list.Add(pb);
             }
             uFlowLayoutPanel_PB.UpdatePanelStatus();
+            // The phone book's menus (disabled in the designer) act once the device's phone book is read.
+            MenuItemAdd.Enabled = MenuItemPBAdd.Enabled = true;
+            MenuItemDel.Enabled = MenuItemAllDel.Enabled = MenuItemMod.Enabled = MenuItemPBCall.Enabled = list.Count > 0;
             SelectedBinding.Binding("PB", list.ToArray());
         }
 

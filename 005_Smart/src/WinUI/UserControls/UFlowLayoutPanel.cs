@@ -324,6 +324,9 @@ namespace Smart.WinUI.UserControls
 
         private void Place(Control c, int pos)
         {
+            // IsCompelScale fits every item to the panel's cross size; IsAllowScale shrinks only items too big for it.
+            int cross = IsHorizontal ? ClientSize.Height - Padding.Vertical : ClientSize.Width - Padding.Horizontal;
+            if (IsCompelScale || IsAllowScale && (IsHorizontal ? c.Height : c.Width) > cross) c.Size = IsHorizontal ? new Size(c.Width, cross) : new Size(cross, c.Height);
             if (IsHorizontal)
             {
                 int y = IsSetCenter ? Math.Max(Padding.Top, (ClientSize.Height - c.Height) / 2) : Padding.Top;
@@ -339,7 +342,8 @@ namespace Smart.WinUI.UserControls
         protected override void OnControlRemoved(ControlEventArgs e)
         {
             base.OnControlRemoved(e);
-            hiddenByPanel.Remove(e.Control);
+            // A child the panel hid leaves visible, so it counts again when added back.
+            if (hiddenByPanel.Remove(e.Control)) e.Control.Visible = true;
             UpdatePanelStatus();
         }
 
