@@ -158,7 +158,7 @@ namespace Smart.Tests.WinUITests
 
         /// <summary>
         /// The call log: the phone view (right) dialled 2468 before; a call dialled on the left is logged once, and
-        /// the phone view writes no record for it (its record of 2468 stays as it was).
+        /// the phone view writes no record for it (its record of 2468 stays as it was). Both are logged as outgoing (0).
         /// </summary>
         [Fact]
         public void Telephone_CallDialledOnTheLeft_PhoneViewWritesNoRecord()
@@ -186,6 +186,7 @@ namespace Smart.Tests.WinUITests
             TelManager.CurrentTel.GetLogList();
             Assert.True(ShellFixture.Pump(() => logged("138045").Length == 1, 5000), "the call is not logged once");
             Assert.Equal(before.StartTime, logged("2468")[0].StartTime);
+            Assert.Equal(new ushort[] { 0, 0 }, new[] { logged("2468")[0].InOrOut, logged("138045")[0].InOrOut });
         }
 
         /// <summary>

@@ -268,7 +268,7 @@ namespace Smart.WinUI.View
                     // its slot.
                     log.LogNo = GetTelNO(telNumID.Trim(new char[] { '\0' }), 1);
                     log.StartTime = StartTime;
-                    log.InOrOut = (UInt16)this.Action;
+                    log.InOrOut = (UInt16)(this.Action == eAction.Accepted ? 1 : 0);
                     log.TelNumber = new byte[16];
 
                     byte[] telNum = Encoding.UTF8.GetBytes(telNumID);

@@ -616,7 +616,7 @@ namespace Smart.WinUI.View
                     logInfo.LogNo = this.GetLogIndex();
                     logInfo.StartTime = this.StartTime;
                     logInfo.Status = status;
-                    logInfo.InOrOut = (ushort)this.Action;
+                    logInfo.InOrOut = (ushort)(this.Action == eAction.Accepted ? 1 : 0);
                     // The number field is a fixed 16-byte buffer; a longer UTF-8 number is cut to
                     // 16 bytes, a shorter one is padded with zeros.
                     logInfo.TelNumber = new byte[16];
