@@ -841,7 +841,7 @@ namespace LorviNo.Lib
                         }
                         else
                         {
-                            _beginCh = (byte) (Convert.ToByte(_ipcStr[0]) - procTypeIndexStruct.channel_start);
+                            _beginCh = (byte) (_index - procTypeIndexStruct.channel_start);
                             _endCh = _beginCh;
                         }
                         // The checksum is the byte sum, modulo 256, of type, index, item, the four
