@@ -85,10 +85,10 @@ namespace LorviNo.ProcType
             ItemDic.Add(5, Resources.Crossor_HighPassFilterType);
             ItemDic.Add(6, Resources.Crossor_HighPassFrequency);
             ItemDic.Add(7, Resources.Crossor_HighPassGain);
-            // Item 8 is labelled high and item 9 low, the reverse of the item groups they switch
+            // Item 8 is labelled low and item 9 high, matching the item groups they switch
             // in DirectChannelItem.
-            ItemDic.Add(8, Resources.Crossor_HighDirect);
-            ItemDic.Add(9, Resources.Crossor_LowDirect);
+            ItemDic.Add(8, Resources.Crossor_LowDirect);
+            ItemDic.Add(9, Resources.Crossor_HighDirect);
 
             ByteDic[8][0].TipText = Resources.YseNoTip; 
             ByteDic[9][0].TipText = Resources.YseNoTip;
