@@ -39,10 +39,10 @@ namespace LorviNo.ProcType
             ItemDic.Add(3, Resources.Router_inputStatus);
             ItemDic.Add(4, Resources.Router_BypassAll);
 
-            // Titles are set in the opposite order from the constructor: byte 0 becomes input and
-            // byte 1 output.
-            ByteDic[3][0].TitleText = Resources.Mixer_input_no;
-            ByteDic[3][1].TitleText = Resources.Mixer_output_no;
+            // Titles follow the same order as the constructor: byte 0 is output and
+            // byte 1 input.
+            ByteDic[3][0].TitleText = Resources.Mixer_output_no;
+            ByteDic[3][1].TitleText = Resources.Mixer_input_no;
             ByteDic[4][0].TipText = Resources.YseNoTip;
         }
 
