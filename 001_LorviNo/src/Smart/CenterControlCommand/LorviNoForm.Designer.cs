@@ -1433,7 +1433,7 @@ namespace Smart.CenterControlCommand
                     stringBuilder2.Length = 0;
                 }
 
-                if (leftCounte < 6)
+                if (leftCounte > 0)
                 {
                     V0V1V2V3BiggerList.Clear();
                     //初始化为空对象，用于补全不足20个字符的空字节
