@@ -42,7 +42,7 @@ namespace LorviNo.UserControls
             // and no longer equals these values.
             if (keyData == Keys.NumPad0 || keyData == Keys.D0 || keyData == Keys.Decimal || keyDataFlag == 190)
             {
-                if (txt != null)
+                if (txt != null && !this.ReadOnly)
                 {
                     int indexKey = txt.SelectionStart;
                     // The selection is removed before inserting, so the new character replaces it.
@@ -57,8 +57,8 @@ namespace LorviNo.UserControls
                     }
                     else if (keyData == Keys.Decimal || keyDataFlag == 190)
                     {
-                        // A period is always inserted, whatever the current culture.
-                        tempChar = ".";
+                        // The decimal separator of the current culture is inserted.
+                        tempChar = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
                     }
                     txt.Text = tempResult.Substring(0, indexKey) + tempChar + tempResult.Substring(indexKey);
                     txt.SelectionStart = indexKey + 1;
