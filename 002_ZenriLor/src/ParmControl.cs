@@ -1070,7 +1070,7 @@ namespace ZenriLor
                             case (uint)MixerPara.MI_OutputGain:
                                 if (cmddata.value[0] >= 0 && cmddata.value[0] < mixer.OutputNums && cmddata.value[0] + 32 < mixer.InputGain.Length)
                                 {
-                                    mixer.InputGain[cmddata.value[0] + 32] = (short)cmddata.value[0];
+                                    mixer.InputGain[cmddata.value[0] + 32] = (short)cmddata.value[1];
                                 }
                                 break;
                             case (uint)MixerPara.MI_Inputs:
