@@ -61,9 +61,10 @@ namespace ZenriLor
             {
                 lock (locker)
                 {
-                    // The worker sleeps here until something pulses the shared locker, which is
-                    // handed to TCPListener.Start. ThreadEnd is checked only after such a wake-up.
-                    Monitor.Wait(locker);
+                    // When the queue is empty the worker sleeps here until something pulses the shared
+                    // locker, which is handed to TCPListener.Start. ThreadEnd is checked only after such a wake-up.
+                    if (TCPListener.MessageList.Count == 0)
+                        Monitor.Wait(locker);
                 }
                 lock (TCPListener.MessageList)
                 {
