@@ -686,6 +686,7 @@ namespace ZenriLor
                     lastcombine = lastcombine + strlist[i] + "|";
                 }
                 byte[] bIDs = Encoding.ASCII.GetBytes(lastcombine);
+                Array.Clear(channel, 0, channel.Length);
                 Array.ConstrainedCopy(bIDs, 0, channel, 0, bIDs.Length);
 
                 return true;
