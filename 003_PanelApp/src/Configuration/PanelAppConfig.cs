@@ -444,14 +444,14 @@ namespace PanelApp.Configuration {
                     foreach (var config in cfg.FuncConfigList)
                     {
                         // For layouts below 5, and for 6, 18 and 19, OutMeter3 offsets are lowered
-                        // by 96. The change is written to the template item itself, not to a
-                        // clone.
-                        if (config.DspConfigName == "OutMeter3" && (moduleInfo.TopoType < 5 || moduleInfo.TopoType == 6 || moduleInfo.TopoType == 18 || moduleInfo.TopoType == 19)) {
-                            config.ValueOffset -= 96;
-                        }
+                        // by 96. The change is written to each generated clone, not to the
+                        // template item.
                         var list = GetVertexFuncList(config, parentConfig, moduleInfo);
                         if (list != null)
                         {
+                            if (config.DspConfigName == "OutMeter3" && (moduleInfo.TopoType < 5 || moduleInfo.TopoType == 6 || moduleInfo.TopoType == 18 || moduleInfo.TopoType == 19)) {
+                                list.ForEach(item => item.ValueOffset -= 96);
+                            }
                             parentConfig.FuncConfigList.AddRange(list.ToArray());
                         }
                     }
