@@ -63,7 +63,8 @@ namespace PanelApp.Forms
             foreach (WallPanel wallPanel in PanelManager.SearchPanelList)
             {
                 string ver = wallPanel.PanelRepInfo.SoftVersion.ToUTF8String();
-                string[] szList = new string[] { wallPanel.PanelRepInfo.SysCfg.Name.ToUTF8String(), wallPanel.PanelRepInfo.IP.ToString(), wallPanel.PanelRepInfo.Type.ToString(), ver.Remove(ver.LastIndexOf('.')) };
+                int lastDot = ver.LastIndexOf('.');
+                string[] szList = new string[] { wallPanel.PanelRepInfo.SysCfg.Name.ToUTF8String(), wallPanel.PanelRepInfo.IP.ToString(), wallPanel.PanelRepInfo.Type.ToString(), lastDot < 0 ? ver : ver.Remove(lastDot) };
                 listView_DevList.Items.Add(new ListViewItem(szList) { Tag = wallPanel });
             }
             DevManager.Refresh(BasicConfig.TopoKey, PanelAppConfig.AppConfig.UseVLan);
