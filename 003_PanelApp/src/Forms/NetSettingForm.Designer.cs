@@ -323,7 +323,8 @@ namespace PanelApp.Forms
 
         private void ShowCurrentPanelMac()
         {
-            textBox_Mac.Text = string.Join("", PanelManager.CurrentPanel.PanelRepInfo.DevCfg.Mac.Select(b => b.ToString("X2")).ToArray());
+            if (PanelManager.CurrentPanel != null)
+                textBox_Mac.Text = string.Join("", PanelManager.CurrentPanel.PanelRepInfo.DevCfg.Mac.Select(b => b.ToString("X2")).ToArray());
             button_SaveMac.Enabled = false;
         }
 
