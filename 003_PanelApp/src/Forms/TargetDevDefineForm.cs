@@ -132,7 +132,7 @@ namespace PanelApp.Forms
             PanelAppConfig.AppConfig.TargetDevDeaultIP = ipTextBox_IP.Value[0] + "."
                                                          + ipTextBox_IP.Value[1] + "."
                                                          + ipTextBox_IP.Value[2] + "."
-                                                         + (((byte[])this.ipTextBox_IP.Value)[3].ToInt() + 1);
+                                                         + ((((byte[])this.ipTextBox_IP.Value)[3].ToInt() + 1) % 256);
             // Setting DialogResult closes a modal dialog and reports success.
             DialogResult = DialogResult.OK;
         }
@@ -176,7 +176,7 @@ namespace PanelApp.Forms
                         {
                             MainCtrlInfo = new AudDev()
                                 {
-                                    AudioProc = new ushort[]{(ushort)(targetDev.Device.ModuleInfo.InChnnNum),(ushort)(targetDev.Device.ModuleInfo.OutChnnNum)},
+                                    AudioProc = new ushort[]{(ushort)(((VersionModuleInfo)comboBox_Version.SelectedItem).InChnnNum),(ushort)(((VersionModuleInfo)comboBox_Version.SelectedItem).OutChnnNum)},
                                      NetCardArray = new nc_info[]{new nc_info(){ncIP = ip}},
                                       MainCtrlAlias = targetDev.Device.DeviceName
                                 }
