@@ -701,7 +701,7 @@ namespace PanelApp.FuncNodeProcess
                         short min, max, step;
                         AnalysisConfigTag(subCfg, out tagValues, out min, out max, out step);
                         //旋钮的情况
-                        if (ctrlType == ControlType.Knob || ctrlType == ControlType.Push)
+                        if (ctrlType == ControlType.Knob || (ctrlType == ControlType.Push && subCfg.TagType == TagType.Stepper))
                         {
                             if (step == stepValue)
                             {
