@@ -39,10 +39,10 @@ namespace PanelApp
         public static EventHandler TargetListChanged;
 
         /// <summary>
-        /// The thread object is static and a Thread can be started only once, so a second Start on
-        /// it, from any instance of this form, throws ThreadStateException.
+        /// A Thread can be started only once, so Init creates a new thread object before each
+        /// Start.
         /// </summary>
-        private static Thread InitDataThread = new Thread(new ThreadStart(InitData));
+        private static Thread InitDataThread;
 
         public PanelManagerForm()
         {
@@ -72,6 +72,7 @@ namespace PanelApp
 
             // Handlers are attached in InitEvent before the search thread starts, so panel and
             // device results that arrive early still reach this form.
+            InitDataThread = new Thread(new ThreadStart(InitData));
             InitDataThread.Start();
         }
 
