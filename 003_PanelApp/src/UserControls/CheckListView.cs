@@ -134,6 +134,7 @@ namespace PanelApp.UserControls
                 for (int i = 0; i < lvi.SubItems.Count; i++)
                 {
                     Rectangle r = lvi.SubItems[i].Bounds;
+                    if (i == 0) r.Width = Columns[0].Width;
                     //如果鼠标点击点位于子项中
                     bool isContain = r.Contains(e.Location);
                     //如果鼠标点击点所在的子项位置有复选框
