@@ -149,12 +149,15 @@ namespace PanelApp.UserControls
                     // The colours are written into the command's own param object. The list is
                     // then rebuilt so the row text picks up the new colours.
                     var param = sample.GetParam() as GetCommandParam;
+                    if (param == null)
+                        return;
                     param.OnColor = onColor;
                     param.OffColor = offColor;
 
                     var selectIndex = listView_Bindings.SelectedIndices[0];
 
                     ShowCurrentControlBindList(null);
+                    listView_Bindings.SelectedItems.Clear();
                     listView_Bindings.Items[selectIndex].Selected = true;
                 }
             }
@@ -500,6 +503,7 @@ namespace PanelApp.UserControls
             {
                 listView_Bindings.Items.Clear();
                 listView_Bindings.Columns.Clear();
+                listView_Bindings.Columns.Add("", 0);
                 listView_Bindings.Columns.Add(Resources.PanelManagerForm_CommandList_CommandItem, listView_Bindings.Width - 110);
                 foreach (var config in Smart.Basic.Shingle.PanelManager.CurrentPanel.ConfigList)
                 {
@@ -540,7 +544,7 @@ namespace PanelApp.UserControls
                                 .Select(cmd => cmd.ToString())
                                 .ToArray());
                         listView_Bindings.Items.Add(new ListViewItem(new string[] {
-                            host.ControlName, cmdText}));
+                            config.Name, host.ControlName, cmdText}));
                     }
                 }
             }
@@ -584,7 +588,7 @@ namespace PanelApp.UserControls
         private void listView_Bindings_DragEnter(object sender, DragEventArgs e)
         {
             var node = e.Data.GetData(typeof(TreeNode));
-            bool enable = node != null && Smart.Basic.Shingle.PanelManager.CurrentPanel.CurrentControl != null;
+            bool enable = node != null && Smart.Basic.Shingle.PanelManager.CurrentPanel != null && Smart.Basic.Shingle.PanelManager.CurrentPanel.CurrentControl != null;
             // A drop is allowed only for tree-node data while a control is current, since commands
             // are added to that control.
             e.Effect = enable ? DragDropEffects.Move : DragDropEffects.None;
@@ -606,6 +610,7 @@ namespace PanelApp.UserControls
                 Smart.Basic.Shingle.PanelManager.CurrentPanel.CurrentControl.Host.Commands.Remove(item.Tag as ICommand);
             }
             ShowBingList();
+            listView_Bindings.SelectedItems.Clear();
             // After the rebuild, the row that followed the first deleted one sits at that index.
             // For example, deleting row 2 of 5 leaves 4 rows and selects row 2. Past the end, the
             // last row is chosen instead.
