@@ -87,6 +87,7 @@ namespace PanelApp.UserControls
             // The selected node may belong to the previous panel, so clearing stays off until a
             // node is clicked again.
             this.button_ClearTarget.Enabled = false;
+            this.showFuncType.Invalid();
             RefreshFuncNode();
         }
 
