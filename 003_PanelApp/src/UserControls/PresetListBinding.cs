@@ -249,11 +249,11 @@ namespace PanelApp.UserControls
                 // Links are set in a second pass, after every host has been cloned, so a link can
                 // find its partner whichever position it is in. Hosts are matched by ControlID,
                 // and a link is only set when both ends are found. The link target is taken from
-                // the source preset's host list.
+                // the pasted preset's host list.
                 foreach (ICommandHost srcHost in srcConfig.HostList)
                 {
                     // 针对总线的连接关系，将复制的指令源控件与要粘贴的指令源控件的ID一一对应
-                    ICommandHost fromHost = srcHost.LinkHost != null ? srcConfig.HostList.FirstOrDefault(host => host.ControlID == srcHost.LinkHost.ControlID) : null;
+                    ICommandHost fromHost = srcHost.LinkHost != null ? desConfig.HostList.FirstOrDefault(host => host.ControlID == srcHost.LinkHost.ControlID) : null;
                     ICommandHost desHost = desConfig.HostList.FirstOrDefault(ctrl => ctrl.ControlID == srcHost.ControlID);
                     if (fromHost != null && desHost != null)
                     {
@@ -308,17 +308,18 @@ namespace PanelApp.UserControls
         {
             if (e.Button == MouseButtons.Right)
             {
-                // Before the context menu opens, the clipboard is emptied if its text would push
-                // the name past the limit, so the menu's Paste inserts nothing. Clearing empties
-                // the system clipboard, not only this box's view of it.
+                // The box's shortcut menu and shortcuts are turned off if the clipboard text would
+                // push the name past the limit, so nothing can be pasted. The clipboard itself is
+                // left as it is.
                 string text = Clipboard.GetText();
                 if (!IsNameLengthOver() && !string.IsNullOrEmpty(text))
                 {
                     Clipboard.SetText(text);
+                    textBox_ConfigName.ShortcutsEnabled = true;
                 }
                 else 
                 {
-                    Clipboard.Clear();
+                    textBox_ConfigName.ShortcutsEnabled = !IsNameLengthOver();
                 }
             }
         }
