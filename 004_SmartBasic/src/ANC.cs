@@ -81,8 +81,8 @@ namespace Smart.Basic
                 Gain_Min.Min = -3000;
                 Gain_Ratio.Max = 200;
                 Gain_Ratio.Min = 50;
-                // This default is outside the range of 50 to 200 set just above it.
-                Gain_Ratio.Value = 1000;
+                // This default is the top of the range of 50 to 200 set just above it.
+                Gain_Ratio.Value = Gain_Ratio.max;
                 Speed.Max = 60;
                 Speed.Min = 1;
                 Gap_Threshold.Max = -2000;
