@@ -93,13 +93,19 @@ namespace Smart.Basic
             }
 
             /// <summary>
-            /// Copies only ByPass and Level. All other fields stay at their defaults in the copy.
+            /// Copies ByPass, Level and every timing and gain field.
             /// </summary>
             public override void SetParamValue(BaseParam param)
             {
                 ANS ansParm = param as ANS;
                 ByPass.Value = ansParm.ByPass.Value;
                 Level.Value = ansParm.Level.Value;
+                AttackTime.Value = ansParm.AttackTime.Value;
+                DecayTime.Value = ansParm.DecayTime.Value;
+                TargetLevel.Value = ansParm.TargetLevel.Value;
+                Ratio.Value = ansParm.Ratio.Value;
+                Threshold.Value = ansParm.Threshold.Value;
+                MaxGain.Value = ansParm.MaxGain.Value;
             }
 
             public override object Clone()
@@ -107,15 +113,20 @@ namespace Smart.Basic
                 return new ANS(this);
             }
             /// <summary>
-            /// Only ByPass and Level are written, even though FillParams reads every timing and
-            /// gain field back.
+            /// Writes ByPass, Level and every timing and gain field that FillParams reads back.
             /// </summary>
             public override object FillAudioStruct()
             {
                 ANS_t ans = new ANS_t(1)
                 {
                     ByPass = Convert.ToByte(ByPass.Value),
-                    Level = Level.Value
+                    Level = Level.Value,
+                    AttackTime = AttackTime.Value,
+                    DecayTime = DecayTime.Value,
+                    TargetLevel = TargetLevel.Value,
+                    Ratio = Ratio.Value,
+                    ThreshHold = Threshold.Value,
+                    MaxGain = MaxGain.Value
                 };
                 return ans;
             }
