@@ -59,11 +59,11 @@ namespace Smart.Basic.Command
 
         public byte Target { get; set; }
         /// <summary>
-        /// Copy constructor: Param is deep-cloned but Opera is not copied, so a clone has no
-        /// Operation and Execute fails until one is set.
+        /// Copy constructor: Param is deep-cloned and the clone shares the same Operation.
         /// </summary>
         protected Command(Command<T> command)
         {
+            this.Opera = command.Opera;
             this.Param = (T)command.Param.Clone();
             this.Target = command.Target;
         }
