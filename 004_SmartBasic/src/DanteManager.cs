@@ -174,7 +174,16 @@ namespace Smart.Basic
         private static void PresetManager_TopoDownLoaded(object sender, NetEventArgs e)
         {//拓扑下载成功后开始响应Dante操作
             // Caches the module of the device current at load time; each later topology download
-            // subscribes these handlers again on that object.
+            // moves these handlers from the previously cached module to the current one.
+            if (dante != null)
+            {
+                dante.GetLocalDevice -= new EventHandler<NetEventArgs>(dante_GetLocalDevice);
+                dante.GetReciveRouterDevice -= new EventHandler<NetEventArgs>(dante_GetReciveRouterDevice);
+                dante.SetDeviceName -= new EventHandler<NetEventArgs>(dante_SetDeviceName);
+                dante.SetRXName -= new EventHandler<NetEventArgs>(dante_SetRXName);
+                dante.SetTXName -= new EventHandler<NetEventArgs>(dante_SetTXName);
+                dante.SetReciveRouter -= new EventHandler<NetEventArgs>(dante_SetReciveRouter);
+            }
             dante = CurrentDante;
             dante.GetLocalDevice += new EventHandler<NetEventArgs>(dante_GetLocalDevice);
             dante.GetReciveRouterDevice += new EventHandler<NetEventArgs>(dante_GetReciveRouterDevice);
