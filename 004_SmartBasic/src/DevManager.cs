@@ -486,9 +486,8 @@ namespace Smart.Basic
         {
             if (CurrentDevice != null)
             {
-                // The == test on IPAddress compares references, so this only matches when the same
-                // instance is passed in.
-                if (CurrentDevice.IP == ip)
+                // The addresses are compared by value, so an equal IPAddress instance also matches.
+                if (CurrentDevice.IP.Equals(ip))
                 {
                     CurrentDevice = null;
                 }
