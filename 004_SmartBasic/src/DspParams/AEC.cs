@@ -122,8 +122,7 @@ namespace Smart.Basic.DspParams
         public AEC(AEC param)
             : base(param)
         {
-            // InitParam is not called here, so a copy has no limits set. Only ByPass, ANSLevel and
-            // AECLevel are copied. The AGC fields and MaxGain keep their field defaults.
+            // InitParam is not called here, so a copy has no limits set.
             SetParamValue(param);
         }
 
@@ -138,6 +137,13 @@ namespace Smart.Basic.DspParams
 
             this.ANSLevel.Value = pb.ANSLevel.Value;
             this.AECLevel.Value = pb.AECLevel.Value;
+
+            this.AttackTime.Value = pb.AttackTime.Value;
+            this.DecayTime.Value = pb.DecayTime.Value;
+            this.TargetLevel.Value = pb.TargetLevel.Value;
+            this.MaxGain.Value = pb.MaxGain.Value;
+            this.Threshold.Value = pb.Threshold.Value;
+            this.Ratio.Value = pb.Ratio.Value;
         }
 
         public override object Clone()
@@ -154,6 +160,12 @@ namespace Smart.Basic.DspParams
             rt.priv.ns_param = ANSLevel.Value;
             rt.priv.reserved = AECLevel.Value;
 
+            rt.AttackTime = AttackTime.Value;
+            rt.DecayTime = DecayTime.Value;
+            rt.TargetLevel = TargetLevel.Value;
+            rt.Ratio = Ratio.Value;
+            rt.ThreshHold = Threshold.Value;
+
             return rt;
         }
 
@@ -165,7 +177,7 @@ namespace Smart.Basic.DspParams
             ANSLevel.Value = rt.priv.ns_param;
             AECLevel.Value = rt.priv.reserved;
 
-            // The AGC values are read from the struct but never written back by FillAudioStruct.
+            // The AGC values are read from the struct.
             AttackTime.Value = rt.AttackTime;
             DecayTime.Value = rt.DecayTime;
             TargetLevel.Value = rt.TargetLevel;
