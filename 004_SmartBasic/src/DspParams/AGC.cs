@@ -186,6 +186,7 @@ namespace Smart.Basic.DspParams
             AGC_t aGC_t = (AGC_t)Aud_struct;
             AttackTime.Value = aGC_t.AttackTime;
             DecayTime.Value = aGC_t.DecayTime;
+            Threshold.Value = Threshold.min;
             TargetLevel.Value = aGC_t.TargetLevel;
             MaxGain.Value = aGC_t.MaxGain;
             Threshold.Value = aGC_t.ThreshHold;
