@@ -92,8 +92,8 @@ namespace Smart.Basic.DspParams
             return values;
         }
         /// <summary>
-        /// Copy constructor: BytesData and the cached field list are shared with the source, not
-        /// duplicated. The shared infos keep pointing at the source's notify values and Param.
+        /// Copy constructor: BytesData is shared with the source, not duplicated. The field list
+        /// is rebuilt for this instance on first read.
         /// </summary>
         protected BaseParam(BaseParam param)
         {
@@ -103,7 +103,7 @@ namespace Smart.Basic.DspParams
             this.CompileType = param.CompileType;
             this.ChnnIndex = param.ChnnIndex;
             this.BytesData = param.BytesData;
-            this.compileFiledList = param.compileFiledList;
+            this.compileFiledList = null;
         }
 
         public virtual object Clone()
