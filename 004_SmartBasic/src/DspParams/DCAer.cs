@@ -112,9 +112,9 @@ namespace Smart.Basic.DspParams
 
             dca.gainPercent = this.Gain.Value;
             byte[] bNameArray = Encoding.UTF8.GetBytes(DCAName.Value);
-            // The name is copied as raw UTF-8 with no length check; a name whose encoding is
-            // longer than dca.name throws instead of being cut short.
-            Array.Copy(bNameArray, dca.name, bNameArray.Length);
+            // The name is copied as raw UTF-8; a name whose encoding is longer than dca.name
+            // is cut short to fit.
+            Array.Copy(bNameArray, dca.name, Math.Min(bNameArray.Length, dca.name.Length));
 
             dca.type = ChanType.Value;
             // Convert.ToByte maps true to 1 and false to 0.
