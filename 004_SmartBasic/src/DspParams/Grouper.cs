@@ -104,10 +104,10 @@ namespace Smart.Basic.DspParams
             para.gainValue = this.Gain.Value;
             para.type = this.ChanType.Value;
             para.Mute = Convert.ToByte(this.Mute.Value);
-            // The name bytes copy into the fixed name buffer with no length cap. A name whose
-            // UTF-8 form is longer than that buffer makes Array.Copy throw.
+            // The name bytes copy into the fixed name buffer, capped at its length. A name whose
+            // UTF-8 form is longer than that buffer is cut short.
             byte[] nameByte = Encoding.UTF8.GetBytes(this.GroupName.Value);
-            Array.Copy(nameByte, para.name, nameByte.Length);
+            Array.Copy(nameByte, para.name, Math.Min(nameByte.Length, para.name.Length));
             for (int i = 0; i < this.ChanValueList.Count; i++)
             {
                 // Each flag becomes 1 or 0 in procID at the same position.
