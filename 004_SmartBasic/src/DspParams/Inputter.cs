@@ -186,10 +186,10 @@ namespace Smart.Basic.DspParams
         {
             InputCtrl_t iec = new InputCtrl_t(0);
             // The UTF-8 bytes of the alias are copied into the fixed InputAlias buffer. A longer
-            // alias makes Array.Copy throw. Multibyte characters take more than one byte each, so
+            // alias is cut to the buffer length. Multibyte characters take more than one byte each, so
             // the limit in characters is lower than the buffer length.
             byte[] ar = Encoding.UTF8.GetBytes(Alias.Value);
-            Array.Copy(ar, iec.InputAlias, ar.Length);
+            Array.Copy(ar, iec.InputAlias, Math.Min(ar.Length, iec.InputAlias.Length));
             iec.IType = Convert.ToByte(IType.Value);
             iec.Mute = Convert.ToByte(Mute.Value);
             iec.ChanGain = ChanGain.Value;
@@ -211,9 +211,9 @@ namespace Smart.Basic.DspParams
         public override void FillParams(object Aud_struct)
         {
             InputCtrl_t iec = (InputCtrl_t)Aud_struct;
-            // The alias is decoded from the whole buffer, so any unused trailing bytes stay in the
-            // string.
-            Alias.Value = Encoding.UTF8.GetString(iec.InputAlias);
+            // The alias is decoded from the whole buffer, and trailing NUL padding is removed from
+            // the string.
+            Alias.Value = Encoding.UTF8.GetString(iec.InputAlias).TrimEnd('\0');
             // Enum.ToObject does not check the value, so a byte with no matching InputType name is
             // still stored as that number.
             IType.Value = (InputType)(Enum.ToObject(typeof(InputType), iec.IType));
