@@ -53,7 +53,7 @@ namespace Smart.Basic.DspParams
         {
             Type.Value = param.Type.Value;
             InputNum.Value = param.InputNum.Value;
-            LevelInNum = param.LevelInNum.ToArray();
+            LevelInNum = param.LevelInNum?.ToArray();
             foreach (var v in param.LevelValue)
             {
                 LevelValue.Add(v.Clone() as NotifyValue<float>);
