@@ -70,16 +70,16 @@ namespace Smart.Basic.DspParams
         }
 
         /// <summary>
-        /// Type is copied first because InitParam sizes the arrays from it. The counts are then
-        /// written back onto the source, not this copy.
+        /// Type is copied first because InitParam sizes the arrays from it. The counts are also
+        /// copied from the source first, so an unlisted type keeps them.
         /// </summary>
         protected Mixer(Mixer param)
             : base(param)
         {
             Type.Value = param.Type.Value;
+            InputNum.Value = param.InputNum.Value;
+            OutputNum.Value = param.OutputNum.Value;
             InitParam();
-            param.InputNum.Value = InputNum.Value;
-            param.OutputNum.Value = OutputNum.Value;
             this.SetParamValue(param);
         }
         /// <summary>
