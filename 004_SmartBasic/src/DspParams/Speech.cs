@@ -55,13 +55,14 @@ namespace Smart.Basic.DspParams
         }
 
         /// <summary>
-        /// Copies the close, away-open and priority values. Bypass is not copied here.
+        /// Copies the close, away-open, priority and bypass values.
         /// </summary>
         public void SetParamValue(ChanSpeech param)
         {
             IsClose.Value = param.IsClose.Value;
             IsAwayOpen.Value = param.IsAwayOpen.Value;
             Priority.Value = param.Priority.Value;
+            Bypass.Value = param.Bypass.Value;
         }
     }
     #region 优先排序语音激励类
