@@ -27,7 +27,7 @@ namespace Smart.Basic.NetData.Filter
                     // the given column.
                     if (mixer.Type.Value == eMixerType.AllMixer && cmdData.value[1] == -1)//全通道
                     {
-                        for (int i = 0; i < mixer.MixMatrix.GetLength(1); i++)
+                        for (int i = 0; i < mixer.MixMatrix.GetLength(0); i++)
                         {
                             mixer.MixMatrix[i, cmdData.value[0]].Value = value;
                         }
@@ -57,7 +57,7 @@ namespace Smart.Basic.NetData.Filter
                     bool value = cmdData.value[2] <= 0 ? true : false;
                     if (mixerEx.Type.Value == eMixerType.AllMixer && cmdData.value[1] == -1)//全通道
                     {
-                        for (int i = 0; i < mixerEx.MixMatrix.GetLength(1); i++)
+                        for (int i = 0; i < mixerEx.MixMatrix.GetLength(0); i++)
                         {
                             mixerEx.MixMatrix[i, cmdData.value[0]].Value = value;
                         }
@@ -129,7 +129,7 @@ namespace Smart.Basic.NetData.Filter
                     // Gain index maps back to channel and bank, e.g. index 35 gives bank 1
                     // (35/32).
                     data = new int[] { 
-                        info.FieldInfo.ItemIndexs[0] % mixer.MixMatrix.GetLength(0), 
+                        info.FieldInfo.ItemIndexs[0] % 32, 
                         info.FieldInfo.ItemIndexs[0]/32, 
                         Convert.ToInt32(value)};
                     return true;
