@@ -94,9 +94,10 @@ namespace Smart.Basic
                 CorePackData tmp;
                 lock (locker)
                 {
-                    // Blocks until locker is pulsed. locker is handed to the core in Start, so
-                    // wake-ups come from there; the queue is then drained in full.
-                    Monitor.Wait(locker);
+                    // Blocks until locker is pulsed, unless messages are already queued. locker is
+                    // handed to the core in Start, so wake-ups come from there; the queue is then drained in full.
+                    if (MsgList.Count == 0)
+                        Monitor.Wait(locker);
                 }
 
                 // The queue is guarded by MsgList itself, not by locker, so any producer must lock
