@@ -133,7 +133,7 @@ namespace Smart.Basic
             {
                 // Conversion happens only after an unconverted Equals, so a boxed value of another
                 // numeric type still goes through conversion and the setter.
-                if (!Value.Equals(value))
+                if (Value == null || !Value.Equals(value))
                 {
                     TValue conver = MyConvert.ConvertTo<TValue>(value);
                     Value = conver;
