@@ -33,6 +33,8 @@ namespace Smart.Basic.Shingle
         /// </summary>
         public static void BeginSimulation(Panel_RepInfo_t panelInfo, Panel_Cfg_t panelCfg)
         {
+            IsSimulation = false;
+            if (LoginDevAndGetParamThread != null) LoginDevAndGetParamThread.Join();
             PanelInfo = panelInfo;
             PanelCfg = panelCfg;
 
@@ -421,12 +423,13 @@ namespace Smart.Basic.Shingle
                     value = BitConverter.ToUInt16(data, offset);
                     break;
                 case TypeEnum.INT16:
-                // UINT32 is read here as a signed 16-bit value from 2 bytes, the same as INT16.
-                case TypeEnum.UINT32:
                     if (!HasBytes(data, offset, 2))
                         return false;
                     value = BitConverter.ToInt16(data, offset);
                     break;
+                // UINT32 carries the 4-byte command value, which is signed (e.g. a negative
+                // level), so it is read the same as INT32.
+                case TypeEnum.UINT32:
                 case TypeEnum.INT32:
                     if (!HasBytes(data, offset, 4))
                         return false;
