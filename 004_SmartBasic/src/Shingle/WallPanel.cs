@@ -197,11 +197,11 @@ namespace Smart.Basic.Shingle
                 // The clones do not carry links, so the second pass resolves LinkControlID against
                 // ControlList and sets LinkHost on both the live host and its clone. Both passes
                 // read ControlList, so the first pass has to run before the second.
-                foreach (var control in ControlList)
+                foreach (var control in ControlList.Where(c => c.Host != null))
                 {
-                    // This lambda reads ctrl.Host on every control, so it requires every control
-                    // in ControlList to have a non-null Host.
-                    var source = ControlList.FirstOrDefault(ctrl => ctrl.Host.ControlID == control.Host.LinkControlID);
+                    // Controls without a Host are skipped, both as the control being linked and
+                    // as a possible link source.
+                    var source = ControlList.FirstOrDefault(ctrl => ctrl.Host != null && ctrl.Host.ControlID == control.Host.LinkControlID);
                     var dest = CurrentConfig.HostList.FirstOrDefault(ctrl => ctrl.ControlID == control.Host.ControlID);
                     if (source != null)
                     {
@@ -346,11 +346,11 @@ namespace Smart.Basic.Shingle
         /// </summary>
         public static bool IsValid(WallPanel panel)
         {
-            // Returns true only when the panel's IP equals IPAddress.None. A null panel gives
+            // Returns true only when the panel's IP differs from IPAddress.None. A null panel gives
             // false.
             if (panel != null)
             {
-                return panel.PanelRepInfo.IP.Equals(IPAddress.None);
+                return !panel.PanelRepInfo.IP.Equals(IPAddress.None);
             }
             return false;
         }
