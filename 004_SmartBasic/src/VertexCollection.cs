@@ -751,7 +751,7 @@ namespace Smart.Basic
         /// <returns></returns>
         public bool GetCommandDataByNotifyValue(INotifyValue nv, out cmd_data cmdData)
         {
-            return GetCommandDataByNotifyValue(nv, nv.Value, out cmdData);
+            return GetCommandDataByNotifyValue(nv, null, out cmdData);
         }
 
         /// <summary>
