@@ -221,7 +221,7 @@ namespace Smart.Common.Lib
                     {
                         // Weights sum to 256, so the shift by 8 makes a weighted average; for
                         // example, R=G=B=200 gives 200, plus offset 40 is 240.
-                        int gray = ((c.R * 28) + (c.G * 151) + (c.B * 77)) >> 8;
+                        int gray = ((c.R * 77) + (c.G * 151) + (c.B * 28)) >> 8;
                         gray += offset;
                         // Clamped to 255 so a bright pixel plus the offset cannot wrap around when
                         // cast to a byte.
@@ -314,7 +314,7 @@ namespace Smart.Common.Lib
                 {
                     if (region.IsVisible(i, j))
                     {
-                        reImage.SetPixel(i, j, sourceImg.GetPixel(i + HorizontalOffset / 2, j + VerticalOffset / 2));
+                        reImage.SetPixel(i, j, sourceImg.GetPixel(Math.Min(i + HorizontalOffset / 2, sourceImg.Width - 1), Math.Min(j + VerticalOffset / 2, sourceImg.Height - 1)));
                     }
                     else
                     {
@@ -372,6 +372,7 @@ namespace Smart.Common.Lib
             g2.Save();
             g2.Dispose();
             g.Dispose();
+            rotateImage.Dispose();
             return newImage;
         }
         public static Bitmap BitmapRotate(Bitmap p_Image, float p_Angle)        {
