@@ -244,9 +244,13 @@ namespace Smart.Common.Lib
         [DllImport("user32.dll", CharSet = CharSet.Auto)]
         public static extern bool SetWindowPos(IntPtr hWnd, IntPtr hWndInsertAfter, int x, int y, int Width, int Height,
             int flags);
-        [DllImport("user32.dll")]
-        public static extern IntPtr GetWindow(IntPtr hWnd, Int64 wCmd);
-        [DllImport("user32.dll")]
+        [DllImport("user32.dll", EntryPoint = "GetWindow")]
+        private static extern IntPtr GetWindowNative(IntPtr hWnd, uint wCmd);
+        public static IntPtr GetWindow(IntPtr hWnd, Int64 wCmd)
+        {
+            return GetWindowNative(hWnd, (uint)wCmd);
+        }
+        [DllImport("user32.dll", CharSet = CharSet.Unicode)]
         public static extern bool SetWindowText(IntPtr hWnd, string lpString);
         [DllImport("user32.dll")]
         public static extern int GetClassNameW(IntPtr hWnd, [MarshalAs(UnmanagedType.LPWStr)] StringBuilder lpString, int nMaxCount);
