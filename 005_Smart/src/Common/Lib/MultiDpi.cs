@@ -109,7 +109,7 @@ namespace Smart.Common.Lib
                     }
                     // Size is original * 96 / current, so fonts shrink as DPI rises: 9pt at 120
                     // DPI becomes 9 * 96 / 120 = 7.2pt.
-                    control.Font = new Font(control.Font.FontFamily, LabelDictionary[control.Name] * defaultDpi / CurrentDpi);
+                    control.Font = new Font(control.Font.FontFamily, LabelDictionary[control.Name] * defaultDpi / CurrentDpi, control.Font.Style);
                 }
                 else if (control is ToolStrip)
                 {
@@ -117,7 +117,7 @@ namespace Smart.Common.Lib
                     {
                         ToolStripDictionary.Add(control.Name, control.Font.Size);
                     }
-                    control.Font = new Font(control.Font.FontFamily, ToolStripDictionary[control.Name] * defaultDpi / CurrentDpi);
+                    control.Font = new Font(control.Font.FontFamily, ToolStripDictionary[control.Name] * defaultDpi / CurrentDpi, control.Font.Style);
                 }
                 else if (control is Button)
                 {
@@ -125,7 +125,7 @@ namespace Smart.Common.Lib
                     {
                         ButtonDictionary.Add(control.Name, control.Font.Size);
                     }
-                    control.Font = new Font(control.Font.FontFamily, ButtonDictionary[control.Name] * defaultDpi / CurrentDpi);
+                    control.Font = new Font(control.Font.FontFamily, ButtonDictionary[control.Name] * defaultDpi / CurrentDpi, control.Font.Style);
                 }
                 else if (control is CheckBox)
                 {
@@ -133,7 +133,7 @@ namespace Smart.Common.Lib
                     {
                         CheckBoxDictionary.Add(control.Name, control.Font.Size);
                     }
-                    control.Font = new Font(control.Font.FontFamily, CheckBoxDictionary[control.Name] * defaultDpi / CurrentDpi);
+                    control.Font = new Font(control.Font.FontFamily, CheckBoxDictionary[control.Name] * defaultDpi / CurrentDpi, control.Font.Style);
                 }
                 else if (control is ComboBox)
                 {
@@ -141,7 +141,7 @@ namespace Smart.Common.Lib
                     {
                         ComboBoxDictionary.Add(control.Name, control.Font.Size);
                     }
-                    control.Font = new Font(control.Font.FontFamily, ComboBoxDictionary[control.Name] * defaultDpi / CurrentDpi);
+                    control.Font = new Font(control.Font.FontFamily, ComboBoxDictionary[control.Name] * defaultDpi / CurrentDpi, control.Font.Style);
                 }
                 else if (control is RadioButton)
                 {
@@ -149,7 +149,7 @@ namespace Smart.Common.Lib
                     {
                         RadioButtonDictionary.Add(control.Name, control.Font.Size);
                     }
-                    control.Font = new Font(control.Font.FontFamily, RadioButtonDictionary[control.Name] * defaultDpi / CurrentDpi);
+                    control.Font = new Font(control.Font.FontFamily, RadioButtonDictionary[control.Name] * defaultDpi / CurrentDpi, control.Font.Style);
                 }
                 else if (control is ListView)
                 {
@@ -157,7 +157,7 @@ namespace Smart.Common.Lib
                     {
                         ListViewDictionary.Add(control.Name, control.Font.Size);
                     }
-                    control.Font = new Font(control.Font.FontFamily, ListViewDictionary[control.Name] * defaultDpi / CurrentDpi);
+                    control.Font = new Font(control.Font.FontFamily, ListViewDictionary[control.Name] * defaultDpi / CurrentDpi, control.Font.Style);
                 }
                 else if (control is TreeView)
                 {
@@ -165,7 +165,7 @@ namespace Smart.Common.Lib
                     {
                         TreeViewDictionary.Add(control.Name, control.Font.Size);
                     }
-                    control.Font = new Font(control.Font.FontFamily, TreeViewDictionary[control.Name] * defaultDpi / CurrentDpi);
+                    control.Font = new Font(control.Font.FontFamily, TreeViewDictionary[control.Name] * defaultDpi / CurrentDpi, control.Font.Style);
                 }
 
                 // Recurses into children after scaling this control, so nested labels, buttons and
@@ -187,7 +187,7 @@ namespace Smart.Common.Lib
                     {
                         GroupBoxDictionary.Add(control.Name, control.Font.Size);
                     }
-                    control.Font = new Font(control.Font.FontFamily, GroupBoxDictionary[control.Name] * defaultDpi / CurrentDpi);
+                    control.Font = new Font(control.Font.FontFamily, GroupBoxDictionary[control.Name] * defaultDpi / CurrentDpi, control.Font.Style);
                 }
 
                 if (control is UserControl)
@@ -196,7 +196,7 @@ namespace Smart.Common.Lib
                     {
                         UserControlDictionary.Add(control.Name, control.Font.Size);
                     }
-                    control.Font = new Font(control.Font.FontFamily, UserControlDictionary[control.Name] * defaultDpi / CurrentDpi);
+                    control.Font = new Font(control.Font.FontFamily, UserControlDictionary[control.Name] * defaultDpi / CurrentDpi, control.Font.Style);
                 }
             }
 
