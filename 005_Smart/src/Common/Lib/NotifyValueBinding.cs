@@ -162,7 +162,7 @@ namespace Smart.Common.Lib
                 isMutuallyExclusiveChanged = true;
 
                 // Any PropertyChanged resyncs the radio, whatever property name the event carries.
-                this.Radio.Checked = (this.Target.Value).Equals(this.Radio.DesiredValue);
+                this.Radio.Checked = object.Equals(this.Target.Value, this.Radio.DesiredValue);
 
                 isMutuallyExclusiveChanged = false;
             }
@@ -545,6 +545,12 @@ namespace Smart.Common.Lib
             if (BindEventDic.ContainsKey(value))
             {
                 value.PropertyChanged -= e;
+                BindEventDic[value].Remove(e);
+
+                if (BindEventDic[value].Count == 0)
+                {
+                    BindEventDic.Remove(value);
+                }
             }
         }
     }
