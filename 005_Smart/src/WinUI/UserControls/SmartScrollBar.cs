@@ -321,9 +321,9 @@ namespace Smart.WinUI.UserControls {
 				}
 			}
 			if (Scroll != null) {
-				// Delegate BeginInvoke runs the handler on a thread-pool thread and accepts a
-				// single subscriber only. Handlers must marshal back to the UI thread themselves.
-				Scroll.BeginInvoke(this, new EventArgs(), null, null);
+				// Control.BeginInvoke queues every subscriber to run on the UI thread without
+				// blocking the caller.
+				this.BeginInvoke(Scroll, this, new EventArgs());
 			}
 			this.Invalidate();
 		}
