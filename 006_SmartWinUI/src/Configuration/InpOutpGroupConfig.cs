@@ -51,9 +51,10 @@ namespace Smart.WinUI.Configuration
                     }
                     else
                     {
-                        // An unknown layout gets a fresh list that is not added to
-                        // AllInOutputGroupConfiginfos, so its entries are not written to the file.
+                        // An unknown layout gets a fresh list that is added to
+                        // AllInOutputGroupConfiginfos, so its entries are written to the file.
                         CurrentInOutputGroupConfiginfos = new List<ChanViewMain>();
+                        AllInOutputGroupConfiginfos.Add(new InpOutpGroupConfigInfo() { Version = currentVession, ChanViewList = CurrentInOutputGroupConfiginfos });
                     }
                 }
             }
@@ -97,12 +98,16 @@ namespace Smart.WinUI.Configuration
                         detail.ChanIndexstrChanged += new PropertyChangedEventHandler(inOutputGroupConfiginfo_Changed);
                     }
                 }
-                // If no stored layout matches, CurrentInOutputGroupConfiginfos stays null after
-                // loading.
+                // If no stored layout matches, a fresh one is added after loading.
                 if (info.Version == CurrentVession)
                 {
                     CurrentInOutputGroupConfiginfos = info.ChanViewList;
                 }
+            }
+            if (CurrentInOutputGroupConfiginfos == null)
+            {
+                CurrentInOutputGroupConfiginfos = new List<ChanViewMain>();
+                AllInOutputGroupConfiginfos.Add(new InpOutpGroupConfigInfo() { Version = currentVession, ChanViewList = CurrentInOutputGroupConfiginfos });
             }
         }
         private static void ModuleConfig_SoftVersionChanged(object sender, EventArgs e)
