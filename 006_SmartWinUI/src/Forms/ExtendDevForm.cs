@@ -178,9 +178,9 @@ namespace Smart.WinUI.Forms
             // 处于连接状态
             if (DevManager.ConnState)
             {
-                // Events whose IP equals ExtendDevParam.IP are skipped. Only events from other
-                // addresses refresh the form here.
-                if (e.IP == ExtendDevManager.ExtendDevParam.IP) return;
+                // Events from other addresses are skipped. Only events whose IP equals
+                // ExtendDevParam.IP refresh the form here.
+                if (!e.IP.Equals(ExtendDevManager.ExtendDevParam.IP)) return;
                 var Info = new CASInfo_t();
                 Info = (CASInfo_t)e.obj;
                 this.textBox_ID.Text = Convert.ToString(Info.ID + 1);
