@@ -202,8 +202,6 @@ namespace Smart.WinUI.Forms
 				this.radioButton_EX.Checked = false;
 				this.radioButton_TC.Enabled = false;
 				this.radioButton_TC.Checked = false;
-				this.radioButton_Cobranet.Enabled = false;
-				this.radioButton_Cobranet.Checked = false;
 				if (this.radioButton_S.Checked)
 				{
 					this.radioButton_Version_4x4.Enabled = true;
@@ -240,8 +238,6 @@ namespace Smart.WinUI.Forms
 				this.radioButton_C.Checked = false;
 				this.radioButton_TC.Enabled = false;
 				this.radioButton_TC.Checked = false;
-				this.radioButton_Cobranet.Enabled = false;
-				this.radioButton_Cobranet.Checked = false;
 				if (this.radioButton_A.Checked)
 				{
 					this.radioButton_Version_4x4.Enabled = true;
@@ -403,8 +399,8 @@ namespace Smart.WinUI.Forms
 
 		private void ShowVersionAndModuleRadioButton(CompanyConfig config)
 		{
-			// Dante is enabled from the model flags, but it has no CheckedChanged handler, so
-			// selecting it never updates SBMoudle.
+			// Dante is enabled from the model flags and uses the same module CheckedChanged
+			// handler, so selecting it updates SBMoudle.
 			this.radioButton_A.Enabled = config.ModelInfo.IsHaveM_A;
 			this.radioButton_C.Enabled = config.ModelInfo.IsHaveM_C;
 			this.radioButton_Cobranet.Enabled = config.ModelInfo.IsHaveM_Cobranet;
@@ -899,6 +895,7 @@ namespace Smart.WinUI.Forms
 			this.radioButton_Dante.TabStop = true;
 			this.radioButton_Dante.Text = "Dante";
 			this.radioButton_Dante.UseVisualStyleBackColor = true;
+			this.radioButton_Dante.CheckedChanged += new EventHandler(this.radioButton_Module_CheckedChanged);
 			this.groupBox_Function.Controls.Add(this.checkBox_ANS);
 			this.groupBox_Function.Controls.Add(this.label_Discript);
 			this.groupBox_Function.Controls.Add(this.checkBox_vEX);
