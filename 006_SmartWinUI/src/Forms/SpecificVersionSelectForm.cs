@@ -379,7 +379,11 @@ namespace Smart.WinUI.Forms
             this.DialogResult = DialogResult.Cancel;
 
             // The index is the DesiredValue of the checked button. Only buttons 0..Count-1 are
-            // visible, so a user-picked index is always in range.
+            // visible; with no listed versions there is nothing to save and the result stays Cancel.
+            if (ModuleInfoValue.Value < 0 || ModuleInfoValue.Value >= ModuleInfoList.Count)
+            {
+                return;
+            }
             VersionModuleInfo moduleInfo = ModuleInfoList[ModuleInfoValue.Value];
 
             BasicConfig.ModuleInfo = moduleInfo;
