@@ -157,6 +157,7 @@ namespace Smart.WinUI.Lib
                 // The stored list is replaced only when copying is allowed; otherwise the previous
                 // data stays.
                 ClipboardData = tds;
+                CanPaste = IsCanPaste();
             }
         }
 
@@ -165,7 +166,7 @@ namespace Smart.WinUI.Lib
         /// </summary>
         public static void Paste()
         {
-            // This uses the stored flag, which is updated only when the selection changes.
+            // This uses the stored flag, which is updated when the selection changes or data is copied.
             if (!ClipboardOperate.CanPaste)
                 return;
 
