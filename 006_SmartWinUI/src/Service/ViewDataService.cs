@@ -777,9 +777,9 @@ namespace Smart.WinUI.Service
             {
                 data.LocalMixerValues[i] = inMixer.MixMatrix[i, 2];
             }
-            // Reads column 2, the same column the local AEC builder uses, not column 3.
-            data.DuckerMixerValues = inMixer.MixMatrix[16, 2];
-            data.SPLMixerValues = inMixer.MixMatrix[17, 2];
+            // Reads column 3, the remote AEC column.
+            data.DuckerMixerValues = inMixer.MixMatrix[16, 3];
+            data.SPLMixerValues = inMixer.MixMatrix[17, 3];
             Router inAGCRouter = (Router)dspParamDic["InAGCRouter"][0];
             Mixer inDuckerMixer = (Mixer)dspParamDic["INDuckerMixer"][0];
             AutoMixer autoMixer = (AutoMixer)dspParamDic["AutoMixer"][0];
