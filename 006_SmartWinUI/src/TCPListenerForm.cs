@@ -9,12 +9,14 @@ namespace Smart.WinUI
         #region 成员变量
         private bool isChangedLength;//发送文本框长度有改动
         private int customTextIndex;//选中位置的索引
+        private bool isBackspace;//最近一次按键为退格
         #endregion
         #region 构造函数
         public TCPListenerForm()
         {
             InitializeComponent();
         ZenriLor.TCPListenerManager.Instance.Tcpevent += new EventHandler<TcpEventArgs>(Instance_Tcpevent);
+        this.FormClosed += (s, args) => ZenriLor.TCPListenerManager.Instance.Tcpevent -= Instance_Tcpevent;
 
         }
         #endregion
@@ -37,7 +39,12 @@ namespace Smart.WinUI
         /// </summary>
         private void button_Listen_Click(object sender, EventArgs e)
         {
-            TCPMessage msg = new TCPMessage(false, int.Parse(this.richTextBox_Port.Text), this.richTextBox_Send.Text, this.richTextBox_Recive.Text);
+            int port;
+            if (!int.TryParse(this.richTextBox_Port.Text, out port))
+            {
+                return;
+            }
+            TCPMessage msg = new TCPMessage(false, port, this.richTextBox_Send.Text, this.richTextBox_Recive.Text);
             this.button_Stop.Enabled = true;
             this.button_Listen.Enabled = false;
             ZenriLor.TCPListenerManager.Instance.Start(this, msg);
@@ -104,7 +111,11 @@ namespace Smart.WinUI
             // customTextIndex is the caret before the key. At 2, 5, 8… it sat right after a pair,
             // so a space now precedes the new digit: "AB" with caret 2, typing C gives "AB C",
             // caret 4.
-            if (this.richTextBox_Send.Text.Length > 0 && (this.customTextIndex + 1) % 3 == 0)
+            if (this.isBackspace)
+            {
+                this.richTextBox_Send.SelectionStart = Math.Max(0, this.customTextIndex - 1);
+            }
+            else if (this.richTextBox_Send.Text.Length > 0 && (this.customTextIndex + 1) % 3 == 0)
             {
                 this.richTextBox_Send.SelectionStart = this.customTextIndex + 2;
             }
@@ -133,6 +144,7 @@ namespace Smart.WinUI
             }
             //当前选中的位置
             this.customTextIndex = this.richTextBox_Send.SelectionStart;
+            this.isBackspace = e.KeyChar == 8;
         }
     }
 }
