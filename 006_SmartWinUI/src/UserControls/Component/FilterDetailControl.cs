@@ -65,7 +65,7 @@ namespace Smart.WinUI.UserControls.Component
         {
             // Every child's Leave event lands here too, so moving between the panel's own boxes
             // keeps it open; it hides only once no child holds focus.
-            if (this.ActiveControl == null)
+            if (!this.ContainsFocus)
             {
                 this.Hide();
             }
