@@ -109,9 +109,9 @@ namespace Smart.WinUI.UserControls.Component
         /// <param name="e"></param>
         void MixerGainControl_Leave(object sender, EventArgs e)
         {
-            // A null ActiveControl means focus has left the control entirely. Moving between its
+            // When no child holds focus, focus has left the control entirely. Moving between its
             // own children does not hide it.
-            if (this.ActiveControl == null)
+            if (!this.ContainsFocus)
             {
                 this.Hide();
             }
