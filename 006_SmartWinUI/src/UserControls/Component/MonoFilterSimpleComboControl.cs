@@ -154,7 +154,7 @@ namespace Smart.WinUI.UserControls.Component
             // list, which is 6 for Butterworth and Bessel and 12 for Linkwitz_Riley. The bypass
             // value is only assigned in UpdateParam, so this branch only writes into a bound
             // parameter.
-            if (isChanging == false && checkedButton_ByPass.Value != null)
+            if (isChanging == false && checkedButton_ByPass.Value != null && mfParam != null)
             {
                 // ComboFormBox_SubType.Value is the bound SubType after UpdateParam, so the next
                 // line changes the filter parameter itself, not just the display.
