@@ -55,7 +55,7 @@ namespace Smart.WinUI.UserControls.Component
             this.radioCheckButton_Bessel.Size = new System.Drawing.Size(55, 16);
             this.radioCheckButton_Bessel.TabIndex = 11;
             this.radioCheckButton_Bessel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.radioCheckButton_Bessel.UnCheckedBackPic = global::Smart.WinUI.Properties.Resources.Button_Bessel_On;
+            this.radioCheckButton_Bessel.UnCheckedBackPic = global::Smart.WinUI.Properties.Resources.Button_Bessel_Off;
             this.radioCheckButton_Bessel.UnCheckText = null;
             this.radioCheckButton_Bessel.UnEnablePic = null;
             // 
