@@ -46,7 +46,7 @@ namespace Smart.WinUI.UserControls.Component
        private void MixerGainControl_Leave(object sender, EventArgs e)
        {
            // Hides the panel only when no child of it still holds focus.
-           if (this.ActiveControl == null)
+           if (!this.ContainsFocus)
                this.Hide();
        }
        #endregion
