@@ -116,7 +116,7 @@ namespace Smart.WinUI.UserControls.Component
                 NotifyValueBinding.UnBindingRadio(routerValue, FlowLayoutPanel_Routers.ToArray());
                 //释放路由选择事件（禁止静音控制）
                 routerValue.PropertyChanged-=new PropertyChangedEventHandler(routerValue_PropertyChanged);
-                for (int i = 0; i < InputChanName.Count(); i++)
+                for (int i = 0; InputChanName != null && i < InputChanName.Count(); i++)
                 {
                     InputChanName[i].PropertyChanged-=new PropertyChangedEventHandler(RouterMixerControl_PropertyChanged);
                     
