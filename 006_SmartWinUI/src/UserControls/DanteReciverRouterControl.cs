@@ -129,6 +129,8 @@ namespace Smart.WinUI.UserControls
 
         void DanteManager_GetReciveRouterDevice(object sender, NetEventArgs e)
         {
+            bool wasSendToDevice = isSendToDevice;
+            isSendToDevice = false;
             ListfilterType.Clear();
             // The empty first entry lets the user pick "no device", which clears the route.
             ListfilterType.Add(new DorpDownPair<string, object>("", ""));
@@ -144,6 +146,7 @@ namespace Smart.WinUI.UserControls
             }
 
             comboFormBox_Label_SelectItemChanged(null, null);
+            isSendToDevice = wasSendToDevice;
         }
 
         
