@@ -361,7 +361,7 @@ namespace Smart.WinUI.UserControls
         {
             // This rejects a step pointing away from max. A zero step when min equals max is
             // allowed, because the loop body never runs in that case.
-            if ((min < max && step <= 0) || (min > max && step > 0))
+            if ((min < max && step <= 0) || (min > max && step >= 0))
             {
                 throw new Exception(string.Format("参数错误. 最小值: {0}, 最大值{1}, 步长{2}.", min, max, step));
             }
