@@ -210,8 +210,8 @@ namespace Smart.WinUI
                     {
                         if (userInfos[i].Name == UserInfoManager.CurrentUser.Name)
                         {
-                            ListView_User.Items[i].Selected = true;
-                            ListView_User.Items[i].Focused = true;
+                            ListView_User.Items[index].Selected = true;
+                            ListView_User.Items[index].Focused = true;
                             comboBox_UserType.SelectedValue = userInfos[i].UserType;
                             this.ListView_User_SelectedIndexChanged(null, null);
                             this.SetButtonState(type, userInfos[i].Name, userInfos[i].pwd);
@@ -221,7 +221,7 @@ namespace Smart.WinUI
                 }
                 else
                 {
-                    if (ListView_User.FocusedItem.Index == i)
+                    if (!string.IsNullOrEmpty(userInfos[i].Name) && ListView_User.FocusedItem.Index == index)
                     {
                         this.SetButtonState(type, userInfos[i].Name, userInfos[i].pwd);
                     }
