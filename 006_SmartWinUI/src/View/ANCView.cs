@@ -1396,9 +1396,10 @@ namespace Smart.WinUI.View
                 }
                 this.ancMixerView.ResetBeginShowIndex();
 
-                // Called once after binding so the current data is brought into line. Bypass is
-                // forced off first, then the outputs are checked against the selected inputs.
-                Value_PropertyChanged(null, null);
+                // Called once after binding so the current data is brought into line. The router
+                // is matched to the stored bypass state first, then the outputs are checked against
+                // the selected inputs.
+                ByPass_PropertyChanged(null, null);
                 ANCViewMixerValue_PropertyChanged(null, null);
             }
         }
