@@ -357,12 +357,17 @@ namespace Smart.WinUI.View
         {
             if (allMixerData != null)
             {
-                // This reuses the pop-up's current location and label. Only the gain object
-                // changes to slot 18.
-                MixerGain.MixerGain = allMixerData.MixerGain[18];
-                MixerGain.BringToFront();
-                MixerGain.Show();
-                MixerGain.Focus();
+                // The pop-up is placed by the clicked button and shows slot 18.
+                NormalButton normalButton = sender as NormalButton;
+                if (normalButton != null)
+                {
+                    MixerGain.Location = new System.Drawing.Point(normalButton.Parent.Location.X + normalButton.Location.X - MixerGain.Width, normalButton.Parent.Location.Y + normalButton.Location.Y + normalButton.Height);
+                    MixerGain.MixerGain = allMixerData.MixerGain[18];
+                    MixerGain.SetChanIndex("AEC");
+                    MixerGain.BringToFront();
+                    MixerGain.Show();
+                    MixerGain.Focus();
+                }
             }
         }
 
