@@ -394,7 +394,11 @@ namespace Smart.WinUI.View
                 AutoMixerView_DigitalPropertyChanged(null, null);
                 InputSourceValue_PropertyChanged(null, null);
                 AAutoMixerViewMixerValue_PropertyChanged(null, null);
-                AutoMixerView_DigitalPropertyChanged(null, null);
+                // The digital flags exist only on topologies with a digital mixer column.
+                if (AutoMixViewData.D_MixerValues.All(info => info != null))
+                {
+                    DAutoMixerViewMixerValue_PropertyChanged(null, null);
+                }
                 // Without the networked option, the source is forced to local, and the selector is
                 // hidden just below.
                 if (!BasicConfig.ModuleConfig.ModuleInfo.IsDante)
@@ -860,7 +864,7 @@ namespace Smart.WinUI.View
             // 
             InitLevelTrackBar(this.levelTrackBar_Slope, resources, "levelTrackBar_Slope", new System.Drawing.Point(313, 15), 25, 2);
             InitLevelTrackBar(this.levelTrackBar_Response, resources, "levelTrackBar_Response", new System.Drawing.Point(563, 15), 26, 0);
-            InitLevelTrackBar(this.levelTrackBar_GainOut, resources, "levelTrackBar_GainOut", new System.Drawing.Point(95, 15), 0, 0);
+            InitLevelTrackBar(this.levelTrackBar_GainOut, resources, "levelTrackBar_GainOut", new System.Drawing.Point(95, 15), 0, 2);
             // 
             // normalButton_ResetAll
             // 
