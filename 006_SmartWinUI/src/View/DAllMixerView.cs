@@ -506,7 +506,7 @@ namespace Smart.WinUI.View
                         else if (dallMixerData.AFCValue.Value && dallMixerData.InAFCMixerValues[17].Value)
                         {
                             if (BasicConfig.ModuleInfo.IsHaveDuckSPL
-                             && dallMixerData.InDuckerMixerValues[i].Value
+                             && dallMixerData.InANCMixerValues[i].Value
                              && dallMixerData.InANCrouter.Value < 255
                              && dallMixerData.SPLValue.Value)
                             {
@@ -538,7 +538,7 @@ namespace Smart.WinUI.View
                         else if (dallMixerData.ANSValue.Value && dallMixerData.InANSMixerValues[17].Value)
                         {
                             if (BasicConfig.ModuleInfo.IsHaveDuckSPL
-                             && dallMixerData.InDuckerMixerValues[i].Value
+                             && dallMixerData.InANCMixerValues[i].Value
                              && dallMixerData.InANCrouter.Value < 255
                              && dallMixerData.SPLValue.Value)
                             {
@@ -710,6 +710,11 @@ namespace Smart.WinUI.View
             for (int i = 0; i < BasicConfig.ModuleInfo.InChnnNum; i++)
             {
                 checkButtonAPList[i].Enabled = true;
+            }
+
+            if (dallMixerData == null)
+            {
+                return;
             }
 
             if (BasicConfig.ModuleInfo.IsHaveDuckSPL
