@@ -329,7 +329,7 @@ namespace Smart.WinUI.View
                             // disabled route as it was and never clears one.
                             this.dallMixerData.DuckerValue.Value = this.checkedButton_AutoMixer.Enabled || this.dallMixerData.DuckerValue.Value;
                             this.dallMixerData.AFCValue.Value = this.checkedButton_AFC.Enabled || this.dallMixerData.AFCValue.Value;
-                            this.dallMixerData.AECValue.Value = this.checkedButton_AFC.Enabled && this.checkedButton_AFC.Visible || this.dallMixerData.AECValue.Value;
+                            this.dallMixerData.AECValue.Value = this.checkedButton_AEC.Enabled && this.checkedButton_AEC.Visible || this.dallMixerData.AECValue.Value;
                             this.dallMixerData.ANSValue.Value = this.checkedButton_ANS.Enabled && this.checkedButton_ANS.Visible || this.dallMixerData.ANSValue.Value;
                             // The list always holds 16 buttons; the length check skips buttons
                             // that have no MixerValues entry.
@@ -354,7 +354,7 @@ namespace Smart.WinUI.View
                             }
                             else if (index == 18)
                             {
-                                this.dallMixerData.AECValue.Value = this.checkedButton_AFC.Enabled && this.checkedButton_AFC.Visible || this.dallMixerData.AECValue.Value;
+                                this.dallMixerData.AECValue.Value = this.checkedButton_AEC.Enabled && this.checkedButton_AEC.Visible || this.dallMixerData.AECValue.Value;
                                 // ANS is switched only when its button is both enabled and
                                 // visible, so the hidden one of the AEC and ANS pair keeps its
                                 // value.
@@ -409,7 +409,7 @@ namespace Smart.WinUI.View
                             // only on enabled buttons.
                             this.dallMixerData.DuckerValue.Value = !this.checkedButton_AutoMixer.Enabled && this.dallMixerData.DuckerValue.Value;
                             this.dallMixerData.AFCValue.Value = !this.checkedButton_AFC.Enabled && this.dallMixerData.AFCValue.Value;
-                            this.dallMixerData.AECValue.Value = (!this.checkedButton_AFC.Enabled || !this.checkedButton_AFC.Visible)  && this.dallMixerData.AECValue.Value;
+                            this.dallMixerData.AECValue.Value = (!this.checkedButton_AEC.Enabled || !this.checkedButton_AEC.Visible)  && this.dallMixerData.AECValue.Value;
                             this.dallMixerData.ANSValue.Value = (!this.checkedButton_ANS.Enabled || !this.checkedButton_ANS.Visible) && this.dallMixerData.ANSValue.Value;
                             for (int i = 0; i < this.checkButtonAPList.Count; i++)
                             {
@@ -432,7 +432,7 @@ namespace Smart.WinUI.View
                             }
                             else if (index == 18)
                             {
-                                this.dallMixerData.AECValue.Value = (!this.checkedButton_AFC.Enabled || !this.checkedButton_AFC.Visible) && this.dallMixerData.AECValue.Value;
+                                this.dallMixerData.AECValue.Value = (!this.checkedButton_AEC.Enabled || !this.checkedButton_AEC.Visible) && this.dallMixerData.AECValue.Value;
                                 this.dallMixerData.ANSValue.Value = (!this.checkedButton_ANS.Enabled || !this.checkedButton_ANS.Visible) && this.dallMixerData.ANSValue.Value;
                             }
                             else if (index < this.dallMixerData.MixerValues.Length)
@@ -476,7 +476,7 @@ namespace Smart.WinUI.View
                             // Invert flips enabled buttons only; disabled ones keep their value.
                             this.dallMixerData.DuckerValue.Value = this.checkedButton_AutoMixer.Enabled ? !this.dallMixerData.DuckerValue.Value : this.dallMixerData.DuckerValue.Value;
                             this.dallMixerData.AFCValue.Value = this.checkedButton_AFC.Enabled ? !this.dallMixerData.AFCValue.Value : this.dallMixerData.AFCValue.Value;
-                            this.dallMixerData.AECValue.Value = this.checkedButton_AFC.Enabled && this.checkedButton_AFC.Visible ? !this.dallMixerData.AECValue.Value : this.dallMixerData.AECValue.Value;
+                            this.dallMixerData.AECValue.Value = this.checkedButton_AEC.Enabled && this.checkedButton_AEC.Visible ? !this.dallMixerData.AECValue.Value : this.dallMixerData.AECValue.Value;
                             this.dallMixerData.ANSValue.Value = this.checkedButton_ANS.Enabled  && this.checkedButton_ANS.Visible ? !this.dallMixerData.ANSValue.Value : this.dallMixerData.ANSValue.Value;
                             for (int i = 0; i < this.checkButtonAPList.Count; i++)
                             {
@@ -499,7 +499,7 @@ namespace Smart.WinUI.View
                             }
                             else if (index == 18)
                             {
-                                this.dallMixerData.AECValue.Value = this.checkedButton_AFC.Enabled && this.checkedButton_AFC.Visible ? !this.dallMixerData.AECValue.Value : this.dallMixerData.AECValue.Value;
+                                this.dallMixerData.AECValue.Value = this.checkedButton_AEC.Enabled && this.checkedButton_AEC.Visible ? !this.dallMixerData.AECValue.Value : this.dallMixerData.AECValue.Value;
                                 this.dallMixerData.ANSValue.Value = this.checkedButton_ANS.Enabled  && this.checkedButton_ANS.Visible ? !this.dallMixerData.ANSValue.Value : this.dallMixerData.ANSValue.Value;
                             }
                             else if (index < this.dallMixerData.MixerValues.Length)
