@@ -79,6 +79,7 @@ namespace Smart.WinUI.View
             ExtendDevManager.ExtendParam.ExtendData.isMaster.PropertyChanged -= new System.ComponentModel.PropertyChangedEventHandler(DevTypeValue_PropertyChanged);
             comboFormBox_DevType.SelectItemChanged -= new EventHandler(comboFormBox_DevType_SelectItemChanged);
             ExtendDevManager.ExtendParam.IsDevEnable.PropertyChanged -= new System.ComponentModel.PropertyChangedEventHandler(IsDevEnable_PropertyChanged);
+            ExtendDevManager.ExtendParam.IsDevEnable.PropertyChanged -= new System.ComponentModel.PropertyChangedEventHandler(IsDevEnable_PropertyChanged);
             BasicConfig.ModuleConfig.SoftVersionChanged -= ModuleConfig_SoftVersionChanged;
         }
 
