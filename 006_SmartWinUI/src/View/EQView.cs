@@ -153,7 +153,13 @@ namespace Smart.WinUI.View
                 peqDiagram.PeqParam = EQViewData.EqParam;
 
                 // 全部直通关联
-                checkedButton_ByPassAll.Value = EQViewData.EqParam.ByPassAll; 
+                if (byPassAllValue != EQViewData.EqParam.ByPassAll)
+                {
+                    NotifyValueBinding.UnBindingEvent(byPassAllValue, ByPassAllValueChanged);
+                    byPassAllValue = EQViewData.EqParam.ByPassAll;
+                    byPassAllValue.BindingEvent(ByPassAllValueChanged);
+                }
+                checkedButton_ByPassAll.Value = byPassAllValue;
 
                 // Controls are found by name plus index, so EQFilter may hold at most five bands;
                 // a sixth finds no control and indexing [0] throws.
