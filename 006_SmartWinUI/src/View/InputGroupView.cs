@@ -174,8 +174,9 @@ namespace Smart.WinUI.View
         private void AssisnViewListChange()
         {
             var list = new List<ChanViewDetail>();
-            // Reads only the input layout, even for an output group.
-            list = InpOutpGroupConfig.CurrentInOutputGroupConfiginfos.Where(conf => conf.ContainType == ContainerType.Input).ToList()[0].ChanViewDetailList.Where(detail => detail.ID == GroupID).ToList();
+            // Reads the input layout, or the output layout for an output group.
+            var containType = ViewType == ViewType.OutputGroup ? ContainerType.Output : ContainerType.Input;
+            list = InpOutpGroupConfig.CurrentInOutputGroupConfiginfos.Where(conf => conf.ContainType == containType).ToList()[0].ChanViewDetailList.Where(detail => detail.ID == GroupID).ToList();
             if (list.Count > 0)
             {
                 string istr = "";
