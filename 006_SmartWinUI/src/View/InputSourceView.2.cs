@@ -434,6 +434,8 @@ namespace Smart.WinUI.View
                 // Gain can be chosen only while the generator is available and the input is not in
                 // telephone mode.
                 bool enabled = (InputSViewData.GenParam.Avail.Value) && (!inputSViewData.InpParam.Tel.Value);
+                radioCheckButton_0db.Visible = true;
+                radioCheckButton_30db.Visible = true;
                 radioCheckButton_6db.Visible = true;
                 radioCheckButton_12db.Visible = true;
                 radioCheckButton_18db.Visible = true;
