@@ -301,7 +301,7 @@ namespace Smart.WinUI.View
             // 
             this.radioCheckButton_Test.BackColor = System.Drawing.Color.Transparent;
             this.radioCheckButton_Test.Checked = false;
-            this.radioCheckButton_Test.CheckedBackPic = global::Smart.WinUI.Properties.Resources.Button_MatrixMixer_Off;
+            this.radioCheckButton_Test.CheckedBackPic = global::Smart.WinUI.Properties.Resources.Button_Invert_On;
             this.radioCheckButton_Test.CheckText = null;
             this.radioCheckButton_Test.ControlID = ((ushort)(0));
             this.radioCheckButton_Test.Cursor = System.Windows.Forms.Cursors.Default;
@@ -320,7 +320,7 @@ namespace Smart.WinUI.View
             this.radioCheckButton_Test.TabIndex = 9;
             this.radioCheckButton_Test.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.radioCheckButton_Test.TextFormat = System.Drawing.StringFormatFlags.NoWrap;
-            this.radioCheckButton_Test.UnCheckedBackPic = global::Smart.WinUI.Properties.Resources.Button_Invert_On;
+            this.radioCheckButton_Test.UnCheckedBackPic = global::Smart.WinUI.Properties.Resources.Button_MatrixMixer_Off;
             this.radioCheckButton_Test.UnCheckText = null;
             this.radioCheckButton_Test.UnEnablePic = null;
             // 
