@@ -78,6 +78,7 @@ namespace Smart.WinUI.View
         {
             if (InpViewData != null)
             {
+                inpViewData.ChanName.PropertyChanged -= ChanName_PropertyChanged;
                 inpViewData.ChanGain.PropertyChanged -= ChanGain_PropertyChanged;
                 inpViewData.GenParam.Avail.PropertyChanged -= Mute_PropertyChanged;
              
@@ -137,7 +138,7 @@ namespace Smart.WinUI.View
                     PannelCall_t[] pannelCalls = e.obj as PannelCall_t[];
                     if (pannelCalls.Length > 0)
                     {
-                        Convert.ToBoolean(pannelCalls[0].Status[ViewDataService.GetInputChan(inpViewData.ChanNumber)]);
+                        instructLamp_InputStatus.Value.Value = Convert.ToBoolean(pannelCalls[0].Status[ViewDataService.GetInputChan(inpViewData.ChanNumber)]);
                     }
                 }
             }
