@@ -27,6 +27,7 @@ namespace Smart.WinUI.View
             // must be assigned before this list.
             set 
             { 
+                UnBindGroupAndDCA();
                 outputGroupViewList = value;
                 ChanGain_PropertyChanged(this,null);
             }
@@ -38,6 +39,7 @@ namespace Smart.WinUI.View
             // Same as the group list: OutpViewData must already be set.
             set 
             { 
+                UnBindGroupAndDCA();
                 outputDCAViewList = value;
                 ChanGain_PropertyChanged(this, null);
             }
@@ -123,6 +125,18 @@ namespace Smart.WinUI.View
                 {
                     OutpViewData.ChanName.PropertyChanged -= ChanName_PropertyChanged;
                 }
+            }
+        }
+        private void UnBindGroupAndDCA()
+        {
+            for (int i = 0; OutputGroupViewList.Count > i; i++)
+            {
+                OutputGroupViewList[i].GrouperViewData.GrouperParam.Gain.PropertyChanged -= ChanGain_PropertyChanged;
+            }
+
+            for (int i = 0; OutputDCAViewList.Count > i; i++)
+            {
+                OutputDCAViewList[i].DCAerViewData.DCAerParam.Gain.PropertyChanged -= ChanGain_PropertyChanged;
             }
         }
         /// <summary>
@@ -242,6 +256,7 @@ namespace Smart.WinUI.View
             //取消绑定
             base.ViewDispose();
             UnBindEvent();
+            UnBindGroupAndDCA();
             Dispose();
         }
         private List<IViewData> copyViewDataListlist = new List<IViewData>();
