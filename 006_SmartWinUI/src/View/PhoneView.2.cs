@@ -374,8 +374,8 @@ namespace Smart.WinUI.View {
         /// <param name="e"></param>
         private void checkedButton_R_CheckedChanged(object sender, EventArgs e) {
             // The DTMF "R" is sent only on an outgoing connection, but the command to the central
-            // unit below is sent on every change of Checked. CurrentTel is not null-checked here.
-            if (TelManager.CurrentTel.Status == TelStatus.ConnectOut) {
+            // unit below is sent on every change of Checked. The DTMF is skipped while CurrentTel is null.
+            if (TelManager.CurrentTel != null && TelManager.CurrentTel.Status == TelStatus.ConnectOut) {
                 TelManager.CurrentTel.ProcessTelDTMF("R");
             }
             InformUI.SendLorviNoCmdMessage(65534, 10, 0);
