@@ -59,7 +59,7 @@ namespace Smart.WinUI.View
             this.SpeakerPreRouterValues[1].Value = data.SpeakerPreRouterValues[1].Value == 255 ? 255 : ViewDataService.GetOutputChan(this.ChanNumber);
             // The source's choice of the offset route (its own channel plus MaxChannelCount) is
             // kept, but re-based onto this channel.
-            this.SpeakerPostRouterValues[0].Value = data.SpeakerPostRouterValues[0].Value == ViewDataService.GetOutputChan(data.ChanNumber) + BasicConfig.MaxChannelCount ? this.ChanNumber + BasicConfig.MaxChannelCount : this.ChanNumber;
+            this.SpeakerPostRouterValues[0].Value = data.SpeakerPostRouterValues[0].Value == ViewDataService.GetOutputChan(data.ChanNumber) + BasicConfig.MaxChannelCount ? ViewDataService.GetOutputChan(this.ChanNumber) + BasicConfig.MaxChannelCount : ViewDataService.GetOutputChan(this.ChanNumber);
             this.SpeakerPostRouterValues[1].Value = data.SpeakerPostRouterValues[1].Value == ViewDataService.GetOutputChan(data.ChanNumber) + BasicConfig.MaxChannelCount ? ViewDataService.GetOutputChan(this.ChanNumber) + BasicConfig.MaxChannelCount : ViewDataService.GetOutputChan(this.ChanNumber);
         }
 
