@@ -94,6 +94,10 @@ namespace Smart.WinUI.View
             // A new delegate still removes the handler, because delegates compare equal by target
             // and method.
             DevManager.DeviceLogined -= new EventHandler<NetEventArgs>(DevManager_DeviceLogined);
+            VoiceManager.VoiceParam.GetAutoTracedCmd -= VoiceParam_GetAutoTracedCmd;
+            VoiceManager.VoiceParam.SetAutoTracedCmd -= VoiceParam_SetAutoTracedCmd;
+            VoiceManager.VoiceParam.GetAutoTraced -= VoiceParam_GetAutoTraced;
+            VoiceManager.VoiceParam.SetAutoTraced -= VoiceParam_SetAutoTraced;
         }
         #endregion
 
@@ -107,6 +111,10 @@ namespace Smart.WinUI.View
         {
             VoiceManager.VoiceParam.GetVoiceTraceCmdInfo();
             VoiceManager.VoiceParam.GetVoiceTraceInfo(0, (uint)MeterTraceMode.Voice);
+            VoiceManager.VoiceParam.GetAutoTracedCmd -= VoiceParam_GetAutoTracedCmd;
+            VoiceManager.VoiceParam.SetAutoTracedCmd -= VoiceParam_SetAutoTracedCmd;
+            VoiceManager.VoiceParam.GetAutoTraced -= VoiceParam_GetAutoTraced;
+            VoiceManager.VoiceParam.SetAutoTraced -= VoiceParam_SetAutoTraced;
             VoiceManager.VoiceParam.GetAutoTracedCmd += VoiceParam_GetAutoTracedCmd;
             VoiceManager.VoiceParam.SetAutoTracedCmd += VoiceParam_SetAutoTracedCmd;
             VoiceManager.VoiceParam.GetAutoTraced += VoiceParam_GetAutoTraced;
