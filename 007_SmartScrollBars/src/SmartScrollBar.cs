@@ -399,10 +399,8 @@ namespace SmartScrollBars
 
             if (Scroll != null)
             {
-                // Delegate BeginInvoke runs the handlers on a thread-pool thread, so a handler
-                // must marshal back to the UI thread before touching controls. It also accepts
-                // only a delegate with a single subscriber.
-                Scroll.BeginInvoke(this, new EventArgs(), null, null);
+                // The handlers run synchronously on the calling thread, in subscription order.
+                Scroll(this, new EventArgs());
             }
             this.Invalidate();
         }
