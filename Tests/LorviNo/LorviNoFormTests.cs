@@ -24,6 +24,8 @@ namespace Smart.Tests.LorviNoTests
     {
         // ProcessorInfo.ComboxID.emGain (the class is internal to LorviNo)
         private const int GainBlock = 13;
+        // ProcessorInfo.ComboxID.emTelphone
+        private const int TelephoneBlock = 24;
 
         private readonly Form owner = new Form();
         private readonly LorviNoForm form = new LorviNoForm();
@@ -96,6 +98,18 @@ namespace Smart.Tests.LorviNoTests
             // 复制: the command goes to the clipboard as it stands
             typeof(LorviNoForm).GetMethod("button_copy_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
             Assert.Equal(Command, Clipboard.GetText());
+        }
+
+        [Fact]
+        public void SixDigitPhoneNumberMakesOnePacket()
+        {
+            Field<ComboBox>("cbProcType").SelectedIndex = TelephoneBlock;   // type 0x82
+            Field<ComboBox>("cbItem").SelectedIndex = 3;                     // item 4: call
+            Field<List<TextBox>>("ValueTextBoxList")[0].Text = "123456";
+            Application.DoEvents();
+
+            // six digits fill one packet: A5AC, type, index, item, the six digit characters, sum
+            Assert.Equal("A5AC" + "82" + "00" + "04" + "313233343536" + "BB", Command);
         }
 
         [Fact]
