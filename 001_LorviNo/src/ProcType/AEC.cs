@@ -12,7 +12,7 @@ namespace LorviNo.ProcType
     {
         public AEC()
 		{
-            ProcTypeID = 26;
+            ProcTypeID = (byte)ProcessorInfo.ProcID.emAEC;
             ProcTypeIndexMax = 127;
             ProcTypeIndexMin = -128;
 

@@ -40,7 +40,7 @@ namespace LorviNo.ProcType
         {
             // The ID identifies this processor type; 25 is the automatic noise compensation
             // regulator, as the inline note says.
-            this.ProcTypeID = 25; // 25 自动噪声补偿，ANC调节器
+            this.ProcTypeID = (byte)ProcessorInfo.ProcID.emANC; // 25 自动噪声补偿，ANC调节器
             this.ProcTypeIndexMax = 127;
             this.ProcTypeIndexMin = -128;
             this.DirectChannel.allDirectItem = 1;

@@ -15,7 +15,7 @@ namespace LorviNo.ProcType
         {
             // The ID identifies this processor type; 27 is the automatic noise suppression
             // regulator.
-            this.ProcTypeID = 27; // 27 自动噪声抑制器，ANS调节器
+            this.ProcTypeID = (byte)ProcessorInfo.ProcID.emANS; // 27 自动噪声抑制器，ANS调节器
             this.ProcTypeIndexMax = 127;
             this.ProcTypeIndexMin = -128;
 

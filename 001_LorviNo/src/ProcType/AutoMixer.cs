@@ -31,7 +31,7 @@ namespace LorviNo.ProcType
         {
             // Type ID 20 identifies automatic mixer blocks; BEnableChannle is set only in this
             // type.
-            ProcTypeID = 20;
+            ProcTypeID = (byte)Common.ProcessorInfo.ProcID.emAutoMixer;
             ProcTypeIndexMax = 127;
             ProcTypeIndexMin = -128;
 

@@ -28,7 +28,7 @@ namespace LorviNo.ProcType
         public Compressor()
         {
             // Type ID 4 identifies compressor blocks.
-            ProcTypeID = 4;
+            ProcTypeID = (byte)Common.ProcessorInfo.ProcID.emCompressor;
             ProcTypeIndexMax = 127;
             ProcTypeIndexMin = -128;
 

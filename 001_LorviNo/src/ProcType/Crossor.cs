@@ -17,7 +17,7 @@ namespace LorviNo.ProcType
 
         public Crossor()
 		{
-            ProcTypeID = 8;
+            ProcTypeID = (byte)ProcessorInfo.ProcID.emCrossor;
             ProcTypeIndexMax = 127;
             ProcTypeIndexMin = -128;
 

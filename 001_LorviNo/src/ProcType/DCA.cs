@@ -16,7 +16,7 @@ namespace LorviNo.ProcType
         {
             // Unlike the other blocks, indexes here start at 0, so the tip set below reads
             // [0,127].
-            ProcTypeID = 254;
+            ProcTypeID = (byte)ProcessorInfo.ProcID.emDCA;
             ProcTypeIndexMax = 127;
             ProcTypeIndexMin = 0;
 

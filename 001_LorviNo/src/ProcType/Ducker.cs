@@ -38,7 +38,7 @@ namespace LorviNo.ProcType
         private string strSlopeTip = "[0.0,96.0]";
         public Ducker()
         {
-            ProcTypeID = 19;
+            ProcTypeID = (byte)ProcessorInfo.ProcID.emDucker;
             ProcTypeIndexMax = 127;
             ProcTypeIndexMin = -128;
 

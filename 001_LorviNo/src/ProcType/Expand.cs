@@ -16,7 +16,7 @@ namespace LorviNo.ProcType
         private string strSlopeTip = "[1.0,20.0]";
         public Expand()
 		{
-            ProcTypeID = 23;
+            ProcTypeID = (byte)ProcessorInfo.ProcID.emExpand;
             ProcTypeIndexMax = 127;
             ProcTypeIndexMin = -128;
 

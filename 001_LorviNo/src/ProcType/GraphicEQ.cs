@@ -13,7 +13,7 @@ namespace LorviNo.ProcType
         public GraphicEQ()
         {
             // The first item switches every band at once; items 2-4 are the band values it covers.
-            ProcTypeID = 3;
+            ProcTypeID = (byte)ProcessorInfo.ProcID.emGraphicEQ;
             ProcTypeIndexMax = 127;
             ProcTypeIndexMin = -128;
 

@@ -13,7 +13,7 @@ namespace LorviNo.ProcType
         private string GainTip = "[-84.0,0.0]";
         public Group()
         {
-            ProcTypeID = 255;
+            ProcTypeID = (byte)ProcessorInfo.ProcID.emGroup;
             ProcTypeIndexMax = 0x7f;
             ProcTypeIndexMin = 0;
             ItemIndexDic.Add(0, 1);

@@ -15,7 +15,7 @@ namespace LorviNo.ProcType
         private string strMeterTip = "[-84.0,84.0]";
         public InputCtrl()
         {
-            ProcTypeID = 12;
+            ProcTypeID = (byte)ProcessorInfo.ProcID.emInputCtrl;
             ProcTypeIndexMax = 0x7f;
             ProcTypeIndexMin = -128;
             // Maps display position to item number; items 6, 8 and 15 have no position here and no

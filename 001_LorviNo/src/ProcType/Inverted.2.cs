@@ -14,7 +14,7 @@ namespace LorviNo.ProcType
         {
             // Type ID 10 identifies phase inverter blocks. The one item is a one-byte 0/1 switch
             // at offset 0.
-            ProcTypeID = 10;
+            ProcTypeID = (byte)Common.ProcessorInfo.ProcID.emInverted;
             ProcTypeIndexMax = 127;
             ProcTypeIndexMin = -128;
             ItemIndexDic.Add(0, 1);

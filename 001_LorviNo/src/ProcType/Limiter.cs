@@ -30,7 +30,7 @@ namespace LorviNo.ProcType
         public Limiter()
         {
             // Type ID 24 identifies limiter blocks.
-            ProcTypeID = 24;
+            ProcTypeID = (byte)Common.ProcessorInfo.ProcID.emLimiter;
             ProcTypeIndexMax = 127;
             ProcTypeIndexMin = -128;
 

@@ -13,7 +13,7 @@ namespace LorviNo.ProcType
         public Meter()
         {
             // Type ID 16 identifies meter blocks. The one item holds a read-only, one-byte number.
-            ProcTypeID = 16;
+            ProcTypeID = (byte)Common.ProcessorInfo.ProcID.emMeter;
             ProcTypeIndexMax = 127;
             ProcTypeIndexMin = -128;
             ItemIndexDic.Add(0, 1);

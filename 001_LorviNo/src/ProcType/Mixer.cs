@@ -22,7 +22,7 @@ namespace LorviNo.ProcType
         {
             // Type ID 6 identifies mixer blocks; every block type sets the same index window of
             // -128 to 127.
-            ProcTypeID = 6;
+            ProcTypeID = (byte)Common.ProcessorInfo.ProcID.emMixer;
             ProcTypeIndexMax = 127;
             ProcTypeIndexMin = -128;
 

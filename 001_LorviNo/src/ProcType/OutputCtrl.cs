@@ -11,7 +11,7 @@ namespace LorviNo.ProcType
 
         public OutputCtrl()
         {
-            ProcTypeID = 13;
+            ProcTypeID = (byte)ProcessorInfo.ProcID.emOutputCtrl;
             ProcTypeIndexMax = 127;
             ProcTypeIndexMin = -128;
 

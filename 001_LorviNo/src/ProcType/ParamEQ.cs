@@ -15,7 +15,7 @@ namespace LorviNo.ProcType
         private string strBandwidth ="0---巴特沃斯\r\n1---贝塞尔\r\n2---林克威治-瑞利";
         public ParamEQ()
         {
-            ProcTypeID = 2;
+            ProcTypeID = (byte)ProcessorInfo.ProcID.emParamEQ;
             ProcTypeIndexMax = 0x7f;
             ProcTypeIndexMin = -128;
 

@@ -10,7 +10,7 @@ namespace LorviNo.ProcType
         public Router()
 		{
             // The single item 3 carries two bytes, output number then input number, each 1..256.
-            ProcTypeID = 18;
+            ProcTypeID = (byte)ProcessorInfo.ProcID.emRouter;
             ProcTypeIndexMax = 127;
             ProcTypeIndexMin = -128;
             

@@ -15,7 +15,7 @@ namespace LorviNo.ProcType
         private string strSceneNumberTip = "[1,8]";
         public SceneManager()
         {
-            ProcTypeID = 0;
+            ProcTypeID = (byte)ProcessorInfo.ProcID.emSceneManager;
             ProcTypeIndexMax = 127;
             ProcTypeIndexMin = -128;
 

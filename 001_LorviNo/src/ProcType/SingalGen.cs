@@ -14,7 +14,7 @@ namespace LorviNo.ProcType
         private string strBandwidth = "0---无信号\r\n1---正弦波\r\n2---粉红噪声\r\n3---白噪声";
         public SingalGen()
         {
-            ProcTypeID = 5;
+            ProcTypeID = (byte)ProcessorInfo.ProcID.emSingalGen;
             ProcTypeIndexMax = 0x7f;
             ProcTypeIndexMin = -128;
             ItemIndexDic.Add(0, 1);

@@ -38,7 +38,7 @@ namespace LorviNo.ProcType
 
         public Telphone()
         {
-            ProcTypeID = 130;
+            ProcTypeID = (byte)ProcessorInfo.ProcID.emTelphone;
             ProcTypeIndexMax = 127;
             ProcTypeIndexMin = 0;
             BEnableChannle = true;
