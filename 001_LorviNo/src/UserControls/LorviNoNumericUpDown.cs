@@ -17,7 +17,7 @@ namespace LorviNo.UserControls
         public LorviNoNumericUpDown()
         {
             InitializeComponent();
-            this.Leave += LorviNoForm_Leave;
+            this.Leave += LorviNoNumericUpDown_Leave;
         }
 
         /// <summary>
@@ -36,11 +36,9 @@ namespace LorviNo.UserControls
                 return true;
             }
 
-            int keyDataFlag = (int)keyData;
-
             // Only the bare key matches. With Shift or Ctrl held, keyData carries modifier bits
             // and no longer equals these values.
-            if (keyData == Keys.NumPad0 || keyData == Keys.D0 || keyData == Keys.Decimal || keyDataFlag == 190)
+            if (keyData == Keys.NumPad0 || keyData == Keys.D0 || keyData == Keys.Decimal || keyData == Keys.OemPeriod)
             {
                 if (txt != null && !this.ReadOnly)
                 {
@@ -55,7 +53,7 @@ namespace LorviNo.UserControls
                     {
                         tempChar = "0";
                     }
-                    else if (keyData == Keys.Decimal || keyDataFlag == 190)
+                    else if (keyData == Keys.Decimal || keyData == Keys.OemPeriod)
                     {
                         // The decimal separator of the current culture is inserted.
                         tempChar = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
@@ -74,7 +72,7 @@ namespace LorviNo.UserControls
         /// <summary>
         /// Hàm xử lý sự kiện khi rời khỏi control
         /// </summary>
-        private void LorviNoForm_Leave(object sender, EventArgs e)
+        private void LorviNoNumericUpDown_Leave(object sender, EventArgs e)
         {
             LorviNoNumericUpDown numericUpDown = sender as LorviNoNumericUpDown;
             if (numericUpDown != null)
