@@ -148,39 +148,39 @@ namespace LorviNo.Lib
         /// </summary>
         public void InitSpecialGenerateMsg()
         {
-            ChannelOffsetStruct[] aa = new ChannelOffsetStruct[2];
+            ChannelOffsetStruct[] freqConvertOffsets = new ChannelOffsetStruct[2];
             specialGenerateMsgList.Add(new SpecialIPCMsgStruct()
             {
                 //变频配置
                 procTypeID = 5, procIndex = 0, item = 1, V1 = 0
             });
-            aa[0].offset1 = 0;
-            aa[0].offset2 = 0x10;
-            aa[1].offset1 = 0x10;
-            aa[1].offset2 = 0x10;
+            freqConvertOffsets[0].offset1 = 0;
+            freqConvertOffsets[0].offset2 = 0x10;
+            freqConvertOffsets[1].offset1 = 0x10;
+            freqConvertOffsets[1].offset2 = 0x10;
 
             specialGenerateCopyDataDic.Add(specialGenerateMsgList[0], new SpecialGenerateCopyDataStruct()
             {
                 complieIndex = 0x28,//40.104,变频配置查询
                 item=3,
-                OffsetAarray = aa
+                OffsetAarray = freqConvertOffsets
             });
-            ChannelOffsetStruct[] bb = new ChannelOffsetStruct[2];
+            ChannelOffsetStruct[] receiverConfigOffsets = new ChannelOffsetStruct[2];
             specialGenerateMsgList.Add(new SpecialIPCMsgStruct()
             {
                 //收信机配置
                 procTypeID = 5, procIndex = 0, item = 1, V1 = 1
             });
-            bb[0].offset1 = 0;
-            bb[0].offset2 = 0;
-            bb[1].offset1 = 0x10;
-            bb[1].offset2 = 0;
+            receiverConfigOffsets[0].offset1 = 0;
+            receiverConfigOffsets[0].offset2 = 0;
+            receiverConfigOffsets[1].offset1 = 0x10;
+            receiverConfigOffsets[1].offset2 = 0;
 
             specialGenerateCopyDataDic.Add(specialGenerateMsgList[1], new SpecialGenerateCopyDataStruct()
             {
                 complieIndex = 0x28,//40.104,收信机配置查询
                 item = 3,
-                OffsetAarray = bb
+                OffsetAarray = receiverConfigOffsets
             });
 
             specialGenerateMsgList.Add(new SpecialIPCMsgStruct()
@@ -188,15 +188,15 @@ namespace LorviNo.Lib
                 //ASK(ASK输出使能)
                 procTypeID = 15, procIndex = 0, item = 1, V1= 0
             });
-            var cc = new ChannelOffsetStruct[1];
-            cc[0].offset1 = 0x10;
-            cc[0].offset2 = 0;
+            var askOffsets = new ChannelOffsetStruct[1];
+            askOffsets[0].offset1 = 0x10;
+            askOffsets[0].offset2 = 0;
 
             specialGenerateCopyDataDic.Add(specialGenerateMsgList[2], new SpecialGenerateCopyDataStruct()
             {
                 complieIndex = 116,//40.104,收信机配置查询
                  item=3,
-                OffsetAarray = cc
+                OffsetAarray = askOffsets
             });
 
             specialGenerateMsgList.Add(new SpecialIPCMsgStruct()
@@ -209,7 +209,7 @@ namespace LorviNo.Lib
             {
                 complieIndex = 116,//40.104,收信机配置查询
                 item = 3,
-                OffsetAarray = cc
+                OffsetAarray = askOffsets
             });
 
             specialGenerateMsgList.Add(new SpecialIPCMsgStruct()
@@ -218,15 +218,15 @@ namespace LorviNo.Lib
                 procTypeID = 27, procIndex = 0, item = 1, V1 = 0
             });
 
-            var dd = new ChannelOffsetStruct[1];
-            cc[0].offset1 = 17;
-            cc[0].offset2 = 0;
+            var receiveGainOffsets = new ChannelOffsetStruct[1];
+            askOffsets[0].offset1 = 17;
+            askOffsets[0].offset2 = 0;
 
             specialGenerateCopyDataDic.Add(specialGenerateMsgList[4], new SpecialGenerateCopyDataStruct()
             {
                 complieIndex = 116,//40.104,收信增益查询
                 item = 3,
-                OffsetAarray = dd
+                OffsetAarray = receiveGainOffsets
             });
 
             specialGenerateMsgList.Add(new SpecialIPCMsgStruct()
@@ -239,7 +239,7 @@ namespace LorviNo.Lib
             {
                 complieIndex = 116,//40.104,收信增益查询
                 item = 3,
-                OffsetAarray = dd
+                OffsetAarray = receiveGainOffsets
             });
 
             specialGenerateMsgList.Add(new SpecialIPCMsgStruct()
@@ -248,15 +248,15 @@ namespace LorviNo.Lib
                 procTypeID = 26, procIndex = 0, item = 1, V1 = 0
             });
 
-            var ee = new ChannelOffsetStruct[1];
-            ee[0].offset1 = 18;
-            ee[0].offset2 = 0;
+            var sendGainOffsets = new ChannelOffsetStruct[1];
+            sendGainOffsets[0].offset1 = 18;
+            sendGainOffsets[0].offset2 = 0;
 
             specialGenerateCopyDataDic.Add(specialGenerateMsgList[6], new SpecialGenerateCopyDataStruct()
             {
                 complieIndex = 116,//40.104,发信增益查询
                 item = 3,
-                OffsetAarray = ee
+                OffsetAarray = sendGainOffsets
             });
 
             specialGenerateMsgList.Add(new SpecialIPCMsgStruct()
@@ -269,7 +269,7 @@ namespace LorviNo.Lib
             {
                 complieIndex = 116,//40.104,发信增益查询
                 item = 3,
-                OffsetAarray = ee
+                OffsetAarray = sendGainOffsets
             });
 
             specialGenerateMsgList.Add(new SpecialIPCMsgStruct()
@@ -278,25 +278,25 @@ namespace LorviNo.Lib
                 procTypeID = 18, procIndex = 4, item = 4, V1 = 0
             });
 
-            ChannelOffsetStruct[] ff = new ChannelOffsetStruct[4];
-            ff[0].subComplieIndex = 199;
-            ff[0].offset1 = 0;
-            ff[0].offset2 = 16;
-            ff[1].subComplieIndex = 0xC7;
-            ff[1].offset1 = 0x10;
-            ff[1].offset2 = 0x10;
-            ff[2].subComplieIndex = 0x75;
-            ff[2].offset1 = 0;
-            ff[2].offset2 = 0xff;
-            ff[3].subComplieIndex = 0x75;
-            ff[3].offset1 = 0x10;
-            ff[3].offset2 = 0;
+            ChannelOffsetStruct[] reverseAmpValue0Offsets = new ChannelOffsetStruct[4];
+            reverseAmpValue0Offsets[0].subComplieIndex = 199;
+            reverseAmpValue0Offsets[0].offset1 = 0;
+            reverseAmpValue0Offsets[0].offset2 = 16;
+            reverseAmpValue0Offsets[1].subComplieIndex = 0xC7;
+            reverseAmpValue0Offsets[1].offset1 = 0x10;
+            reverseAmpValue0Offsets[1].offset2 = 0x10;
+            reverseAmpValue0Offsets[2].subComplieIndex = 0x75;
+            reverseAmpValue0Offsets[2].offset1 = 0;
+            reverseAmpValue0Offsets[2].offset2 = 0xff;
+            reverseAmpValue0Offsets[3].subComplieIndex = 0x75;
+            reverseAmpValue0Offsets[3].offset1 = 0x10;
+            reverseAmpValue0Offsets[3].offset2 = 0;
 
                 specialGenerateCopyDataDic.Add(specialGenerateMsgList[8], new SpecialGenerateCopyDataStruct()
             {
                 complieIndex = 0xC7,//199总直通查询
                 item = 3,
-                OffsetAarray = ff
+                OffsetAarray = reverseAmpValue0Offsets
             });
 
             specialGenerateMsgList.Add(new SpecialIPCMsgStruct()
@@ -305,25 +305,25 @@ namespace LorviNo.Lib
                 procTypeID = 18, procIndex = 4, item = 4, V1 = 1
             });
 
-            ChannelOffsetStruct[] gg = new ChannelOffsetStruct[4];
-            gg[0].subComplieIndex = 0xC7;
-            gg[0].offset1 = 0;
-            gg[0].offset2 = 0;
-            gg[1].subComplieIndex = 0xC7;
-            gg[1].offset1 = 0x10;
-            gg[1].offset2 = 0;
-            gg[2].subComplieIndex = 0x75;
-            gg[2].offset1 = 0;
-            gg[2].offset2 = 0;
-            gg[3].subComplieIndex = 0x75;
-            gg[3].offset1 = 0x10;
-            gg[3].offset2 = 0xff;
+            ChannelOffsetStruct[] reverseAmpValue1Offsets = new ChannelOffsetStruct[4];
+            reverseAmpValue1Offsets[0].subComplieIndex = 0xC7;
+            reverseAmpValue1Offsets[0].offset1 = 0;
+            reverseAmpValue1Offsets[0].offset2 = 0;
+            reverseAmpValue1Offsets[1].subComplieIndex = 0xC7;
+            reverseAmpValue1Offsets[1].offset1 = 0x10;
+            reverseAmpValue1Offsets[1].offset2 = 0;
+            reverseAmpValue1Offsets[2].subComplieIndex = 0x75;
+            reverseAmpValue1Offsets[2].offset1 = 0;
+            reverseAmpValue1Offsets[2].offset2 = 0;
+            reverseAmpValue1Offsets[3].subComplieIndex = 0x75;
+            reverseAmpValue1Offsets[3].offset1 = 0x10;
+            reverseAmpValue1Offsets[3].offset2 = 0xff;
 
             specialGenerateCopyDataDic.Add(specialGenerateMsgList[9], new SpecialGenerateCopyDataStruct()
             {
                 complieIndex = 0xC7,//199总直通查询
                 item = 3,
-                OffsetAarray = gg
+                OffsetAarray = reverseAmpValue1Offsets
             });
         }
 
