@@ -8,7 +8,7 @@ namespace LorviNo.Common
     [StructLayout(LayoutKind.Sequential, Pack = 4)]
     public struct ChannelOffsetStruct
     {
-        public int subComplieIndex;
+        public int subCompileIndex;
         public int offset1;
         public int offset2;
     }

@@ -12,24 +12,24 @@ namespace LorviNo.Common
         /// Sequential layout packed to 4 gives int fields and fixed-size inline arrays for native
         /// marshaling.
         /// </summary>
-        public int complieIndex;
+        public int compileIndex;
         public int item;
         /// <summary>
         /// Exactly 2 offset entries are marshaled; the array must have this length.
         /// </summary>
         [MarshalAs(UnmanagedType.ByValArray, SizeConst = 2)]
-        public ChannelOffsetStruct[] OffsetAarray;
+        public ChannelOffsetStruct[] OffsetArray;
     }
 
     [StructLayout(LayoutKind.Sequential, Pack = 4)]
     public struct SpecialGenerateCopyDataStruct2
     {
-        public int complieIndex;
+        public int compileIndex;
         public int item;
         /// <summary>
         /// This variant carries 4 offset entries inline.
         /// </summary>
         [MarshalAs(UnmanagedType.ByValArray, SizeConst = 4)]
-        public ChannelOffsetStruct[] OffsetAarray;
+        public ChannelOffsetStruct[] OffsetArray;
     }
 }

@@ -77,7 +77,7 @@ namespace LorviNo.Lib
             procTypeIndexDic=new Dictionary<string, ProcTypeIndexStruct>();
             procIndexTypeDic=new Dictionary<int, string>();
             InitSpecialIpcMsg();
-            InitSpeicialIpcMsgReverse();
+            InitSpecialIpcMsgReverse();
             InitSpecialGenerateMsg();
             // TopoType selects which DSP configuration fills the index and type dictionaries.
             SmartVersion = Smart.Basic.Configuration.BasicConfig.ModuleInfo.TopoType;
@@ -133,7 +133,7 @@ namespace LorviNo.Lib
             });
         }
 
-        public void InitSpeicialIpcMsgReverse()
+        public void InitSpecialIpcMsgReverse()
         {
             specialIpcMsgReverseList.Add(new SpecialIPCMsgStruct()
             {
@@ -161,9 +161,9 @@ namespace LorviNo.Lib
 
             specialGenerateCopyDataDic.Add(specialGenerateMsgList[0], new SpecialGenerateCopyDataStruct()
             {
-                complieIndex = 0x28,//40.104,变频配置查询
+                compileIndex = 0x28,//40.104,变频配置查询
                 item=3,
-                OffsetAarray = freqConvertOffsets
+                OffsetArray = freqConvertOffsets
             });
             ChannelOffsetStruct[] receiverConfigOffsets = new ChannelOffsetStruct[2];
             specialGenerateMsgList.Add(new SpecialIPCMsgStruct()
@@ -178,9 +178,9 @@ namespace LorviNo.Lib
 
             specialGenerateCopyDataDic.Add(specialGenerateMsgList[1], new SpecialGenerateCopyDataStruct()
             {
-                complieIndex = 0x28,//40.104,收信机配置查询
+                compileIndex = 0x28,//40.104,收信机配置查询
                 item = 3,
-                OffsetAarray = receiverConfigOffsets
+                OffsetArray = receiverConfigOffsets
             });
 
             specialGenerateMsgList.Add(new SpecialIPCMsgStruct()
@@ -194,9 +194,9 @@ namespace LorviNo.Lib
 
             specialGenerateCopyDataDic.Add(specialGenerateMsgList[2], new SpecialGenerateCopyDataStruct()
             {
-                complieIndex = 116,//40.104,收信机配置查询
+                compileIndex = 116,//40.104,收信机配置查询
                  item=3,
-                OffsetAarray = askOffsets
+                OffsetArray = askOffsets
             });
 
             specialGenerateMsgList.Add(new SpecialIPCMsgStruct()
@@ -207,9 +207,9 @@ namespace LorviNo.Lib
 
             specialGenerateCopyDataDic.Add(specialGenerateMsgList[3], new SpecialGenerateCopyDataStruct()
             {
-                complieIndex = 116,//40.104,收信机配置查询
+                compileIndex = 116,//40.104,收信机配置查询
                 item = 3,
-                OffsetAarray = askOffsets
+                OffsetArray = askOffsets
             });
 
             specialGenerateMsgList.Add(new SpecialIPCMsgStruct()
@@ -224,9 +224,9 @@ namespace LorviNo.Lib
 
             specialGenerateCopyDataDic.Add(specialGenerateMsgList[4], new SpecialGenerateCopyDataStruct()
             {
-                complieIndex = 116,//40.104,收信增益查询
+                compileIndex = 116,//40.104,收信增益查询
                 item = 3,
-                OffsetAarray = receiveGainOffsets
+                OffsetArray = receiveGainOffsets
             });
 
             specialGenerateMsgList.Add(new SpecialIPCMsgStruct()
@@ -237,9 +237,9 @@ namespace LorviNo.Lib
 
             specialGenerateCopyDataDic.Add(specialGenerateMsgList[5], new SpecialGenerateCopyDataStruct()
             {
-                complieIndex = 116,//40.104,收信增益查询
+                compileIndex = 116,//40.104,收信增益查询
                 item = 3,
-                OffsetAarray = receiveGainOffsets
+                OffsetArray = receiveGainOffsets
             });
 
             specialGenerateMsgList.Add(new SpecialIPCMsgStruct()
@@ -254,9 +254,9 @@ namespace LorviNo.Lib
 
             specialGenerateCopyDataDic.Add(specialGenerateMsgList[6], new SpecialGenerateCopyDataStruct()
             {
-                complieIndex = 116,//40.104,发信增益查询
+                compileIndex = 116,//40.104,发信增益查询
                 item = 3,
-                OffsetAarray = sendGainOffsets
+                OffsetArray = sendGainOffsets
             });
 
             specialGenerateMsgList.Add(new SpecialIPCMsgStruct()
@@ -267,9 +267,9 @@ namespace LorviNo.Lib
 
             specialGenerateCopyDataDic.Add(specialGenerateMsgList[7], new SpecialGenerateCopyDataStruct()
             {
-                complieIndex = 116,//40.104,发信增益查询
+                compileIndex = 116,//40.104,发信增益查询
                 item = 3,
-                OffsetAarray = sendGainOffsets
+                OffsetArray = sendGainOffsets
             });
 
             specialGenerateMsgList.Add(new SpecialIPCMsgStruct()
@@ -279,24 +279,24 @@ namespace LorviNo.Lib
             });
 
             ChannelOffsetStruct[] reverseAmpValue0Offsets = new ChannelOffsetStruct[4];
-            reverseAmpValue0Offsets[0].subComplieIndex = 199;
+            reverseAmpValue0Offsets[0].subCompileIndex = 199;
             reverseAmpValue0Offsets[0].offset1 = 0;
             reverseAmpValue0Offsets[0].offset2 = 16;
-            reverseAmpValue0Offsets[1].subComplieIndex = 0xC7;
+            reverseAmpValue0Offsets[1].subCompileIndex = 0xC7;
             reverseAmpValue0Offsets[1].offset1 = 0x10;
             reverseAmpValue0Offsets[1].offset2 = 0x10;
-            reverseAmpValue0Offsets[2].subComplieIndex = 0x75;
+            reverseAmpValue0Offsets[2].subCompileIndex = 0x75;
             reverseAmpValue0Offsets[2].offset1 = 0;
             reverseAmpValue0Offsets[2].offset2 = 0xff;
-            reverseAmpValue0Offsets[3].subComplieIndex = 0x75;
+            reverseAmpValue0Offsets[3].subCompileIndex = 0x75;
             reverseAmpValue0Offsets[3].offset1 = 0x10;
             reverseAmpValue0Offsets[3].offset2 = 0;
 
                 specialGenerateCopyDataDic.Add(specialGenerateMsgList[8], new SpecialGenerateCopyDataStruct()
             {
-                complieIndex = 0xC7,//199总直通查询
+                compileIndex = 0xC7,//199总直通查询
                 item = 3,
-                OffsetAarray = reverseAmpValue0Offsets
+                OffsetArray = reverseAmpValue0Offsets
             });
 
             specialGenerateMsgList.Add(new SpecialIPCMsgStruct()
@@ -306,24 +306,24 @@ namespace LorviNo.Lib
             });
 
             ChannelOffsetStruct[] reverseAmpValue1Offsets = new ChannelOffsetStruct[4];
-            reverseAmpValue1Offsets[0].subComplieIndex = 0xC7;
+            reverseAmpValue1Offsets[0].subCompileIndex = 0xC7;
             reverseAmpValue1Offsets[0].offset1 = 0;
             reverseAmpValue1Offsets[0].offset2 = 0;
-            reverseAmpValue1Offsets[1].subComplieIndex = 0xC7;
+            reverseAmpValue1Offsets[1].subCompileIndex = 0xC7;
             reverseAmpValue1Offsets[1].offset1 = 0x10;
             reverseAmpValue1Offsets[1].offset2 = 0;
-            reverseAmpValue1Offsets[2].subComplieIndex = 0x75;
+            reverseAmpValue1Offsets[2].subCompileIndex = 0x75;
             reverseAmpValue1Offsets[2].offset1 = 0;
             reverseAmpValue1Offsets[2].offset2 = 0;
-            reverseAmpValue1Offsets[3].subComplieIndex = 0x75;
+            reverseAmpValue1Offsets[3].subCompileIndex = 0x75;
             reverseAmpValue1Offsets[3].offset1 = 0x10;
             reverseAmpValue1Offsets[3].offset2 = 0xff;
 
             specialGenerateCopyDataDic.Add(specialGenerateMsgList[9], new SpecialGenerateCopyDataStruct()
             {
-                complieIndex = 0xC7,//199总直通查询
+                compileIndex = 0xC7,//199总直通查询
                 item = 3,
-                OffsetAarray = reverseAmpValue1Offsets
+                OffsetArray = reverseAmpValue1Offsets
             });
         }
 
@@ -445,10 +445,10 @@ namespace LorviNo.Lib
                     }
                 }
                 // Types listed in specialIpcMsgReverseList first cut the queue down in
-                // ReseveQueueMsg, before the head is shown.
+                // ReserveQueueMsg, before the head is shown.
                 if (ischeck)
                 {
-                    ReseveQueueMsg();
+                    ReserveQueueMsg();
                 }
                 else
                 {
@@ -507,7 +507,7 @@ namespace LorviNo.Lib
             }
         }
 
-        public void ReseveQueueMsg()
+        public void ReserveQueueMsg()
         {
             lock (lockObj)
             {
@@ -671,9 +671,9 @@ namespace LorviNo.Lib
                 {
                     // j is limited by the scale dictionary. When that dictionary is empty, no
                     // values are shown.
-                    if (j < lorviNoForm.ControlByteScaleBaeDic.Count)//modify 096 rf模块当index等于0，ControlByteScaleBaeDic.count为0
+                    if (j < lorviNoForm.ControlByteScaleBaseDic.Count)//modify 096 rf模块当index等于0，ControlByteScaleBaseDic.count为0
                     {
-                        if (lorviNoForm.ControlByteScaleBaeDic[lorviNoForm.ValueControlList[j]].DecimalPlaces > 0)//0x1A,0-1000dBm
+                        if (lorviNoForm.ControlByteScaleBaseDic[lorviNoForm.ValueControlList[j]].DecimalPlaces > 0)//0x1A,0-1000dBm
                         {
                             if ((byte)procTypeIndexStruct.procTypeID == 5 && item == 4)
                             {
@@ -707,7 +707,7 @@ namespace LorviNo.Lib
                         {
 
                             var _ipcValueControl = lorviNoForm.ValueControlList[j];//控件类型为文本框；
-                            if (lorviNoForm.ControlByteScaleBaeDic[_ipcValueControl].IsAdjust)//0-4，0.step 1-50
+                            if (lorviNoForm.ControlByteScaleBaseDic[_ipcValueControl].IsAdjust)//0-4，0.step 1-50
                             {
                                 // Adjustable controls show a zero-based raw value as one-based, so
                                 // 0 shows as 1.
@@ -879,32 +879,32 @@ namespace LorviNo.Lib
             if (specialGenerateCopyDataDic.ContainsKey(specMsgStruct))
             {
                 var _specSendIPCStruct = specialGenerateCopyDataDic[specMsgStruct];
-                if (_specSendIPCStruct.complieIndex == 0x28)//40.104,信号发生器参数，所占中控站通道数不同
+                if (_specSendIPCStruct.compileIndex == 0x28)//40.104,信号发生器参数，所占中控站通道数不同
                 {
-                    for (int i = 0; i < _specSendIPCStruct.OffsetAarray.Length; i++)
+                    for (int i = 0; i < _specSendIPCStruct.OffsetArray.Length; i++)
                     {
                         COPYDATASTRUCT generData;
                         generData=new COPYDATASTRUCT();
                         generData.dwData = (IntPtr) 100;
                         StringBuilder _ipcStr = new StringBuilder();
-                        _ipcStr.Append(_specSendIPCStruct.complieIndex).Append(";");
+                        _ipcStr.Append(_specSendIPCStruct.compileIndex).Append(";");
                         _ipcStr.Append(_specSendIPCStruct.item).Append(";");
                         // Channels are relative to the form's begin channel. With begin channel 3
                         // and offset 0x10, the result is 2 + 16 = 18.
                         _ipcStr.Append((byte) (lorviNoForm.nudBeginChannel.Value - 1
-                                               + _specSendIPCStruct.OffsetAarray[i].offset1)).Append(";");
+                                               + _specSendIPCStruct.OffsetArray[i].offset1)).Append(";");
                         _ipcStr.Append((byte)(lorviNoForm.nudBeginChannel.Value - 1
-                                              + _specSendIPCStruct.OffsetAarray[i].offset2));
+                                              + _specSendIPCStruct.OffsetArray[i].offset2));
                         generData.lpData = _ipcStr.ToString();
                         generData.cbData = generData.lpData.Length ;
                         rcvIPCMsgQueue.Enqueue(generData);
                     }
-                    // The count of 2 matches the two offset entries queued for complieIndex 0x28.
+                    // The count of 2 matches the two offset entries queued for compileIndex 0x28.
                     strCmd = GenerateSpecialIpcMsg(guidCode, rcvIPCMsgQueue, 2, true, false);
                     lorviNoForm.RcvCmdData(strCmd, false);
                     Console.WriteLine("信号发生器产生中控命令参数");
                 }
-                else if (_specSendIPCStruct.complieIndex == 0x70 || _specSendIPCStruct.complieIndex == 0x74 || _specSendIPCStruct.complieIndex == 0x72)//114-27,115-26,ASK输入使能
+                else if (_specSendIPCStruct.compileIndex == 0x70 || _specSendIPCStruct.compileIndex == 0x74 || _specSendIPCStruct.compileIndex == 0x72)//114-27,115-26,ASK输入使能
                 {
                     StringBuilder cmdMsg = new StringBuilder();
                     byte _procTypeID = (byte)specMsgStruct.procTypeID;//中控指令
@@ -936,7 +936,7 @@ namespace LorviNo.Lib
                     strCmd = cmdMsg.ToString();
                     cmdMsg.Length = 0;
                     var _targetProcTypeStruct1 =
-                       procTypeIndexDic[procIndexTypeDic[_specSendIPCStruct.complieIndex]];
+                       procTypeIndexDic[procIndexTypeDic[_specSendIPCStruct.compileIndex]];
                     _procTypeID = (byte)_targetProcTypeStruct1.procTypeID;//中控指令
                     _procIndex = (sbyte)_targetProcTypeStruct1.procIndex;
                     item = 3;
@@ -975,20 +975,20 @@ namespace LorviNo.Lib
                     strCmd += cmdMsg.ToString();
                     lorviNoForm.RcvCmdData(strCmd, true);
                 }
-                else if (_specSendIPCStruct.complieIndex == 0xc7)//199
+                else if (_specSendIPCStruct.compileIndex == 0xc7)//199
                 {
-                    for (int i = 0; i < _specSendIPCStruct.OffsetAarray.Length; i++)
+                    for (int i = 0; i < _specSendIPCStruct.OffsetArray.Length; i++)
                     {
                         COPYDATASTRUCT generData;
                         generData = new COPYDATASTRUCT();
                         generData.dwData = (IntPtr)100;
                         StringBuilder _ipcStr = new StringBuilder();
-                        _ipcStr.Append(_specSendIPCStruct.OffsetAarray[i].subComplieIndex).Append(";");
+                        _ipcStr.Append(_specSendIPCStruct.OffsetArray[i].subCompileIndex).Append(";");
                         _ipcStr.Append(_specSendIPCStruct.item).Append(";");
-                        // For complieIndex 0xC7, the offsets are absolute values and are not added
+                        // For compileIndex 0xC7, the offsets are absolute values and are not added
                         // to the form's begin channel.
-                        _ipcStr.Append((byte)_specSendIPCStruct.OffsetAarray[i].offset1).Append(";");
-                        _ipcStr.Append((byte)_specSendIPCStruct.OffsetAarray[i].offset2);
+                        _ipcStr.Append((byte)_specSendIPCStruct.OffsetArray[i].offset1).Append(";");
+                        _ipcStr.Append((byte)_specSendIPCStruct.OffsetArray[i].offset2);
                         generData.lpData = _ipcStr.ToString();
                         generData.cbData = generData.lpData.Length ;
                         rcvIPCMsgQueue.Enqueue(generData);

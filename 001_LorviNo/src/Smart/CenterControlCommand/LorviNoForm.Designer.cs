@@ -473,7 +473,7 @@ namespace Smart.CenterControlCommand
         /// <summary>
         /// 存放Control（x）和Control（x）对应的ByteScaleBase的字典
         /// </summary>
-        internal Dictionary<Control, LorviNo.Common.ByteScaleBase> ControlByteScaleBaeDic = new Dictionary<Control, LorviNo.Common.ByteScaleBase>();
+        internal Dictionary<Control, LorviNo.Common.ByteScaleBase> ControlByteScaleBaseDic = new Dictionary<Control, LorviNo.Common.ByteScaleBase>();
 
         /// <summary>
         /// 存放Control（x）和Control（x）对应的Tip字典
@@ -533,7 +533,7 @@ namespace Smart.CenterControlCommand
         /// <summary>
         /// V0-V3与其可逆对象的字典，主用于刷新界面
         /// </summary>
-        internal Dictionary<LorviNo.Common.ByteScaleBase, List<LorviNo.Common.ByteScaleBase>> InvertByteScallBaseDic = new Dictionary<LorviNo.Common.ByteScaleBase, List<LorviNo.Common.ByteScaleBase>>();
+        internal Dictionary<LorviNo.Common.ByteScaleBase, List<LorviNo.Common.ByteScaleBase>> InvertByteScaleBaseDic = new Dictionary<LorviNo.Common.ByteScaleBase, List<LorviNo.Common.ByteScaleBase>>();
         /// <summary>
         /// V0-V3的值
         /// </summary>
@@ -801,14 +801,14 @@ namespace Smart.CenterControlCommand
         {
             System.Windows.Forms.TextBox txtbox = sender as System.Windows.Forms.TextBox;
 
-            if (txtbox != null && this.ControlByteScaleBaeDic.ContainsKey(txtbox))
+            if (txtbox != null && this.ControlByteScaleBaseDic.ContainsKey(txtbox))
             {
                 if (txtbox.Text.Length > 20)
                 {
                     txtbox.Text = txtbox.Text.Substring(0, 20);
                 }
 
-                this.ReceiveValueDataChanged(this.ControlByteScaleBaeDic[txtbox], null);
+                this.ReceiveValueDataChanged(this.ControlByteScaleBaseDic[txtbox], null);
             }
         }
 
@@ -828,9 +828,9 @@ namespace Smart.CenterControlCommand
         {
             ComboBox cbbox = sender as System.Windows.Forms.ComboBox;
 
-            if (cbbox != null && this.ControlByteScaleBaeDic.ContainsKey(cbbox))
+            if (cbbox != null && this.ControlByteScaleBaseDic.ContainsKey(cbbox))
             {
-                this.ReceiveValueDataChanged(this.ControlByteScaleBaeDic[cbbox], null);
+                this.ReceiveValueDataChanged(this.ControlByteScaleBaseDic[cbbox], null);
             }
         }
 
@@ -838,9 +838,9 @@ namespace Smart.CenterControlCommand
         {
             LorviNo.UserControls.LorviNoNumericUpDown numbericUpDown = sender as LorviNo.UserControls.LorviNoNumericUpDown;
 
-            if (numbericUpDown != null && this.ControlByteScaleBaeDic.ContainsKey(numbericUpDown))
+            if (numbericUpDown != null && this.ControlByteScaleBaseDic.ContainsKey(numbericUpDown))
             {
-                this.ReceiveValueDataChanged(this.ControlByteScaleBaeDic[numbericUpDown], null);
+                this.ReceiveValueDataChanged(this.ControlByteScaleBaseDic[numbericUpDown], null);
             }
         }
 
@@ -879,9 +879,9 @@ namespace Smart.CenterControlCommand
                 //找到其可逆对象
                 foreach (LorviNo.Common.ByteScaleBase value in selectedList)
                 {
-                    if (!this.InvertByteScallBaseDic.ContainsKey(value))
+                    if (!this.InvertByteScaleBaseDic.ContainsKey(value))
                     {
-                        this.InvertByteScallBaseDic.Add(value, selectedList);
+                        this.InvertByteScaleBaseDic.Add(value, selectedList);
                     }
                 }
 
@@ -925,7 +925,7 @@ namespace Smart.CenterControlCommand
 
             //清空操作区（V0 V1 V2 V3）的控件容器和控件-ByteScaleBase字典
             ValueControlList.Clear();
-            ControlByteScaleBaeDic.Clear();
+            ControlByteScaleBaseDic.Clear();
             Control targetControl = null;
 
             for (int i = 0; i < lst.Count; i++)
@@ -1076,11 +1076,11 @@ namespace Smart.CenterControlCommand
             }
 
             byteScaleBase.control = control;
-            if (this.ControlByteScaleBaeDic.ContainsKey(control))
+            if (this.ControlByteScaleBaseDic.ContainsKey(control))
             {
-                this.ControlByteScaleBaeDic.Remove(control);
+                this.ControlByteScaleBaseDic.Remove(control);
             }
-            this.ControlByteScaleBaeDic.Add(control, byteScaleBase);
+            this.ControlByteScaleBaseDic.Add(control, byteScaleBase);
             //为了常用操作提示设置TIp
             this.SetTipText(control, byteScaleBase.TipText);
             return control;
@@ -1244,7 +1244,7 @@ namespace Smart.CenterControlCommand
                     }
 
                     //如果显示值需要调整则减1，比如时间周期范围是1-60，处理器端时0-59
-                    if (ControlByteScaleBaeDic[control].IsAdjust)
+                    if (ControlByteScaleBaseDic[control].IsAdjust)
                     {
                         value--;
                     }
@@ -1401,10 +1401,10 @@ namespace Smart.CenterControlCommand
             {
                 System.Text.StringBuilder stringBuilderFather = new System.Text.StringBuilder();
                 System.Text.StringBuilder stringBuilder2 = new System.Text.StringBuilder(stringBuilder.ToString());
-                int counte = ByteBiggerList.Count / 6;
-                int leftCounte = ByteBiggerList.Count % 6;
+                int count = ByteBiggerList.Count / 6;
+                int leftCount = ByteBiggerList.Count % 6;
 
-                for (int i = 0; i < counte; i++)
+                for (int i = 0; i < count; i++)
                 {
                     stringBuilder2.Length = 0;
                     stringBuilder2.Append(stringBuilder);
@@ -1433,7 +1433,7 @@ namespace Smart.CenterControlCommand
                     stringBuilder2.Length = 0;
                 }
 
-                if (leftCounte > 0)
+                if (leftCount > 0)
                 {
                     V0V1V2V3BiggerList.Clear();
                     //初始化为空对象，用于补全不足20个字符的空字节
@@ -1442,9 +1442,9 @@ namespace Smart.CenterControlCommand
                         V0V1V2V3BiggerList.Add(new LorviNo.Common.UV());
                     }
 
-                    for (int j = 0; j < leftCounte; j++)
+                    for (int j = 0; j < leftCount; j++)
                     {
-                        V0V1V2V3BiggerList[j] = new LorviNo.Common.UV() { V_255 = ByteBiggerList[6 * counte + j] };
+                        V0V1V2V3BiggerList[j] = new LorviNo.Common.UV() { V_255 = ByteBiggerList[6 * count + j] };
                     }
                     stringBuilder2.Length = 0;
                     stringBuilder2.Append(stringBuilder);
