@@ -48,7 +48,6 @@ namespace ZenriLor
                 case tagProcerType.emMixerGain:
                     {
                         Topo_S.MixerGain_t mixer;
-                        mixer = new Topo_S.MixerGain_t(0);
                         mixer = (Topo_S.MixerGain_t)DataPack.ToStruct(topo.VertexArray[index].ProcrAttr, typeof(Topo_S.MixerGain_t));
 
                         switch (cmddata.item)
@@ -68,7 +67,6 @@ namespace ZenriLor
                 case tagProcerType.emGroup:
                     {
                         Topo_S.GroupCtrl_t groupChnGain;
-                        groupChnGain = new Topo_S.GroupCtrl_t(0);
                         groupChnGain = (Topo_S.GroupCtrl_t)DataPack.ToStruct(topo.VertexArray[index].ProcrAttr, typeof(Topo_S.GroupCtrl_t));
 
                         switch (cmddata.item)
@@ -113,7 +111,6 @@ namespace ZenriLor
                 case tagProcerType.emDCA:
                     {
                         Topo_S.DCACtrl_t groupChnGain;
-                        groupChnGain = new Topo_S.DCACtrl_t(0);
                         groupChnGain = (Topo_S.DCACtrl_t)DataPack.ToStruct(topo.VertexArray[index].ProcrAttr, typeof(Topo_S.DCACtrl_t));
 
                         switch (cmddata.item)
@@ -159,7 +156,6 @@ namespace ZenriLor
                 case tagProcerType.emOutputCtrl:
                     {
                         Topo_S.OutputCtrl_t Outcontrol;
-                        Outcontrol = new Topo_S.OutputCtrl_t(0);
                         Outcontrol = (Topo_S.OutputCtrl_t)DataPack.ToStruct(topo.VertexArray[index].ProcrAttr, typeof(Topo_S.OutputCtrl_t));
 
                         switch (cmddata.item)
@@ -241,7 +237,6 @@ namespace ZenriLor
                 case tagProcerType.emInputCtrl:
                     {
                         Topo_S.InputCtrl_t Incontrol;
-                        Incontrol = new Topo_S.InputCtrl_t(0);
                         Incontrol = (Topo_S.InputCtrl_t)DataPack.ToStruct(topo.VertexArray[index].ProcrAttr, typeof(Topo_S.InputCtrl_t));
 
                         switch (cmddata.item)
@@ -350,7 +345,6 @@ namespace ZenriLor
                 case tagProcerType.emAFC:
                     {
                         Topo_S.AFC_t afc;
-                        afc = new Topo_S.AFC_t(0);
                         afc = (Topo_S.AFC_t)DataPack.ToStruct(topo.VertexArray[index].ProcrAttr, typeof(Topo_S.AFC_t));
 
                         switch (cmddata.item)
@@ -438,7 +432,6 @@ namespace ZenriLor
                 case tagProcerType.emAGC:
                     {
                         Topo_S.AGC_t agc;
-                        agc = new Topo_S.AGC_t(0);
                         agc = (Topo_S.AGC_t)DataPack.ToStruct(topo.VertexArray[index].ProcrAttr, typeof(Topo_S.AGC_t));
 
                         switch (cmddata.item)
@@ -486,7 +479,6 @@ namespace ZenriLor
                 case tagProcerType.emSpeech:
                     {
                         Topo_S.SpeechExcitation_t speech;
-                        speech = new Topo_S.SpeechExcitation_t(0);
                         speech = (Topo_S.SpeechExcitation_t)DataPack.ToStruct(topo.VertexArray[index].ProcrAttr, typeof(Topo_S.SpeechExcitation_t));
 
                         switch (cmddata.item)
@@ -546,7 +538,6 @@ namespace ZenriLor
                 case tagProcerType.emAutoMixer:
                     {
                         Topo_S.AutoMixer_t agc;
-                        agc = new Topo_S.AutoMixer_t(0);
                         agc = (Topo_S.AutoMixer_t)DataPack.ToStruct(topo.VertexArray[index].ProcrAttr, typeof(Topo_S.AutoMixer_t));
 
                         switch (cmddata.item)
@@ -608,7 +599,6 @@ namespace ZenriLor
                 case tagProcerType.emCompressor:
                     {
                         Topo_S.Compressor_t com;
-                        com = new Topo_S.Compressor_t(0);
                         com = (Topo_S.Compressor_t)DataPack.ToStruct(topo.VertexArray[index].ProcrAttr, typeof(Topo_S.Compressor_t));
 
                         switch (cmddata.item)
@@ -652,7 +642,6 @@ namespace ZenriLor
                 case tagProcerType.emCrossor:
                     {
                         Topo_S.CrossoverF_t crossor;
-                        crossor = new Topo_S.CrossoverF_t(0);
                         crossor = (Topo_S.CrossoverF_t)DataPack.ToStruct(topo.VertexArray[index].ProcrAttr, typeof(Topo_S.CrossoverF_t));
 
                         switch (cmddata.item)
@@ -709,7 +698,6 @@ namespace ZenriLor
                 case tagProcerType.emDelay:
                     {
                         Topo_S.Delay_t delay;
-                        delay = new Topo_S.Delay_t(0);
                         delay = (Topo_S.Delay_t)DataPack.ToStruct(topo.VertexArray[index].ProcrAttr, typeof(Topo_S.Delay_t));
 
                         switch (cmddata.item)
@@ -744,7 +732,6 @@ namespace ZenriLor
                 case tagProcerType.emFilter:
                     {
                         Topo_S.Filter_Info_t filter;
-                        filter = new Topo_S.Filter_Info_t(0);
                         filter = (Topo_S.Filter_Info_t)DataPack.ToStruct(topo.VertexArray[index].ProcrAttr, typeof(Topo_S.Filter_Info_t));
 
                         switch (cmddata.item)
@@ -773,7 +760,6 @@ namespace ZenriLor
                 case tagProcerType.emGain:
                     {
                         Topo_S.Gain_t Gain;
-                        Gain = new Topo_S.Gain_t(0);
                         Gain = (Topo_S.Gain_t)DataPack.ToStruct(topo.VertexArray[index].ProcrAttr, typeof(Topo_S.Gain_t));
 
                         switch (cmddata.item)
@@ -795,7 +781,6 @@ namespace ZenriLor
                 case tagProcerType.emGate:
                     {
                         Topo_S.Gate_t gate;
-                        gate = new Topo_S.Gate_t(0);
                         gate = (Topo_S.Gate_t)DataPack.ToStruct(topo.VertexArray[index].ProcrAttr, typeof(Topo_S.Gate_t));
 
                         switch (cmddata.item)
@@ -839,7 +824,6 @@ namespace ZenriLor
                 case tagProcerType.emGraphicEQ:
                     {
                         Topo_S.GraphicEqualizer_t graphic;
-                        graphic = new Topo_S.GraphicEqualizer_t(0);
                         graphic = (Topo_S.GraphicEqualizer_t)DataPack.ToStruct(topo.VertexArray[index].ProcrAttr, typeof(Topo_S.GraphicEqualizer_t));
 
                         switch (cmddata.item)
@@ -879,7 +863,6 @@ namespace ZenriLor
                 case tagProcerType.emParamEQ:
                     {
                         Topo_S.ParamEqualizer_t param;
-                        param = new Topo_S.ParamEqualizer_t(0);
                         param = (Topo_S.ParamEqualizer_t)DataPack.ToStruct(topo.VertexArray[index].ProcrAttr, typeof(Topo_S.ParamEqualizer_t));
 
                         switch (cmddata.item)
@@ -954,7 +937,6 @@ namespace ZenriLor
                 case tagProcerType.emInverted:
                     {
                         Topo_S.Inverted_t inv;
-                        inv = new Topo_S.Inverted_t(0);
                         inv = (Topo_S.Inverted_t)DataPack.ToStruct(topo.VertexArray[index].ProcrAttr, typeof(Topo_S.Inverted_t));
 
                         switch (cmddata.item)
@@ -983,7 +965,6 @@ namespace ZenriLor
                 case tagProcerType.emMeter:
                     {
                         Topo_S.Meter_t meter;
-                        meter = new Topo_S.Meter_t(0);
                         meter = (Topo_S.Meter_t)DataPack.ToStruct(topo.VertexArray[index].ProcrAttr, typeof(Topo_S.Meter_t));
 
                         switch (cmddata.item)
@@ -1040,7 +1021,6 @@ namespace ZenriLor
                 case tagProcerType.emMixer:
                     {
                         Topo_S.Mixer_t mixer;
-                        mixer = new Topo_S.Mixer_t(0);
                         mixer = (Topo_S.Mixer_t)DataPack.ToStruct(topo.VertexArray[index].ProcrAttr, typeof(Topo_S.Mixer_t));
                         Topo_S.Mixer_Sp_t mixerEx = new Topo_S.Mixer_Sp_t(0);
                         mixerEx = (Topo_S.Mixer_Sp_t)DataPack.ToStruct(topo.VertexArray[index].ProcrAttr, typeof(Topo_S.Mixer_Sp_t));
@@ -1202,7 +1182,6 @@ namespace ZenriLor
                 case tagProcerType.emRouter:
                     {
                         Topo_S.Router_t router;
-                        router = new Topo_S.Router_t(0);
                         router = (Topo_S.Router_t)DataPack.ToStruct(topo.VertexArray[index].ProcrAttr, typeof(Topo_S.Router_t));
 
                         switch (cmddata.item)
@@ -1221,7 +1200,6 @@ namespace ZenriLor
                 case tagProcerType.emSingalGen:
                     {
                         Topo_S.SignalGen_t sig;
-                        sig = new Topo_S.SignalGen_t(0);
                         sig = (Topo_S.SignalGen_t)DataPack.ToStruct(topo.VertexArray[index].ProcrAttr, typeof(Topo_S.SignalGen_t));
 
                         switch (cmddata.item)
@@ -1260,7 +1238,6 @@ namespace ZenriLor
                 case tagProcerType.emDucker:
                     {
                         Topo_S.Ducker_t ducker;
-                        ducker = new Topo_S.Ducker_t(0);
                         ducker = (Topo_S.Ducker_t)DataPack.ToStruct(topo.VertexArray[index].ProcrAttr, typeof(Topo_S.Ducker_t));
 
                         switch (cmddata.item)
@@ -1299,7 +1276,6 @@ namespace ZenriLor
                 case tagProcerType.emANC:
                     {
                         Topo_S.ANC_t anc;
-                        anc = new Topo_S.ANC_t(0);
                         anc = (Topo_S.ANC_t)DataPack.ToStruct(topo.VertexArray[index].ProcrAttr, typeof(Topo_S.ANC_t));
 
                         switch (cmddata.item)
@@ -1349,7 +1325,6 @@ namespace ZenriLor
                 case tagProcerType.emLimiter:
                     {
                         Topo_S.Limiter_t limiter;
-                        limiter = new Topo_S.Limiter_t(0);
                         limiter = (Topo_S.Limiter_t)DataPack.ToStruct(topo.VertexArray[index].ProcrAttr, typeof(Topo_S.Limiter_t));
 
                         switch (cmddata.item)
@@ -1391,7 +1366,6 @@ namespace ZenriLor
                 case tagProcerType.emExpand:
                     {
                         Topo_S.Expander_t expand;
-                        expand = new Topo_S.Expander_t(0);
                         expand = (Topo_S.Expander_t)DataPack.ToStruct(topo.VertexArray[index].ProcrAttr, typeof(Topo_S.Expander_t));
 
                         switch (cmddata.item)
@@ -1430,7 +1404,6 @@ namespace ZenriLor
                 case tagProcerType.emANS:
                     {
                         Topo_S.ANS_t ans;
-                        ans = new Topo_S.ANS_t(0);
                         ans = (Topo_S.ANS_t)DataPack.ToStruct(topo.VertexArray[index].ProcrAttr, typeof(Topo_S.ANS_t));
 
                         switch (cmddata.item)
@@ -1481,7 +1454,6 @@ namespace ZenriLor
                 case tagProcerType.emAEC:
                     {
                         Topo_S.AEC_t aec;
-                        aec = new Topo_S.AEC_t(0);
                         aec = (Topo_S.AEC_t)DataPack.ToStruct(topo.VertexArray[index].ProcrAttr, typeof(Topo_S.AEC_t));
 
                         switch (cmddata.item)
