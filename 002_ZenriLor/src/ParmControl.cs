@@ -537,34 +537,34 @@ namespace ZenriLor
                     break;
                 case tagProcerType.emAutoMixer:
                     {
-                        Topo_S.AutoMixer_t agc;
-                        agc = (Topo_S.AutoMixer_t)DataPack.ToStruct(topo.VertexArray[index].ProcrAttr, typeof(Topo_S.AutoMixer_t));
+                        Topo_S.AutoMixer_t autoMixer;
+                        autoMixer = (Topo_S.AutoMixer_t)DataPack.ToStruct(topo.VertexArray[index].ProcrAttr, typeof(Topo_S.AutoMixer_t));
 
                         switch (cmddata.item)
                         {
                             case (uint)AutoMixerPara.AU_ByPass:
-                                agc.ByPass = (byte)cmddata.value[0];
+                                autoMixer.ByPass = (byte)cmddata.value[0];
                                 break;
                             case (uint)AutoMixerPara.AU_Slope:
-                                agc.Slope = cmddata.value[0];
+                                autoMixer.Slope = cmddata.value[0];
                                 break;
                             case (uint)AutoMixerPara.AU_Response:
-                                agc.Response = cmddata.value[0];
+                                autoMixer.Response = cmddata.value[0];
                                 break;
 
                             case (uint)AutoMixerPara.AU_GainOut:
-                                agc.GainOut = cmddata.value[0];
+                                autoMixer.GainOut = cmddata.value[0];
                                 break;
                             case (uint)AutoMixerPara.AU_AutoMix:
                                 {
                                     UInt32 index1 = (UInt32)cmddata.value[0];
                                     if (cmddata.value[2] == 1)
                                     {
-                                        agc.Automix = (UInt32)(agc.Automix | (UInt32)(1 << (byte)index1));
+                                        autoMixer.Automix = (UInt32)(autoMixer.Automix | (UInt32)(1 << (byte)index1));
                                     }
                                     else
                                     {
-                                        agc.Automix = (UInt32)(agc.Automix & ~((UInt32)(1 << (byte)index1)));
+                                        autoMixer.Automix = (UInt32)(autoMixer.Automix & ~((UInt32)(1 << (byte)index1)));
                                     }
                                     break;
                                 }
@@ -572,28 +572,28 @@ namespace ZenriLor
                                 UInt32 index2 = (UInt32)cmddata.value[0];
                                 if (cmddata.value[2] == 1)
                                 {
-                                    agc.Mute = agc.Mute | (UInt32)(1 << (byte)index2);
+                                    autoMixer.Mute = autoMixer.Mute | (UInt32)(1 << (byte)index2);
                                 }
                                 else
                                 {
-                                    agc.Mute = ((UInt32)(agc.Mute & ~((UInt32)(1 << (byte)index2))));
+                                    autoMixer.Mute = ((UInt32)(autoMixer.Mute & ~((UInt32)(1 << (byte)index2))));
                                 }
                                 break;
                             case (uint)AutoMixerPara.AU_Priority:
-                                if (cmddata.value[0] >= 0 && cmddata.value[0] < agc.InputChnnNum)
+                                if (cmddata.value[0] >= 0 && cmddata.value[0] < autoMixer.InputChnnNum)
                                 {
-                                    agc.Priority[cmddata.value[0]] = (short)cmddata.value[2];
+                                    autoMixer.Priority[cmddata.value[0]] = (short)cmddata.value[2];
                                 }
                                 break;
                             case (uint)AutoMixerPara.AU_Gain:
-                                if (cmddata.value[0] >= 0 && cmddata.value[0] < agc.InputChnnNum)
+                                if (cmddata.value[0] >= 0 && cmddata.value[0] < autoMixer.InputChnnNum)
                                 {
-                                    agc.Gain[cmddata.value[0]] = (short)cmddata.value[2];
+                                    autoMixer.Gain[cmddata.value[0]] = (short)cmddata.value[2];
                                 }
                                 break;
                         }
 
-                        topo.VertexArray[index].SetAttribute(agc);
+                        topo.VertexArray[index].SetAttribute(autoMixer);
                     }
                     break;
                 case tagProcerType.emCompressor:
