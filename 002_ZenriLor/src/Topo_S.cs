@@ -106,7 +106,6 @@ namespace ZenriLor
                 {
                     nMac[i++] = Convert.ToByte(s, 16);
                 }
-                int len = nMac.Length;
                 Array.ConstrainedCopy(nMac, 0, macbute, 0, (nMac.Length >= 6) ? 6 : nMac.Length);
             }
             catch (Exception ex)
