@@ -7,6 +7,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using DeviceStub;
 using PanelApp.Configuration;
+using PanelApp.Forms;
 using PanelApp.FuncNodeProcess;
 using PanelApp.Service;
 using PanelApp.View;
@@ -152,6 +153,44 @@ namespace Smart.Tests.PanelAppTests
                 return PanelManager.SearchPanelList.Count > 0 && DevManager.AvableDevices.Count > 0;
             }, 5000), "search");
             return PanelManager.SearchPanelList[0];
+        }
+
+        [Fact]
+        public void Search_PanelVersionWithoutDot_IsListed()
+        {
+            // A2: a panel that reports its software version as "6" is listed as found.
+            stub.State.SoftVersion = "6";
+            FindPanelAndDsp();
+            using (var search = new DevSearchForm())
+            {
+                search.Show();
+                ListView list = (ListView)search.Controls.Find("listView_DevList", true)[0];
+                Assert.Equal("6", list.Items.Cast<ListViewItem>().First(i => i.Tag is WallPanel).SubItems[3].Text);
+            }
+        }
+
+        [Fact]
+        public void DefineTarget_AtAddress255_NextDefineStillOpens()
+        {
+            // A3: Add a target by hand at 127.0.0.255; the next Add starts at the following address.
+            string stored = PanelAppConfig.AppConfig.TargetDevDeaultIP;
+            try
+            {
+                using (var define = new TargetDevDefineForm(new TargetDev(), false, null))
+                {
+                    define.Show();
+                    ((RadioButton)define.Controls.Find("radioButton_Device", true)[0]).Checked = true;
+                    ((Smart.WinUI.UserControls.IPTextBox)define.Controls.Find("ipTextBox_IP", true)[0]).Value = new byte[] { 127, 0, 0, 255 };
+                    ((Button)define.Controls.Find("button_Save", true)[0]).PerformClick();
+                }
+                Assert.Equal("127.0.0.0", PanelAppConfig.AppConfig.TargetDevDeaultIP);
+                using (var next = new TargetDevDefineForm(new TargetDev(), false, null))
+                    next.Show();
+            }
+            finally
+            {
+                PanelAppConfig.AppConfig.TargetDevDeaultIP = stored;
+            }
         }
 
         private static TreeNode FindNode(TreeNodeCollection nodes, string name)
