@@ -127,15 +127,15 @@ namespace PanelApp
 
         private void RepositionWindow()
         {
-            foreach (var form in System.Windows.Forms.Application.OpenForms)
+            foreach (System.Windows.Forms.Form form in System.Windows.Forms.Application.OpenForms)
             {
-                if ((form as System.Windows.Forms.Form).Name == "MainForm")
+                if (form.Name == "MainForm")
                 {
                     // Centers this form over the form named "MainForm" using integer halves. For
                     // example, a main Left of 100 and Width of 1200 with this Width of 1166 gives
                     // Left 117.
-                    this.Left = (form as System.Windows.Forms.Form).Left + ((form as System.Windows.Forms.Form).Width - this.Width) / 2;
-                    this.Top = (form as System.Windows.Forms.Form).Top + ((form as System.Windows.Forms.Form).Height - this.Height) / 2;
+                    this.Left = form.Left + (form.Width - this.Width) / 2;
+                    this.Top = form.Top + (form.Height - this.Height) / 2;
                     break;
                 }
             }

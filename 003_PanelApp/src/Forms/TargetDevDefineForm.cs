@@ -132,7 +132,7 @@ namespace PanelApp.Forms
             PanelAppConfig.AppConfig.TargetDevDeaultIP = ipTextBox_IP.Value[0] + "."
                                                          + ipTextBox_IP.Value[1] + "."
                                                          + ipTextBox_IP.Value[2] + "."
-                                                         + ((((byte[])this.ipTextBox_IP.Value)[3].ToInt() + 1) % 256);
+                                                         + ((this.ipTextBox_IP.Value[3].ToInt() + 1) % 256);
             // Setting DialogResult closes a modal dialog and reports success.
             DialogResult = DialogResult.OK;
         }
