@@ -246,8 +246,8 @@ namespace PanelApp.FuncNodeProcess
                     }
                     else if (cfg.DspConfigName == "SystemMute")
                     {
-                        // SystemMute sets are sent as Mute1, which pairs with the Mute2 read at
-                        // 315.
+                        // SystemMute sets are sent as Mute1, which pairs with the Mute2 read in
+                        // AddVertexFuncDisplayCommand.
                         NotifySetParam param = new NotifySetParam(cfg.NotifyInfo, ZenriLor.Protocal.eInfoType.Mute1, values) { PrefixName = prefixName, Algo = cfg.Algo };
                         host.AddNotSameTypeCommand(new SetCommand<NotifySetParam>
                         {
@@ -381,7 +381,7 @@ namespace PanelApp.FuncNodeProcess
                         param.Algo = cfg.Algo;
                     }
                     // Type1 and Type2 are not copied, so the param keeps its own value type for
-                    // them. The reverted path at 534 copies the raw value type unchanged.
+                    // them. RevertDownCommand copies the raw value type unchanged.
                     if (cfg.ValueType != TypeEnum.Type1 && cfg.ValueType != TypeEnum.Type2)
                     {
                         param.ValueType = cfg.ValueType;
