@@ -23,7 +23,7 @@ namespace PanelApp.Forms
 
         public List<TargetDev> SelectedDevList { get; private set; }
 
-        private void DevMappingForm_Load(object sender, EventArgs e)
+        private void DevSearchForm_Load(object sender, EventArgs e)
         {
             InitUI();
             InitData();
@@ -225,7 +225,7 @@ namespace PanelApp.Forms
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "设备列表";
-            this.Load += new System.EventHandler(this.DevMappingForm_Load);
+            this.Load += new System.EventHandler(this.DevSearchForm_Load);
             this.ResumeLayout(false);
             this.PerformLayout();
 

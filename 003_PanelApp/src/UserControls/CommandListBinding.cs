@@ -174,7 +174,7 @@ namespace PanelApp.UserControls
 
         private void PanelManager_CurrentControlChagned(object sender, EventArgs e)
         {
-            ShowBingList();
+            ShowBindList();
         }
 
         private void UpdateButtonStatus()
@@ -212,17 +212,17 @@ namespace PanelApp.UserControls
                 // Linking works on one command only, so a multi-selection disables Link.
                 button_Link.Enabled = button_Link.Visible && listView_Bindings.SelectedItems.Count == 1;
 
-                // Despite the name, only the Button type counts here. LED hosts keep the colour
+                // Only the Button type counts here. LED hosts keep the colour
                 // buttons hidden.
-                bool isLedOrButton = Smart.Basic.Shingle.PanelManager.CurrentControl != null && Smart.Basic.Shingle.PanelManager.CurrentControl.Host.ControlType == ZenriLor.ControlType.Button;
+                bool isButton = Smart.Basic.Shingle.PanelManager.CurrentControl != null && Smart.Basic.Shingle.PanelManager.CurrentControl.Host.ControlType == ZenriLor.ControlType.Button;
                 // The colour buttons need the same conditions as Delete: a selection and a current
                 // control.
-                bool b = isLedOrButton && button_Delete.Enabled;
-                label_LedSetting.Visible = isLedOrButton;
-                button_LinkBlueRed.Visible = isLedOrButton;
-                button_LinkRedBlue.Visible = isLedOrButton;
-                button_LinkBlue.Visible = isLedOrButton;
-                button_LinkRed.Visible = isLedOrButton;
+                bool b = isButton && button_Delete.Enabled;
+                label_LedSetting.Visible = isButton;
+                button_LinkBlueRed.Visible = isButton;
+                button_LinkRedBlue.Visible = isButton;
+                button_LinkBlue.Visible = isButton;
+                button_LinkRed.Visible = isButton;
 
                 button_LinkBlueRed.Enabled = b;
                 button_LinkRedBlue.Enabled = b;
@@ -233,7 +233,7 @@ namespace PanelApp.UserControls
 
         private void PanelManager_CurrentConfigChagned(object sender, EventArgs e)
         {
-            ShowBingList();
+            ShowBindList();
         }
 
         private void PanelManager_CurrentPanelChanged(object sender, EventArgs e)
@@ -241,7 +241,7 @@ namespace PanelApp.UserControls
             // Commands are refilled before listing, so the rebuilt list shows their text in the
             // current language.
             ChangeCommandsLanguage();
-            ShowBingList();
+            ShowBindList();
         }
 
         /// <summary>
@@ -249,7 +249,7 @@ namespace PanelApp.UserControls
         /// sorted. A config without a control lists all its controls, sorted. Without a current
         /// config, every config is listed with no sorting.
         /// </summary>
-        private void ShowBingList()
+        private void ShowBindList()
         {
             listView_Bindings.Items.Clear();
             listView_Bindings.Columns.Clear();
@@ -609,7 +609,7 @@ namespace PanelApp.UserControls
             {
                 Smart.Basic.Shingle.PanelManager.CurrentPanel.CurrentControl.Host.Commands.Remove(item.Tag as ICommand);
             }
-            ShowBingList();
+            ShowBindList();
             listView_Bindings.SelectedItems.Clear();
             // After the rebuild, the row that followed the first deleted one sits at that index.
             // For example, deleting row 2 of 5 leaves 4 rows and selects row 2. Past the end, the
@@ -662,7 +662,7 @@ namespace PanelApp.UserControls
         public void ChangeLanguage()
         {
             ChangeCommandsLanguage();
-            ShowBingList();
+            ShowBindList();
         }
 
         public void ChangeCommandsLanguage()

@@ -61,7 +61,7 @@ namespace PanelApp.UserControls
             listView_Configs.KeyDown += new KeyEventHandler(listView_Configs_KeyDown);
             textBox_ConfigName.KeyPress += new KeyPressEventHandler(textBox_ConfigName_uKeyPress);
             textBox_ConfigName.KeyDown += new KeyEventHandler(textBox_ConfigName_uKeyDown);
-            textBox_ConfigName.MouseUp += new MouseEventHandler(textBox_ConfigName_uMouseDown);
+            textBox_ConfigName.MouseUp += new MouseEventHandler(textBox_ConfigName_uMouseUp);
             cms_Preset.Opening += new System.ComponentModel.CancelEventHandler(cms_Preset_Opening);
             cms_Preset.Opened += new EventHandler(cms_Preset_Opened);
 
@@ -304,7 +304,7 @@ namespace PanelApp.UserControls
         /// <summary>
         /// 预设名称长度限制的鼠标右键键盘事件，使右键菜单长度限制
         /// </summary>
-        private void textBox_ConfigName_uMouseDown(object sender, MouseEventArgs e)
+        private void textBox_ConfigName_uMouseUp(object sender, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Right)
             {
