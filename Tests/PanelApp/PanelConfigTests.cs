@@ -193,6 +193,30 @@ namespace Smart.Tests.PanelAppTests
             }
         }
 
+        [Fact]
+        public void OpenedConfig_KeyBoundToMuteOff_KeepsItsFunction()
+        {
+            // A4-A5: a key gets input 1's Mute_Off; read back from the panel's configuration it is
+            // still Mute_Off, not the Mute_On that shares its parameter.
+            WallPanel panel = FindPanelAndDsp();
+            PanelManager.CurrentPanel = panel;
+            using (var view = new PanelView_RC_TP4 { Panel = panel })
+            {
+                panel.ConfigList.Add(new PanelConfig { Name = "Hall" });
+                panel.CurrentConfig = panel.ConfigList[0];
+                panel.TargetDevs[0].Device = DevManager.AvableDevices[0];
+                panel.CurrentTargetDev = panel.TargetDevs[0];
+                panel.CurrentControl = panel.ControlList.First(c => c.Host is CommonHost);
+                TreeNode root = new TreeNode();
+                root.Nodes.AddRange(new DeviceVertexFunc().InitFuncNodes(panel.CurrentTargetDev));
+                Assert.True(FuncProcessService.ProcessFunc(FindNode(root.Nodes, "Mute_Off")));
+                string bound = ((CommonHost)panel.CurrentControl.Host).Commands[0].ToString();
+                panel.SaveCurrentConfig();
+                ResolvePanelCfgService.FillConfig(panel, panel.BuildStruct());
+                Assert.Equal(bound, panel.CurrentConfig.HostList.First(h => h.Commands.Count > 0).Commands[0].ToString());
+            }
+        }
+
         private static TreeNode FindNode(TreeNodeCollection nodes, string name)
         {
             foreach (TreeNode node in nodes)
