@@ -142,12 +142,12 @@ namespace Smart.Basic.DspParams
         /// <returns>音频数据协议类型</returns>
         public override object FillAudioStruct()
         {
-            // The alias bytes must fit the fixed OutputAlias buffer, and a longer UTF-8 alias
-            // makes Array.Copy throw. A shorter one leaves the rest of the buffer zero.
+            // The alias bytes are copied into the fixed OutputAlias buffer, and a longer UTF-8 alias
+            // is cut to the buffer length. A shorter one leaves the rest of the buffer zero.
             var param = new OutputCtrl_t(0);
             byte[] data = Encoding.UTF8.GetBytes(Alias.Value);
             // ValidChanGain, Invert and AllMute are not written into the struct here.
-            Array.Copy(data, param.OutputAlias, data.Length);
+            Array.Copy(data, param.OutputAlias, Math.Min(data.Length, param.OutputAlias.Length));
             param.ChanGain = ChanGain.Value;
             param.Mute = Convert.ToByte(Mute.Value);
             param.Sensitivity = Sensitivity.Value;
@@ -164,8 +164,8 @@ namespace Smart.Basic.DspParams
         public override void FillParams(object Aud_struct)
         {
             OutputCtrl_t myPrama = (OutputCtrl_t)Aud_struct;
-            // The whole fixed buffer is decoded, so trailing NULs stay in the alias string.
-            Alias.Value = Encoding.UTF8.GetString(myPrama.OutputAlias);
+            // The whole fixed buffer is decoded, and trailing NUL padding is removed from the string.
+            Alias.Value = Encoding.UTF8.GetString(myPrama.OutputAlias).TrimEnd('\0');
             ChanGain.Value = myPrama.ChanGain;
             Mute.Value = Convert.ToBoolean(myPrama.Mute);
             
