@@ -97,6 +97,56 @@ namespace Smart.Tests.BasicTests
         }
 
         /// <summary>
+        /// The channel names the device's topology carries come into the vertex without the NUL
+        /// padding of their fixed name buffers.
+        /// </summary>
+        [Fact]
+        public void TopologyLoad_ChannelNamesHaveNoPadding()
+        {
+            fx.EnsureLoggedIn();
+            string[] names = fx.OnUI(() => VertexCollectionManager.CurrentVertex.DspParamDic["InputSource"].Select(p => ((Inputter)p).Alias.Value)
+                .Concat(VertexCollectionManager.CurrentVertex.DspParamDic["Output"].Select(p => ((Outputter)p).Alias.Value)).ToArray());
+
+            Assert.All(names, n => Assert.DoesNotContain("\0", n));
+        }
+
+        /// <summary>
+        /// An AGC block read from the device keeps its target level when that lies below the
+        /// threshold the block held before.
+        /// </summary>
+        [Fact]
+        public void AgcLoad_KeepsATargetBelowThePreviousThreshold()
+        {
+            AGC agc = new AGC();
+            agc.FillParams(new ZenriLor.Topo_S.AGC_t { AttackTime = 10, DecayTime = 100, TargetLevel = -3000, ThreshHold = -4000, Ratio = 100 });
+
+            Assert.Equal(-3000, agc.TargetLevel.Value);
+            Assert.Equal(-4000, agc.Threshold.Value);
+        }
+
+        /// <summary>
+        /// A device report that routes all inputs (input -1) to one output of the all-channel mixer
+        /// reaches every input row of that output, the mixer having more inputs than outputs.
+        /// </summary>
+        [Fact]
+        public void AllInputsMixerReport_ReachesEveryInputRow()
+        {
+            fx.EnsureLoggedIn();
+            Mixer all = fx.OnUI(() => (Mixer)VertexCollectionManager.CurrentVertex.DspParamDic["AllMixer"][0]);
+            CorePackData report = new CorePackData
+            {
+                IP = DeviceFixture.DeviceIP,
+                result = strCode.Status_Request,
+                messageType = eInfoType.eSetParaReq_BroadCast_BasicAudio_cmd,
+                objData = new ZenriLor.ParmControl.cmd_data((uint)all.CompileIndex, 3, new[] { 3, -1, 0 })
+            };
+
+            fx.OnUI(() => VertexCollectionManager.CurrentVertex.Process(report));
+
+            Assert.All(Enumerable.Range(0, all.MixMatrix.GetLength(0)), i => Assert.True(all.MixMatrix[i, 3].Value, "input " + i));
+        }
+
+        /// <summary>
         /// The device's meter reports reach the meter blocks the strips show (InMeter).
         /// </summary>
         [Fact]
