@@ -38,7 +38,7 @@ namespace Smart.Basic.Shingle
             PanelInfo = panelInfo;
             PanelCfg = panelCfg;
 
-            UDP.InitUnicastClient(1);
+            UDP.InitUnicastClient(SimulationSocketIndex);
             UpdateTargetList(panelInfo.TargetCfg);
             CurrentControlDic.Clear();
             // Scene 0 is loaded before IsSimulation is set, so Process ignores replies until the
