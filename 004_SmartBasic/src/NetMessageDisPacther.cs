@@ -113,7 +113,7 @@ namespace Smart.Basic
                         // while the form is not yet created, already disposed, or during shutdown
                         // is dropped. BeginInvoke needs the window handle to exist.
                         if (!form.IsDisposed && !Environment.HasShutdownStarted && form.Created && form.IsHandleCreated)
-                            form.BeginInvoke(action, new object[] { tmp as CorePackData });
+                            form.BeginInvoke(action, new object[] { tmp });
                     }
                 }
             }
@@ -122,14 +122,12 @@ namespace Smart.Basic
         /// <summary>
         /// UI线程消息处理
         /// </summary>
-        /// <param name="CodeData"></param>
-        private static void DisPatchMessage(CorePackData CodeData)
+        /// <param name="data"></param>
+        private static void DisPatchMessage(CorePackData data)
         {
-            CorePackData data = CodeData as CorePackData;
-
             // Simulated messages go only to SimulationControl and return early, so they also skip
             // the call-key switch below.
-            if (CodeData.SourceIndex == (int)ZenriLor.eConnectionType.eConnectionType_Simulate)
+            if (data.SourceIndex == (int)ZenriLor.eConnectionType.eConnectionType_Simulate)
             {
                 Smart.Basic.Shingle.SimulationControl.Process(data);
                 return;
