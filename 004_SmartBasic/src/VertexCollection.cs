@@ -588,7 +588,7 @@ namespace Smart.Basic
                         EventHelper.RaiseNetEvent(SetInputVoiceLamp, this, new NetEventArgs(CodeData));
                     }
 
-                    else if((int)(CodeData.messageType) == 248 || (int)(CodeData.messageType) == 253)// 无线话筒信息
+                    else if(CodeData.messageType == eInfoType.WirelessMic_Get || CodeData.messageType == eInfoType.WirelessMic_Report)// 无线话筒信息
                     {
                         WirelessMic = (WirelessMic_t)(CodeData.objData);  // 得到返回的信息
                         Console.WriteLine(" WirelessMic.Ch1={0}, WirelessMic.Ch2={1},WirelessMic.On={2}", WirelessMic.Ch1, WirelessMic.Ch2, WirelessMic.On);
