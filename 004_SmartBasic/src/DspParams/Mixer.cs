@@ -62,7 +62,7 @@ namespace Smart.Basic.DspParams
             }
             // Four gain entries per input, e.g. 16 inputs give 64 entries, each limited to
             // -7200..1200.
-            InputGain = new NotifyValue<short>[(uint)(InputNum.Value * 4)];    // 一个input link 四个声道
+            InputGain = new NotifyValue<short>[InputNum.Value * 4];    // 一个input link 四个声道
             for (int i = 0; i < InputGain.Length; i++)
             {
                 InputGain[i] = new NotifyValue<short>() { min = -7200, max = 1200 };
