@@ -110,8 +110,7 @@ namespace Smart.Common.Lib
                 // reaches radio_IsCheckChanged.
                 this.BindEvent();
 
-                // Target.Value must not be null here, since Equals is called on it.
-                this.Radio.Checked = (Target.Value).Equals(this.Radio.DesiredValue);
+                this.Radio.Checked = object.Equals(Target.Value, this.Radio.DesiredValue);
             }
 
             public BindingRadioTiem(INotifyValue target, RadioCheckButton radio, object unCheckedValue)
