@@ -346,8 +346,8 @@ namespace Smart.Common.Lib
             int h = b.Height;
             // Bounding box of the rotated image; for example, w=100, h=50 at 90 degrees gives W=50
             // and H=100, truncated to int.
-            int W = (int)(Math.Max((double)Math.Abs((double)(w * cos - h * sin)), (double)(Math.Abs((double)(w * cos + h * sin)))));
-            int H = (int)(Math.Max((double)Math.Abs((double)(w * sin - h * cos)), (double)(Math.Abs((double)(w * sin + h * cos)))));
+            int W = (int)(Math.Max(Math.Abs(w * cos - h * sin), Math.Abs(w * cos + h * sin)));
+            int H = (int)(Math.Max(Math.Abs(w * sin - h * cos), Math.Abs(w * sin + h * cos)));
 
             Bitmap rotateImage = new Bitmap(W, H);
             Graphics g = Graphics.FromImage(rotateImage);
@@ -493,7 +493,7 @@ namespace Smart.Common.Lib
             }
             //2.循环判断当前值处于哪段区间，然后进行位置计算
             //计算每段平均长度
-            float everyLength = (float)loatWidth / (float)(dividedPoint.Length - 1);
+            float everyLength = (float)loatWidth / (dividedPoint.Length - 1);
             //从小到大计算值所处的区间（0-30 30-60 60-100）
             for (int i = 0; i < dividedPoint.Length - 1; i++)
             {
@@ -503,8 +503,7 @@ namespace Smart.Common.Lib
                     //计算区间内平均值
                     int offset = (int)((everyLength / (dividedPoint[i + 1] - dividedPoint[i])) * (value - dividedPoint[i]));
                     //区间下界+区间内偏移
-                    int posRel = (int)(everyLength * i + offset);
-                    return posRel;
+                    return (int)(everyLength * i + offset);
                 }
             }
 
@@ -541,9 +540,8 @@ namespace Smart.Common.Lib
             {
                 return dividedPoint[index];
             }
-            int offset = (int)(((float)(dividedPoint[index + 1] - dividedPoint[index]) / (float)distance) * (point % distance));
-            int value = dividedPoint[index] + offset;
-            return value;
+            int offset = (int)(((float)(dividedPoint[index + 1] - dividedPoint[index]) / distance) * (point % distance));
+            return dividedPoint[index] + offset;
         }
     }
 }
