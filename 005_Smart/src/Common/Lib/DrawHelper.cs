@@ -473,11 +473,11 @@ namespace Smart.Common.Lib
         /// <summary>
         /// 获取值所在刻度上的位置
         /// </summary>
-        /// <param name="loatWidth">刻度划分总长度</param>
+        /// <param name="totalWidth">刻度划分总长度</param>
         /// <param name="value">目前值</param>
         /// <param name="dividedPoint">刻度划分点数比如([0,30]20,[30,60]40,[60,100]60)</param>
         /// <returns></returns>
-        public static int GetValueLocationOnMark(int loatWidth, int value, int[] dividedPoint)
+        public static int GetValueLocationOnMark(int totalWidth, int value, int[] dividedPoint)
         {
             //1.未设置最大最小值
             if (dividedPoint == null || dividedPoint.Length < 2) return 0;
@@ -489,11 +489,11 @@ namespace Smart.Common.Lib
             //目前值超过最大值
             if (value > dividedPoint[dividedPoint.Length - 1])
             {
-                return loatWidth;
+                return totalWidth;
             }
             //2.循环判断当前值处于哪段区间，然后进行位置计算
             //计算每段平均长度
-            float everyLength = (float)loatWidth / (dividedPoint.Length - 1);
+            float everyLength = (float)totalWidth / (dividedPoint.Length - 1);
             //从小到大计算值所处的区间（0-30 30-60 60-100）
             for (int i = 0; i < dividedPoint.Length - 1; i++)
             {
@@ -514,25 +514,25 @@ namespace Smart.Common.Lib
         /// <summary>
         /// 获取刻度位置对应的值
         /// </summary>
-        /// <param name="loatWidth"></param>
+        /// <param name="totalWidth"></param>
         /// <param name="point"></param>
         /// <param name="dividedPoint"></param>
         /// <returns></returns>
-        public static int GetPointValueOnMark(int loatWidth, int point, int[] dividedPoint)
+        public static int GetPointValueOnMark(int totalWidth, int point, int[] dividedPoint)
         {
             if (dividedPoint == null || dividedPoint.Length < 2) return 0;
             if (point <= 0)
             {
                 return dividedPoint[0];
             }
-            else if (point >= loatWidth)
+            else if (point >= totalWidth)
             {
                 return dividedPoint[dividedPoint.Length - 1];
             }
 
             // Integer spacing, so any remainder at the end maps to the last point. With width 300
             // and points {0,30,60,100}, point 150 gives index 1 and 30 + 15 = 45.
-            int distance = loatWidth /(dividedPoint.Length - 1);
+            int distance = totalWidth /(dividedPoint.Length - 1);
             int index = point / distance;
             // Guards index+1 from running past the array when point falls in the remainder past
             // the last full segment.
