@@ -109,7 +109,7 @@ namespace Smart.WinUI.UserControls
             else
             {
                 // Beyond Indeterminate a panel LED state (LedStatus, cast by the panel view) picks the colour.
-                switch ((LedStatus)(int)checkState)
+                switch ((LedStatus)checkState)
                 {
                     case LedStatus.Green: color = Color.FromArgb(60, 220, 60); break;
                     case LedStatus.Blue: color = Color.FromArgb(50, 120, 240); break;
