@@ -77,9 +77,9 @@ namespace Smart.WinUI.View
                     }
                     else if (allMixerData.AFCValue.Value && allMixerData.InAFCMixerValues[17].Value)
                     {
-                        // AFC uses slot 17 here. The channel is locked only if it feeds the ducker
+                        // AFC uses slot 17 here. The channel is locked only if it feeds the ANC
                         // mixer while SPL is on and the ANC router is below 255.
-                        if (BasicConfig.ModuleInfo.IsHaveDuckSPL && allMixerData.InDuckerMixerValues[inindex].Value
+                        if (BasicConfig.ModuleInfo.IsHaveDuckSPL && allMixerData.InANCMixerValues[inindex].Value
                             && allMixerData.InANCrouter.Value < 255 && allMixerData.SPLValue.Value)
                         {
                             checkButtonAPList[inindex].Enabled = false;
@@ -107,7 +107,7 @@ namespace Smart.WinUI.View
                     }
                     else if (allMixerData.ANSValue.Value && allMixerData.InANSMixerValues[17].Value)
                     {
-                        if (BasicConfig.ModuleInfo.IsHaveDuckSPL && allMixerData.InDuckerMixerValues[inindex].Value
+                        if (BasicConfig.ModuleInfo.IsHaveDuckSPL && allMixerData.InANCMixerValues[inindex].Value
                             && allMixerData.InANCrouter.Value < 255 && allMixerData.SPLValue.Value)
                         {
                             checkButtonAPList[inindex].Enabled = false;
