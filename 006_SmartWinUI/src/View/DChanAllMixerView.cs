@@ -1218,7 +1218,7 @@ namespace Smart.WinUI.View
                         // on.
                         if (this.dallMixerData.AFCValue.Value && this.dallMixerData.InAFCMixerValues[17].Value)
                         {
-                            if (BasicConfig.ModuleInfo.IsHaveDuckSPL && this.dallMixerData.InDuckerMixerValues[i].Value && this.dallMixerData.InANCrouter.Value < 255 && this.dallMixerData.SPLValue.Value)
+                            if (BasicConfig.ModuleInfo.IsHaveDuckSPL && this.dallMixerData.InANCMixerValues[i].Value && this.dallMixerData.InANCrouter.Value < 255 && this.dallMixerData.SPLValue.Value)
                             {
                                 this.checkButtonAPList[i].Enabled = false;
                                 continue;
@@ -1243,7 +1243,7 @@ namespace Smart.WinUI.View
                         }
                         if (this.dallMixerData.ANSValue.Value && this.dallMixerData.InANSMixerValues[17].Value)
                         {
-                            if (BasicConfig.ModuleInfo.IsHaveDuckSPL && this.dallMixerData.InDuckerMixerValues[i].Value && this.dallMixerData.InANCrouter.Value < 255 && this.dallMixerData.SPLValue.Value)
+                            if (BasicConfig.ModuleInfo.IsHaveDuckSPL && this.dallMixerData.InANCMixerValues[i].Value && this.dallMixerData.InANCrouter.Value < 255 && this.dallMixerData.SPLValue.Value)
                             {
                                 this.checkButtonAPList[i].Enabled = false;
                                 continue;
