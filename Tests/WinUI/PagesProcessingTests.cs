@@ -105,6 +105,24 @@ namespace Smart.Tests.WinUITests
         }
 
         [Fact]
+        public void AncPage_LanguageSwitch_KeepsTheBypassSetOnTheDevice()
+        {
+            try
+            {
+                ANC anc = (ANC)Param("InANC");
+                ANCView view = Open<ANCView>(DetailViewType.ANCDetailView);
+                anc.ByPass.Value = true;
+                // a language switch rebinds the page to the same data
+                view.ChangeLanguage();
+                Assert.True(anc.ByPass.Value, "the ANC page switched bypass off");
+            }
+            finally
+            {
+                ViewCollection.GetView<MenuView>().ShowDetailView(DetailViewType.MainView);
+            }
+        }
+
+        [Fact]
         public void DuckerThreshold_TypingOverTheSelectedValue_CommitsWhatIsTyped()
         {
             try
