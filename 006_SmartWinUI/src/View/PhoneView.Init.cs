@@ -14,7 +14,7 @@ namespace Smart.WinUI.View
 {
     /// <summary>
     /// 电话机界面：控件字段、构造、初始化和与 TelManager 的绑定（设计器代码在 PhoneView.Design.cs，
-    /// 其余逻辑在 PhoneView.cs 和 PhoneView.2.cs）
+    /// 其余逻辑在 PhoneView.cs 和 PhoneView.Interaction.cs）
     /// </summary>
     public partial class PhoneView
     {
