@@ -264,7 +264,7 @@ namespace Smart.WinUI.View
         /// </summary>
         private void AAutoMixerViewMixerValue_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
-            if ((bool)AutoMixViewData.A_AutoMixerParam.ByPass.Value || AutoMixViewData.A_MixerValues.All(info => !info.Value))
+            if (AutoMixViewData.A_AutoMixerParam.ByPass.Value || AutoMixViewData.A_MixerValues.All(info => !info.Value))
             {
                 for (int i = 0; i < AutoMixViewData.A_MixerValues.Length; i++)
                 {
@@ -280,7 +280,7 @@ namespace Smart.WinUI.View
         /// </summary>
         private void DAutoMixerViewMixerValue_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
-            if ((bool)AutoMixViewData.D_AutoMixerParam.ByPass.Value || AutoMixViewData.D_MixerValues.All(info => !info.Value))
+            if (AutoMixViewData.D_AutoMixerParam.ByPass.Value || AutoMixViewData.D_MixerValues.All(info => !info.Value))
             {
                 for (int i = 0; i < AutoMixViewData.D_MixerValues.Length; i++)
                 {
