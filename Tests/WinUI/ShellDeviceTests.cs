@@ -152,5 +152,58 @@ namespace Smart.Tests.WinUITests
                 form.Close();
             }
         }
+
+        /// <summary>
+        /// W6: a set reply of the connected device refreshes the cascade dialog; one from another
+        /// device on the network is not shown, so a later Submit cannot write it to this device.
+        /// </summary>
+        [Fact]
+        public void CascadeDialog_ShowsOnlyTheConnectedDevicesSetReply()
+        {
+            LogicDevice device = SearchStub();
+            using (LoginForm login = new LoginForm(device))
+            {
+                login.Show();
+                Login(login, "admin", "admin");
+                Assert.True(Pump(() => DevManager.ConnState, 5000));
+            }
+            DeviceStub.StandInDevice other = new DeviceStub.StandInDevice();
+            other.Start(IPAddress.Parse("127.0.14.3"));
+            try
+            {
+                using (ExtendDevForm form = new ExtendDevForm())
+                {
+                    form.Show();
+                    TextBox idBox = Find<TextBox>(form, "textBox_ID");
+                    ZenriLor.Interface.SetCASInfo(StubAddress, new ZenriLor.SubDevice.CASInfo_t(2, 1, 0, new byte[0], 0, 0, 1, 0));
+                    Assert.True(Pump(() => idBox.Text == "3", 5000), "own set reply shown: " + idBox.Text);
+                    ZenriLor.Interface.SetCASInfo(IPAddress.Parse("127.0.14.3"), new ZenriLor.SubDevice.CASInfo_t(6, 1, 0, new byte[0], 0, 0, 1, 0));
+                    Pump(() => false, 1000);
+                    Assert.Equal("3", idBox.Text);
+                    form.Close();
+                }
+            }
+            finally
+            {
+                other.Stop();
+            }
+        }
+
+        /// <summary>
+        /// W5: Listen on the local TCP test server with the port box emptied starts nothing.
+        /// </summary>
+        [Fact]
+        public void TcpListenerDialog_ListenWithAnEmptyPortStartsNothing()
+        {
+            using (TCPListenerForm form = new TCPListenerForm())
+            {
+                form.Show();
+                Find<RichTextBox>(form, "richTextBox_Port").Text = "";
+                Button listen = Find<Button>(form, "button_Listen");
+                listen.PerformClick();
+                Assert.True(listen.Enabled);
+                form.Close();
+            }
+        }
     }
 }
