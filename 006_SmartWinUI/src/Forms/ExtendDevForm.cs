@@ -101,8 +101,7 @@ namespace Smart.WinUI.Forms
         {
             if (DevManager.ConnState)
             {
-                CASInfo_t Info = new CASInfo_t();
-                Info = (CASInfo_t)e.obj;
+                CASInfo_t Info = (CASInfo_t)e.obj;
                 // The device number is stored 0-based and shown 1-based. Submit subtracts the 1
                 // again.
                 this.textBox_ID.Text = Convert.ToString(Info.ID + 1);
@@ -113,8 +112,8 @@ namespace Smart.WinUI.Forms
                 {
                     // ChannelNo packs device and channel as (device-1)*16 + (channel-1). For
                     // example, 37 shows as device 3, channel 6.
-                    this.dataGridView1.Rows[i].Cells[1].Value = (int)(Info.ChannelNo[i] / 16 + 1);
-                    this.dataGridView1.Rows[i].Cells[2].Value = (int)(Info.ChannelNo[i] % 16 + 1);
+                    this.dataGridView1.Rows[i].Cells[1].Value = Info.ChannelNo[i] / 16 + 1;
+                    this.dataGridView1.Rows[i].Cells[2].Value = Info.ChannelNo[i] % 16 + 1;
                 }
                 // Status, version and reserved bytes are kept only so that Submit can send them
                 // back as they arrived.
@@ -181,14 +180,13 @@ namespace Smart.WinUI.Forms
                 // Events from other addresses are skipped. Only events whose IP equals
                 // ExtendDevParam.IP refresh the form here.
                 if (!e.IP.Equals(ExtendDevManager.ExtendDevParam.IP)) return;
-                var Info = new CASInfo_t();
-                Info = (CASInfo_t)e.obj;
+                var Info = (CASInfo_t)e.obj;
                 this.textBox_ID.Text = Convert.ToString(Info.ID + 1);
                 this.comboBox_Type.SelectedIndex = Convert.ToInt32(Info.IsMaster);
                 for (int i = 0; i < 16; i++)
                 {
-                    this.dataGridView1.Rows[i].Cells[1].Value = (int)(Info.ChannelNo[i] / 16 + 1);
-                    this.dataGridView1.Rows[i].Cells[2].Value = (int)(Info.ChannelNo[i] % 16 + 1);
+                    this.dataGridView1.Rows[i].Cells[1].Value = Info.ChannelNo[i] / 16 + 1;
+                    this.dataGridView1.Rows[i].Cells[2].Value = Info.ChannelNo[i] % 16 + 1;
                 }
                 this.extStatus = Info.ExtStatus;
                 this.tdmStatus = Info.TdmStatus;
