@@ -116,7 +116,7 @@ namespace Smart.WinUI.UserControls.Component
             this.myTextBox_param.Size = new System.Drawing.Size(56, 17);
             this.myTextBox_param.TabIndex = 4;
             this.myTextBox_param.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.myTextBox_param.Leave += new System.EventHandler(this.MixerGainControl_Leave);
+            this.myTextBox_param.Leave += new System.EventHandler(this.myTextBox_param_Leave);
             // 
             // turnKnob_param
             // 

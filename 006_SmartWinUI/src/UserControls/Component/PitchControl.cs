@@ -43,7 +43,7 @@ namespace Smart.WinUI.UserControls.Component
        #endregion
 
        #region 自定义事件处理
-       private void MixerGainControl_Leave(object sender, EventArgs e)
+       private void myTextBox_param_Leave(object sender, EventArgs e)
        {
            // Hides the panel only when no child of it still holds focus.
            if (!this.ContainsFocus)
