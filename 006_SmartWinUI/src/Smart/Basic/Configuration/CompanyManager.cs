@@ -93,7 +93,7 @@ namespace Smart.Basic.Configuration
         public static void SaveSetting(CompanyConfig setting, bool newComany, string companyName)
         {
             // tempSetting is looked up before the list changes; if no entry has that name it is
-            // null, and the Remove at line 782 then does nothing.
+            // null, and the Remove below then does nothing.
             var tempSetting = CompanySettingList.FirstOrDefault(cs => cs.Name == companyName);
 
             string newCompanySettingFilePath = GetCompanySettingDicPath(setting);
