@@ -10,7 +10,7 @@ using Xunit;
 namespace Smart.Tests.LorviNoTests
 {
     /// <summary>
-    /// The central-control command window (W26) as the main window opens it: a command built from
+    /// The central-control command window as the main window opens it: a command built from
     /// the values chosen in it, and one filled from a parameter change handed to InformUI.
     /// </summary>
     [CollectionDefinition("LorviNo window", DisableParallelization = true)]

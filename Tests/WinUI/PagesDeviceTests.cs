@@ -61,7 +61,7 @@ namespace Smart.Tests.WinUITests
         }
 
         /// <summary>
-        /// W8: the main page's GPIO lamps show the levels the device reports (0 off, 1, 2 on).
+        /// The main page's GPIO lamps show the levels the device reports (0 off, 1, 2 on).
         /// </summary>
         [Fact]
         public void MainPage_GpioLampsShowTheDeviceLevels()

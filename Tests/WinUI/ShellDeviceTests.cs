@@ -119,7 +119,7 @@ namespace Smart.Tests.WinUITests
         }
 
         /// <summary>
-        /// W6: the cascade dialog fills itself from the device's CAS reply (only when its handlers are
+        /// The cascade dialog fills itself from the device's CAS reply (only when its handlers are
         /// subscribed) and a submitted device number comes back when the dialog is opened again.
         /// </summary>
         [Fact]
@@ -154,7 +154,7 @@ namespace Smart.Tests.WinUITests
         }
 
         /// <summary>
-        /// W6: a set reply of the connected device refreshes the cascade dialog; one from another
+        /// A set reply of the connected device refreshes the cascade dialog; one from another
         /// device on the network is not shown, so a later Submit cannot write it to this device.
         /// </summary>
         [Fact]
@@ -190,7 +190,7 @@ namespace Smart.Tests.WinUITests
         }
 
         /// <summary>
-        /// W5: Listen on the local TCP test server with the port box emptied starts nothing.
+        /// Listen on the local TCP test server with the port box emptied starts nothing.
         /// </summary>
         [Fact]
         public void TcpListenerDialog_ListenWithAnEmptyPortStartsNothing()

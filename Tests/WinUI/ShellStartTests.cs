@@ -62,7 +62,7 @@ namespace Smart.Tests.WinUITests
         }
 
         /// <summary>
-        /// The branding profile form (W7) opens with the first profile selected, so copy works at once;
+        /// The branding profile form opens with the first profile selected, so copy works at once;
         /// deleting the copy, last in the list, leaves the others listed by name, the first selected and shown.
         /// </summary>
         [Fact]
