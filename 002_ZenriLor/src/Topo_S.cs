@@ -106,7 +106,6 @@ namespace ZenriLor
                 {
                     nMac[i++] = Convert.ToByte(s, 16);
                 }
-                int len = nMac.Length;
                 Array.ConstrainedCopy(nMac, 0, macbute, 0, (nMac.Length >= 6) ? 6 : nMac.Length);
             }
             catch (Exception ex)
@@ -686,6 +685,7 @@ namespace ZenriLor
                     lastcombine = lastcombine + strlist[i] + "|";
                 }
                 byte[] bIDs = Encoding.ASCII.GetBytes(lastcombine);
+                Array.Clear(channel, 0, channel.Length);
                 Array.ConstrainedCopy(bIDs, 0, channel, 0, bIDs.Length);
 
                 return true;

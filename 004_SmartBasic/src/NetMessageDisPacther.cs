@@ -94,9 +94,10 @@ namespace Smart.Basic
                 CorePackData tmp;
                 lock (locker)
                 {
-                    // Blocks until locker is pulsed. locker is handed to the core in Start, so
-                    // wake-ups come from there; the queue is then drained in full.
-                    Monitor.Wait(locker);
+                    // Blocks until locker is pulsed, unless messages are already queued. locker is
+                    // handed to the core in Start, so wake-ups come from there; the queue is then drained in full.
+                    if (MsgList.Count == 0)
+                        Monitor.Wait(locker);
                 }
 
                 // The queue is guarded by MsgList itself, not by locker, so any producer must lock
@@ -112,7 +113,7 @@ namespace Smart.Basic
                         // while the form is not yet created, already disposed, or during shutdown
                         // is dropped. BeginInvoke needs the window handle to exist.
                         if (!form.IsDisposed && !Environment.HasShutdownStarted && form.Created && form.IsHandleCreated)
-                            form.BeginInvoke(action, new object[] { tmp as CorePackData });
+                            form.BeginInvoke(action, new object[] { tmp });
                     }
                 }
             }
@@ -121,14 +122,12 @@ namespace Smart.Basic
         /// <summary>
         /// UI线程消息处理
         /// </summary>
-        /// <param name="CodeData"></param>
-        private static void DisPatchMessage(CorePackData CodeData)
+        /// <param name="data"></param>
+        private static void DisPatchMessage(CorePackData data)
         {
-            CorePackData data = CodeData as CorePackData;
-
             // Simulated messages go only to SimulationControl and return early, so they also skip
             // the call-key switch below.
-            if (CodeData.SourceIndex == (int)ZenriLor.eConnectionType.eConnectionType_Simulate)
+            if (data.SourceIndex == (int)ZenriLor.eConnectionType.eConnectionType_Simulate)
             {
                 Smart.Basic.Shingle.SimulationControl.Process(data);
                 return;

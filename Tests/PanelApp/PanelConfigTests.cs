@@ -7,6 +7,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using DeviceStub;
 using PanelApp.Configuration;
+using PanelApp.Forms;
 using PanelApp.FuncNodeProcess;
 using PanelApp.Service;
 using PanelApp.View;
@@ -152,6 +153,68 @@ namespace Smart.Tests.PanelAppTests
                 return PanelManager.SearchPanelList.Count > 0 && DevManager.AvableDevices.Count > 0;
             }, 5000), "search");
             return PanelManager.SearchPanelList[0];
+        }
+
+        [Fact]
+        public void Search_PanelVersionWithoutDot_IsListed()
+        {
+            // A2: a panel that reports its software version as "6" is listed as found.
+            stub.State.SoftVersion = "6";
+            FindPanelAndDsp();
+            using (var search = new DevSearchForm())
+            {
+                search.Show();
+                ListView list = (ListView)search.Controls.Find("listView_DevList", true)[0];
+                Assert.Equal("6", list.Items.Cast<ListViewItem>().First(i => i.Tag is WallPanel).SubItems[3].Text);
+            }
+        }
+
+        [Fact]
+        public void DefineTarget_AtAddress255_NextDefineStillOpens()
+        {
+            // A3: Add a target by hand at 127.0.0.255; the next Add starts at the following address.
+            string stored = PanelAppConfig.AppConfig.TargetDevDeaultIP;
+            try
+            {
+                using (var define = new TargetDevDefineForm(new TargetDev(), false, null))
+                {
+                    define.Show();
+                    ((RadioButton)define.Controls.Find("radioButton_Device", true)[0]).Checked = true;
+                    ((Smart.WinUI.UserControls.IPTextBox)define.Controls.Find("ipTextBox_IP", true)[0]).Value = new byte[] { 127, 0, 0, 255 };
+                    ((Button)define.Controls.Find("button_Save", true)[0]).PerformClick();
+                }
+                Assert.Equal("127.0.0.0", PanelAppConfig.AppConfig.TargetDevDeaultIP);
+                using (var next = new TargetDevDefineForm(new TargetDev(), false, null))
+                    next.Show();
+            }
+            finally
+            {
+                PanelAppConfig.AppConfig.TargetDevDeaultIP = stored;
+            }
+        }
+
+        [Fact]
+        public void OpenedConfig_KeyBoundToMuteOff_KeepsItsFunction()
+        {
+            // A4-A5: a key gets input 1's Mute_Off; read back from the panel's configuration it is
+            // still Mute_Off, not the Mute_On that shares its parameter.
+            WallPanel panel = FindPanelAndDsp();
+            PanelManager.CurrentPanel = panel;
+            using (var view = new PanelView_RC_TP4 { Panel = panel })
+            {
+                panel.ConfigList.Add(new PanelConfig { Name = "Hall" });
+                panel.CurrentConfig = panel.ConfigList[0];
+                panel.TargetDevs[0].Device = DevManager.AvableDevices[0];
+                panel.CurrentTargetDev = panel.TargetDevs[0];
+                panel.CurrentControl = panel.ControlList.First(c => c.Host is CommonHost);
+                TreeNode root = new TreeNode();
+                root.Nodes.AddRange(new DeviceVertexFunc().InitFuncNodes(panel.CurrentTargetDev));
+                Assert.True(FuncProcessService.ProcessFunc(FindNode(root.Nodes, "Mute_Off")));
+                string bound = ((CommonHost)panel.CurrentControl.Host).Commands[0].ToString();
+                panel.SaveCurrentConfig();
+                ResolvePanelCfgService.FillConfig(panel, panel.BuildStruct());
+                Assert.Equal(bound, panel.CurrentConfig.HostList.First(h => h.Commands.Count > 0).Commands[0].ToString());
+            }
         }
 
         private static TreeNode FindNode(TreeNodeCollection nodes, string name)

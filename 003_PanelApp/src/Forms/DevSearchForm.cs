@@ -23,7 +23,7 @@ namespace PanelApp.Forms
 
         public List<TargetDev> SelectedDevList { get; private set; }
 
-        private void DevMappingForm_Load(object sender, EventArgs e)
+        private void DevSearchForm_Load(object sender, EventArgs e)
         {
             InitUI();
             InitData();
@@ -63,7 +63,8 @@ namespace PanelApp.Forms
             foreach (WallPanel wallPanel in PanelManager.SearchPanelList)
             {
                 string ver = wallPanel.PanelRepInfo.SoftVersion.ToUTF8String();
-                string[] szList = new string[] { wallPanel.PanelRepInfo.SysCfg.Name.ToUTF8String(), wallPanel.PanelRepInfo.IP.ToString(), wallPanel.PanelRepInfo.Type.ToString(), ver.Remove(ver.LastIndexOf('.')) };
+                int lastDot = ver.LastIndexOf('.');
+                string[] szList = new string[] { wallPanel.PanelRepInfo.SysCfg.Name.ToUTF8String(), wallPanel.PanelRepInfo.IP.ToString(), wallPanel.PanelRepInfo.Type.ToString(), lastDot < 0 ? ver : ver.Remove(lastDot) };
                 listView_DevList.Items.Add(new ListViewItem(szList) { Tag = wallPanel });
             }
             DevManager.Refresh(BasicConfig.TopoKey, PanelAppConfig.AppConfig.UseVLan);
@@ -224,7 +225,7 @@ namespace PanelApp.Forms
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "设备列表";
-            this.Load += new System.EventHandler(this.DevMappingForm_Load);
+            this.Load += new System.EventHandler(this.DevSearchForm_Load);
             this.ResumeLayout(false);
             this.PerformLayout();
 

@@ -149,12 +149,15 @@ namespace PanelApp.UserControls
                     // The colours are written into the command's own param object. The list is
                     // then rebuilt so the row text picks up the new colours.
                     var param = sample.GetParam() as GetCommandParam;
+                    if (param == null)
+                        return;
                     param.OnColor = onColor;
                     param.OffColor = offColor;
 
                     var selectIndex = listView_Bindings.SelectedIndices[0];
 
                     ShowCurrentControlBindList(null);
+                    listView_Bindings.SelectedItems.Clear();
                     listView_Bindings.Items[selectIndex].Selected = true;
                 }
             }
@@ -171,7 +174,7 @@ namespace PanelApp.UserControls
 
         private void PanelManager_CurrentControlChagned(object sender, EventArgs e)
         {
-            ShowBingList();
+            ShowBindList();
         }
 
         private void UpdateButtonStatus()
@@ -209,17 +212,17 @@ namespace PanelApp.UserControls
                 // Linking works on one command only, so a multi-selection disables Link.
                 button_Link.Enabled = button_Link.Visible && listView_Bindings.SelectedItems.Count == 1;
 
-                // Despite the name, only the Button type counts here. LED hosts keep the colour
+                // Only the Button type counts here. LED hosts keep the colour
                 // buttons hidden.
-                bool isLedOrButton = Smart.Basic.Shingle.PanelManager.CurrentControl != null && Smart.Basic.Shingle.PanelManager.CurrentControl.Host.ControlType == ZenriLor.ControlType.Button;
+                bool isButton = Smart.Basic.Shingle.PanelManager.CurrentControl != null && Smart.Basic.Shingle.PanelManager.CurrentControl.Host.ControlType == ZenriLor.ControlType.Button;
                 // The colour buttons need the same conditions as Delete: a selection and a current
                 // control.
-                bool b = isLedOrButton && button_Delete.Enabled;
-                label_LedSetting.Visible = isLedOrButton;
-                button_LinkBlueRed.Visible = isLedOrButton;
-                button_LinkRedBlue.Visible = isLedOrButton;
-                button_LinkBlue.Visible = isLedOrButton;
-                button_LinkRed.Visible = isLedOrButton;
+                bool b = isButton && button_Delete.Enabled;
+                label_LedSetting.Visible = isButton;
+                button_LinkBlueRed.Visible = isButton;
+                button_LinkRedBlue.Visible = isButton;
+                button_LinkBlue.Visible = isButton;
+                button_LinkRed.Visible = isButton;
 
                 button_LinkBlueRed.Enabled = b;
                 button_LinkRedBlue.Enabled = b;
@@ -230,7 +233,7 @@ namespace PanelApp.UserControls
 
         private void PanelManager_CurrentConfigChagned(object sender, EventArgs e)
         {
-            ShowBingList();
+            ShowBindList();
         }
 
         private void PanelManager_CurrentPanelChanged(object sender, EventArgs e)
@@ -238,7 +241,7 @@ namespace PanelApp.UserControls
             // Commands are refilled before listing, so the rebuilt list shows their text in the
             // current language.
             ChangeCommandsLanguage();
-            ShowBingList();
+            ShowBindList();
         }
 
         /// <summary>
@@ -246,7 +249,7 @@ namespace PanelApp.UserControls
         /// sorted. A config without a control lists all its controls, sorted. Without a current
         /// config, every config is listed with no sorting.
         /// </summary>
-        private void ShowBingList()
+        private void ShowBindList()
         {
             listView_Bindings.Items.Clear();
             listView_Bindings.Columns.Clear();
@@ -500,6 +503,7 @@ namespace PanelApp.UserControls
             {
                 listView_Bindings.Items.Clear();
                 listView_Bindings.Columns.Clear();
+                listView_Bindings.Columns.Add("", 0);
                 listView_Bindings.Columns.Add(Resources.PanelManagerForm_CommandList_CommandItem, listView_Bindings.Width - 110);
                 foreach (var config in Smart.Basic.Shingle.PanelManager.CurrentPanel.ConfigList)
                 {
@@ -540,7 +544,7 @@ namespace PanelApp.UserControls
                                 .Select(cmd => cmd.ToString())
                                 .ToArray());
                         listView_Bindings.Items.Add(new ListViewItem(new string[] {
-                            host.ControlName, cmdText}));
+                            config.Name, host.ControlName, cmdText}));
                     }
                 }
             }
@@ -584,7 +588,7 @@ namespace PanelApp.UserControls
         private void listView_Bindings_DragEnter(object sender, DragEventArgs e)
         {
             var node = e.Data.GetData(typeof(TreeNode));
-            bool enable = node != null && Smart.Basic.Shingle.PanelManager.CurrentPanel.CurrentControl != null;
+            bool enable = node != null && Smart.Basic.Shingle.PanelManager.CurrentPanel != null && Smart.Basic.Shingle.PanelManager.CurrentPanel.CurrentControl != null;
             // A drop is allowed only for tree-node data while a control is current, since commands
             // are added to that control.
             e.Effect = enable ? DragDropEffects.Move : DragDropEffects.None;
@@ -605,7 +609,8 @@ namespace PanelApp.UserControls
             {
                 Smart.Basic.Shingle.PanelManager.CurrentPanel.CurrentControl.Host.Commands.Remove(item.Tag as ICommand);
             }
-            ShowBingList();
+            ShowBindList();
+            listView_Bindings.SelectedItems.Clear();
             // After the rebuild, the row that followed the first deleted one sits at that index.
             // For example, deleting row 2 of 5 leaves 4 rows and selects row 2. Past the end, the
             // last row is chosen instead.
@@ -657,7 +662,7 @@ namespace PanelApp.UserControls
         public void ChangeLanguage()
         {
             ChangeCommandsLanguage();
-            ShowBingList();
+            ShowBindList();
         }
 
         public void ChangeCommandsLanguage()

@@ -62,7 +62,7 @@ namespace Smart.Basic.DspParams
             }
             // Four gain entries per input, e.g. 16 inputs give 64 entries, each limited to
             // -7200..1200.
-            InputGain = new NotifyValue<short>[(uint)(InputNum.Value * 4)];    // 一个input link 四个声道
+            InputGain = new NotifyValue<short>[InputNum.Value * 4];    // 一个input link 四个声道
             for (int i = 0; i < InputGain.Length; i++)
             {
                 InputGain[i] = new NotifyValue<short>() { min = -7200, max = 1200 };
@@ -70,16 +70,16 @@ namespace Smart.Basic.DspParams
         }
 
         /// <summary>
-        /// Type is copied first because InitParam sizes the arrays from it. The counts are then
-        /// written back onto the source, not this copy.
+        /// Type is copied first because InitParam sizes the arrays from it. The counts are also
+        /// copied from the source first, so an unlisted type keeps them.
         /// </summary>
         protected Mixer(Mixer param)
             : base(param)
         {
             Type.Value = param.Type.Value;
+            InputNum.Value = param.InputNum.Value;
+            OutputNum.Value = param.OutputNum.Value;
             InitParam();
-            param.InputNum.Value = InputNum.Value;
-            param.OutputNum.Value = OutputNum.Value;
             this.SetParamValue(param);
         }
         /// <summary>

@@ -221,7 +221,7 @@ namespace Smart.Common.Lib
                     {
                         // Weights sum to 256, so the shift by 8 makes a weighted average; for
                         // example, R=G=B=200 gives 200, plus offset 40 is 240.
-                        int gray = ((c.R * 28) + (c.G * 151) + (c.B * 77)) >> 8;
+                        int gray = ((c.R * 77) + (c.G * 151) + (c.B * 28)) >> 8;
                         gray += offset;
                         // Clamped to 255 so a bright pixel plus the offset cannot wrap around when
                         // cast to a byte.
@@ -314,7 +314,7 @@ namespace Smart.Common.Lib
                 {
                     if (region.IsVisible(i, j))
                     {
-                        reImage.SetPixel(i, j, sourceImg.GetPixel(i + HorizontalOffset / 2, j + VerticalOffset / 2));
+                        reImage.SetPixel(i, j, sourceImg.GetPixel(Math.Min(i + HorizontalOffset / 2, sourceImg.Width - 1), Math.Min(j + VerticalOffset / 2, sourceImg.Height - 1)));
                     }
                     else
                     {
@@ -346,8 +346,8 @@ namespace Smart.Common.Lib
             int h = b.Height;
             // Bounding box of the rotated image; for example, w=100, h=50 at 90 degrees gives W=50
             // and H=100, truncated to int.
-            int W = (int)(Math.Max((double)Math.Abs((double)(w * cos - h * sin)), (double)(Math.Abs((double)(w * cos + h * sin)))));
-            int H = (int)(Math.Max((double)Math.Abs((double)(w * sin - h * cos)), (double)(Math.Abs((double)(w * sin + h * cos)))));
+            int W = (int)(Math.Max(Math.Abs(w * cos - h * sin), Math.Abs(w * cos + h * sin)));
+            int H = (int)(Math.Max(Math.Abs(w * sin - h * cos), Math.Abs(w * sin + h * cos)));
 
             Bitmap rotateImage = new Bitmap(W, H);
             Graphics g = Graphics.FromImage(rotateImage);
@@ -372,6 +372,7 @@ namespace Smart.Common.Lib
             g2.Save();
             g2.Dispose();
             g.Dispose();
+            rotateImage.Dispose();
             return newImage;
         }
         public static Bitmap BitmapRotate(Bitmap p_Image, float p_Angle)        {
@@ -472,11 +473,11 @@ namespace Smart.Common.Lib
         /// <summary>
         /// 获取值所在刻度上的位置
         /// </summary>
-        /// <param name="loatWidth">刻度划分总长度</param>
+        /// <param name="totalWidth">刻度划分总长度</param>
         /// <param name="value">目前值</param>
         /// <param name="dividedPoint">刻度划分点数比如([0,30]20,[30,60]40,[60,100]60)</param>
         /// <returns></returns>
-        public static int GetValueLocationOnMark(int loatWidth, int value, int[] dividedPoint)
+        public static int GetValueLocationOnMark(int totalWidth, int value, int[] dividedPoint)
         {
             //1.未设置最大最小值
             if (dividedPoint == null || dividedPoint.Length < 2) return 0;
@@ -488,11 +489,11 @@ namespace Smart.Common.Lib
             //目前值超过最大值
             if (value > dividedPoint[dividedPoint.Length - 1])
             {
-                return loatWidth;
+                return totalWidth;
             }
             //2.循环判断当前值处于哪段区间，然后进行位置计算
             //计算每段平均长度
-            float everyLength = (float)loatWidth / (float)(dividedPoint.Length - 1);
+            float everyLength = (float)totalWidth / (dividedPoint.Length - 1);
             //从小到大计算值所处的区间（0-30 30-60 60-100）
             for (int i = 0; i < dividedPoint.Length - 1; i++)
             {
@@ -502,8 +503,7 @@ namespace Smart.Common.Lib
                     //计算区间内平均值
                     int offset = (int)((everyLength / (dividedPoint[i + 1] - dividedPoint[i])) * (value - dividedPoint[i]));
                     //区间下界+区间内偏移
-                    int posRel = (int)(everyLength * i + offset);
-                    return posRel;
+                    return (int)(everyLength * i + offset);
                 }
             }
 
@@ -514,25 +514,25 @@ namespace Smart.Common.Lib
         /// <summary>
         /// 获取刻度位置对应的值
         /// </summary>
-        /// <param name="loatWidth"></param>
+        /// <param name="totalWidth"></param>
         /// <param name="point"></param>
         /// <param name="dividedPoint"></param>
         /// <returns></returns>
-        public static int GetPointValueOnMark(int loatWidth, int point, int[] dividedPoint)
+        public static int GetPointValueOnMark(int totalWidth, int point, int[] dividedPoint)
         {
             if (dividedPoint == null || dividedPoint.Length < 2) return 0;
             if (point <= 0)
             {
                 return dividedPoint[0];
             }
-            else if (point >= loatWidth)
+            else if (point >= totalWidth)
             {
                 return dividedPoint[dividedPoint.Length - 1];
             }
 
             // Integer spacing, so any remainder at the end maps to the last point. With width 300
             // and points {0,30,60,100}, point 150 gives index 1 and 30 + 15 = 45.
-            int distance = loatWidth /(dividedPoint.Length - 1);
+            int distance = totalWidth /(dividedPoint.Length - 1);
             int index = point / distance;
             // Guards index+1 from running past the array when point falls in the remainder past
             // the last full segment.
@@ -540,9 +540,8 @@ namespace Smart.Common.Lib
             {
                 return dividedPoint[index];
             }
-            int offset = (int)(((float)(dividedPoint[index + 1] - dividedPoint[index]) / (float)distance) * (point % distance));
-            int value = dividedPoint[index] + offset;
-            return value;
+            int offset = (int)(((float)(dividedPoint[index + 1] - dividedPoint[index]) / distance) * (point % distance));
+            return dividedPoint[index] + offset;
         }
     }
 }

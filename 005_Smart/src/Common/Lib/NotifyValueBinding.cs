@@ -110,8 +110,7 @@ namespace Smart.Common.Lib
                 // reaches radio_IsCheckChanged.
                 this.BindEvent();
 
-                // Target.Value must not be null here, since Equals is called on it.
-                this.Radio.Checked = (Target.Value).Equals(this.Radio.DesiredValue);
+                this.Radio.Checked = object.Equals(Target.Value, this.Radio.DesiredValue);
             }
 
             public BindingRadioTiem(INotifyValue target, RadioCheckButton radio, object unCheckedValue)
@@ -162,7 +161,7 @@ namespace Smart.Common.Lib
                 isMutuallyExclusiveChanged = true;
 
                 // Any PropertyChanged resyncs the radio, whatever property name the event carries.
-                this.Radio.Checked = (this.Target.Value).Equals(this.Radio.DesiredValue);
+                this.Radio.Checked = object.Equals(this.Target.Value, this.Radio.DesiredValue);
 
                 isMutuallyExclusiveChanged = false;
             }
@@ -545,6 +544,12 @@ namespace Smart.Common.Lib
             if (BindEventDic.ContainsKey(value))
             {
                 value.PropertyChanged -= e;
+                BindEventDic[value].Remove(e);
+
+                if (BindEventDic[value].Count == 0)
+                {
+                    BindEventDic.Remove(value);
+                }
             }
         }
     }
