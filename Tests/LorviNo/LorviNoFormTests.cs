@@ -125,6 +125,14 @@ namespace Smart.Tests.LorviNoTests
             WaitForCommand("A5AC" + "11" + "00" + "01" + "00000000" + "01" + "01" + "14");
         }
 
+        [Fact]
+        public void GateBlockCarriesTheGateTypeId()
+        {
+            // LorviNo.ProcType.Gate is internal; ProcessorInfo.ProcID.emGate is 0x01 (0x00 is the scene manager)
+            object gate = Activator.CreateInstance(typeof(LorviNoForm).Assembly.GetType("LorviNo.ProcType.Gate"), true);
+            Assert.Equal(0x01, ((global::LorviNo.Common.ProcTypeBase)gate).ProcTypeID);
+        }
+
         private void WaitForCommand(string expected)
         {
             DateTime end = DateTime.Now.AddSeconds(3);

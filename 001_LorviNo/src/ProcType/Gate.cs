@@ -4,7 +4,7 @@ using LorviNo.Common;
 namespace LorviNo.ProcType
 {
     /// <summary>
-    /// Noise gate block; ProcTypeID is never set in this constructor.
+    /// Noise gate block.
     /// </summary>
     class Gate:ProcTypeBase
     {
@@ -15,6 +15,7 @@ namespace LorviNo.ProcType
         private string strThresholdTip = "[-48.0,0.0]";
         public Gate()
         {
+            ProcTypeID = (byte)ProcessorInfo.ProcID.emGate;
             ProcTypeIndexMax = 0x7f;
             ProcTypeIndexMin = -128;
 
