@@ -125,6 +125,27 @@ namespace Smart.Tests.BasicTests
         }
 
         /// <summary>
+        /// A generator level set through the program is read back unchanged from the device's block.
+        /// </summary>
+        [Fact]
+        public void GenLevelSet_ReadsBackFromTheDevicesBlock()
+        {
+            fx.EnsureLoggedIn();
+            GEN gen = fx.OnUI(() => (GEN)VertexCollectionManager.CurrentVertex.DspParamDic["GEN"][1]);
+            int level = fx.OnUI(() => gen.SignalGenAttr.Level.Value) == -1500 ? -1600 : -1500;
+            GEN read = new GEN();
+
+            fx.OnUI(() => gen.SignalGenAttr.Level.Value = level);
+
+            Assert.True(DeviceFixture.WaitUntil(() =>
+            {
+                byte[] block = fx.Device.State.Current.TopoFileData.VertexArray.First(v => v.PIndex == gen.CompileIndex).ProcrAttr.ToArray();
+                read.FillParams(ZenriLor.DataPack.ToStruct<ZenriLor.Topo_S.SignalGen_t>(block));
+                return read.SignalGenAttr.Level.Value == level;
+            }), "read back " + read.SignalGenAttr.Level.Value);
+        }
+
+        /// <summary>
         /// A device report that routes all inputs (input -1) to one output of the all-channel mixer
         /// reaches every input row of that output, the mixer having more inputs than outputs.
         /// </summary>

@@ -39,10 +39,9 @@ namespace Smart.Basic.DspParams
         {
             ZenriLor.Topo_S.SiGenAttr_t gs = (ZenriLor.Topo_S.SiGenAttr_t)Aud_struct;
             Freq.Value = gs.Freq;
-            // The read path adds 2000 to the level, but FillAudioStruct writes Level unchanged. A
-            // level read back from the device therefore differs from the one written. For example,
-            // -200 written is read back as 1800.
-            Level.Value = gs.Level + 2000;
+            // The struct holds Level unchanged, as FillAudioStruct writes it; only the device's
+            // parameter messages carry it shifted by 2000 (SiGenFilter).
+            Level.Value = gs.Level;
 
         }
     }
