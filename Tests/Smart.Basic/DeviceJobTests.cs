@@ -146,6 +146,26 @@ namespace Smart.Tests.BasicTests
         }
 
         /// <summary>
+        /// A bypassed automixer stays bypassed when cloned or copied while a vertex is current.
+        /// </summary>
+        [Fact]
+        public void AutoMixerCloneAndCopy_KeepBypass()
+        {
+            fx.EnsureLoggedIn();
+            AutoMixer source = new AutoMixer();
+            source.Slope.Value = 200;
+            source.ChanList[0].Gain.Value = -600;
+            source.ByPass.Value = true;
+
+            AutoMixer clone = fx.OnUI(() => (AutoMixer)source.Clone());
+            AutoMixer copy = new AutoMixer();
+            fx.OnUI(() => copy.SetParamValue(source));
+
+            Assert.True(clone.ByPass.Value, "clone");
+            Assert.True(copy.ByPass.Value, "copy");
+        }
+
+        /// <summary>
         /// A device report that routes all inputs (input -1) to one output of the all-channel mixer
         /// reaches every input row of that output, the mixer having more inputs than outputs.
         /// </summary>

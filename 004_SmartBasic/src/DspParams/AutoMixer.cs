@@ -171,13 +171,12 @@ namespace Smart.Basic.DspParams
         }
 
         /// <summary>
-        /// ByPass is copied first, so the later copies can clear it again through the handlers
-        /// while a vertex is current.
+        /// ByPass is copied last, so the handlers fired by the other copies cannot leave it
+        /// cleared while a vertex is current.
         /// </summary>
         public override void SetParamValue(BaseParam param)
         {
             AutoMixer automix = param as AutoMixer;
-            this.ByPass.Value = automix.ByPass.Value;
             this.Mute.Value = automix.Mute.Value;
             this.Slope.Value = automix.Slope.Value;
             this.Response.Value = automix.Response.Value;
@@ -187,6 +186,7 @@ namespace Smart.Basic.DspParams
             {
                 ChanList[i].SetParamValue(automix.ChanList[i]);
             }
+            this.ByPass.Value = automix.ByPass.Value;
         }
 
         #region ICloneable 成员
