@@ -116,13 +116,12 @@ namespace Smart.Basic
                                     // 3.
                                     DevManager.CurrentDevice.CurrSceneNum = (ushort)(packdata.msg_tag & 0x000F);
                                     GetPresetList();
-                                    EventHelper.RaiseNetEvent(TopoDownLoaded, this, e);
-                                    // The finished event is raised before the topology data is
-                                    // analysed, so its handlers still see the device's previous
-                                    // topology; the cast expects objData to hold a
-                                    // topomatStruct_t.
+                                    // The topology data is analysed before the finished event is
+                                    // raised, so its handlers see the new topology; the cast
+                                    // expects objData to hold a topomatStruct_t.
                                     topomatStruct_t top = (topomatStruct_t)packdata.objData;
                                     DevManager.CurrentDevice.AnalysisTop(top.TopoFileData);
+                                    EventHelper.RaiseNetEvent(TopoDownLoaded, this, e);
                                     break;
                                 }
                             case strCode.Last:

@@ -166,6 +166,31 @@ namespace Smart.Tests.BasicTests
         }
 
         /// <summary>
+        /// Listeners of a finished topology download read the device's new topology in the vertex.
+        /// </summary>
+        [Fact]
+        public void TopologyDownloadFinished_ListenersSeeTheNewTopology()
+        {
+            fx.EnsureLoggedIn();
+            Inputter input = fx.OnUI(() => (Inputter)VertexCollectionManager.CurrentVertex.DspParamDic["InputSource"][5]);
+            bool mute = !fx.OnUI(() => input.Mute.Value);
+            fx.Device.State.SetVertex(new ZenriLor.ParmControl.cmd_data((uint)input.CompileIndex, (uint)ZenriLor.ParmControl.eInputCtlPara.IN_Mute, new[] { mute ? 1 : 0 }));
+            bool? seen = null;
+            EventHandler<NetEventArgs> read = (s, e) => seen = input.Mute.Value;
+            PresetManager.TopoDownLoaded += read;
+            try
+            {
+                Assert.NotNull(WaitFor(h => PresetManager.TopoDownLoaded += h, h => PresetManager.TopoDownLoaded -= h,
+                    () => PresetManager.currentPresetInfo.Download(255, 255, "")));
+            }
+            finally
+            {
+                PresetManager.TopoDownLoaded -= read;
+            }
+            Assert.Equal(mute, seen);
+        }
+
+        /// <summary>
         /// A device report that routes all inputs (input -1) to one output of the all-channel mixer
         /// reaches every input row of that output, the mixer having more inputs than outputs.
         /// </summary>
