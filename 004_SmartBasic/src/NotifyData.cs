@@ -216,9 +216,9 @@ namespace Smart.Basic
                     tempData[0] = data[i];
                     index = i;
                     int j = 0;
-                    for (; i < data.Length; i++)
+                    for (; i <= data.Length; i++)
                     {
-                        if (data[i] != oldBytes[i])
+                        if (i < data.Length && data[i] != oldBytes[i])
                         {
                             count++;
                             tempData[j] = data[i];
@@ -226,8 +226,8 @@ namespace Smart.Basic
                         }
                         else
                         {
-                            // A run is recorded only when an unchanged byte ends it; a run
-                            // reaching the end of data is not added to the lists.
+                            // A run is recorded when an unchanged byte or the end of data ends
+                            // it.
                             offList.Add(index);
                             countList.Add(count);
                             count = 0;

@@ -1,0 +1,32 @@
+using Smart.Basic.DspParams;
+using Xunit;
+
+namespace Smart.Tests.BasicTests
+{
+    /// <summary>
+    /// NotifyData's byte diff of a block's image.
+    /// </summary>
+    public class NotifyDataTests
+    {
+        private static byte[] Diff(byte[] oldBytes, byte[] data, out int offset)
+        {
+            offset = -1;
+            byte[] diff = null;
+            new GEN().GetDiff(oldBytes, data, ref offset, ref diff);
+            return diff;
+        }
+
+        /// <summary>
+        /// A changed run that reaches the end of the data is part of the diff.
+        /// </summary>
+        [Fact]
+        public void GetDiff_TakesARunAtTheEnd()
+        {
+            int offset;
+            Assert.Equal(new byte[] { 9, 3, 8 }, Diff(new byte[] { 1, 2, 3, 4 }, new byte[] { 1, 9, 3, 8 }, out offset));
+            Assert.Equal(1, offset);
+            Assert.Equal(new byte[] { 8 }, Diff(new byte[] { 1, 2, 3, 4 }, new byte[] { 1, 2, 3, 8 }, out offset));
+            Assert.Equal(3, offset);
+        }
+    }
+}
