@@ -212,7 +212,7 @@ namespace Smart.Basic
             {
                 if (data[i] != oldBytes[i])
                 {
-                    byte[] tempData = new byte[1000];
+                    byte[] tempData = new byte[data.Length];
                     tempData[0] = data[i];
                     index = i;
                     int j = 0;

@@ -28,5 +28,19 @@ namespace Smart.Tests.BasicTests
             Assert.Equal(new byte[] { 8 }, Diff(new byte[] { 1, 2, 3, 4 }, new byte[] { 1, 2, 3, 8 }, out offset));
             Assert.Equal(3, offset);
         }
+
+        /// <summary>
+        /// A run of more than 1000 changed bytes is taken whole.
+        /// </summary>
+        [Fact]
+        public void GetDiff_TakesARunLongerThan1000Bytes()
+        {
+            byte[] data = new byte[1500];
+            for (int i = 1; i < 1400; i++)
+                data[i] = 7;
+            int offset;
+            Assert.Equal(1399, Diff(new byte[1500], data, out offset).Length);
+            Assert.Equal(1, offset);
+        }
     }
 }
