@@ -43,13 +43,15 @@ namespace Smart.Basic
 
         /// <summary>
         /// Classifies a member value so InitCompileDic knows how to walk it. A notify value counts
-        /// as simple only when it holds a string or a value type.
+        /// as simple only when it holds a string or a value type; a null value is judged by the
+        /// type the notify value is declared to hold.
         /// </summary>
         public static SyncType GetSyncType(object obj)
         {
             if (obj is INotifyValue)
             {
-                if ((obj as INotifyValue).Value is string || (obj as INotifyValue).Value.GetType().IsValueType)
+                Type valueType = (obj as INotifyValue).Value != null ? (obj as INotifyValue).Value.GetType() : obj.GetType().GetGenericArguments()[0];
+                if (valueType == typeof(string) || valueType.IsValueType)
                     return SyncType.SimpleObj;
             }
             if (obj is NotifyData)

@@ -1,13 +1,21 @@
+using System.Linq;
+using Smart.Basic;
 using Smart.Basic.DspParams;
 using Xunit;
 
 namespace Smart.Tests.BasicTests
 {
     /// <summary>
-    /// NotifyData's byte diff of a block's image.
+    /// NotifyData's byte diff of a block's image and its list of compile-marked fields.
     /// </summary>
     public class NotifyDataTests
     {
+        public class LabelBlock : BaseParam
+        {
+            [Compile(StructFieldIndex = 1)]
+            public NotifyValue<string> Label = new NotifyValue<string>();
+        }
+
         private static byte[] Diff(byte[] oldBytes, byte[] data, out int offset)
         {
             offset = -1;
@@ -41,6 +49,15 @@ namespace Smart.Tests.BasicTests
             int offset;
             Assert.Equal(1399, Diff(new byte[1500], data, out offset).Length);
             Assert.Equal(1, offset);
+        }
+
+        /// <summary>
+        /// A string field whose value is not yet set is still one of the block's fields.
+        /// </summary>
+        [Fact]
+        public void CompileFields_TakeAStringNotYetSet()
+        {
+            Assert.Equal(new[] { "Label" }, new LabelBlock().CompileFiledList.Select(f => f.FieldInfo.FieldName));
         }
     }
 }
