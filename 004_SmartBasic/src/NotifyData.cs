@@ -171,11 +171,32 @@ namespace Smart.Basic
                             break;
                         case SyncType.ComplexCollection:
                             i = 0;
-                            foreach (NotifyData nd in data as IList)
+                            foreach (object nd in data as IList)
                             {
                                 List<int> indexList = new List<int>(itemIndexList);
                                 indexList.Add(i);
-                                values.AddRange(nd.InitCompileDic(indexList, CompileFiledType.Collection));
+                                if (nd is NotifyData)
+                                    values.AddRange((nd as NotifyData).InitCompileDic(indexList, CompileFiledType.Collection));
+                                else
+                                {
+                                    // An inner list of notify values: each value adds its own
+                                    // position to the path.
+                                    int j = 0;
+                                    foreach (INotifyValue nv in nd as IList)
+                                    {
+                                        NotifyValueInfo nvi2 = new NotifyValueInfo(nv);
+                                        nvi2.FieldInfo = new StructFieldInfo()
+                                        {
+                                            Type = CompileFiledType.Collection,
+                                            FieldIndex = attr.StructFieldIndex,
+                                            FieldName = item.Name,
+                                            ItemIndexs = indexList.Concat(new[] { j++ }).ToArray(),
+                                            DisplayDecimalOffset = attr.DisplayDecimalOffset,
+                                            NotSendToDevice = attr.NotSendToDevice
+                                        };
+                                        values.Add(nvi2);
+                                    }
+                                }
                                 i++;
                             }
                             break;

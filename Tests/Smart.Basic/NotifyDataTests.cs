@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using Smart.Basic;
 using Smart.Basic.DspParams;
@@ -14,6 +15,16 @@ namespace Smart.Tests.BasicTests
         {
             [Compile(StructFieldIndex = 1)]
             public NotifyValue<string> Label = new NotifyValue<string>();
+        }
+
+        public class RowsBlock : BaseParam
+        {
+            [Compile(StructFieldIndex = 1)]
+            public List<List<NotifyValue<int>>> Rows = new List<List<NotifyValue<int>>>
+            {
+                new List<NotifyValue<int>> { new NotifyValue<int>(), new NotifyValue<int>() },
+                new List<NotifyValue<int>> { new NotifyValue<int>() },
+            };
         }
 
         private static byte[] Diff(byte[] oldBytes, byte[] data, out int offset)
@@ -58,6 +69,15 @@ namespace Smart.Tests.BasicTests
         public void CompileFields_TakeAStringNotYetSet()
         {
             Assert.Equal(new[] { "Label" }, new LabelBlock().CompileFiledList.Select(f => f.FieldInfo.FieldName));
+        }
+
+        /// <summary>
+        /// A list of lists of values gives each value the path of both its positions.
+        /// </summary>
+        [Fact]
+        public void CompileFields_TakeAListOfLists()
+        {
+            Assert.Equal(new[] { "0,0", "0,1", "1,0" }, new RowsBlock().CompileFiledList.Select(f => string.Join(",", f.FieldInfo.ItemIndexs)));
         }
     }
 }
