@@ -43,13 +43,15 @@ namespace Smart.Basic
 
         /// <summary>
         /// Classifies a member value so InitCompileDic knows how to walk it. A notify value counts
-        /// as simple only when it holds a string or a value type.
+        /// as simple only when it holds a string or a value type; a null value is judged by the
+        /// type the notify value is declared to hold.
         /// </summary>
         public static SyncType GetSyncType(object obj)
         {
             if (obj is INotifyValue)
             {
-                if ((obj as INotifyValue).Value is string || (obj as INotifyValue).Value.GetType().IsValueType)
+                Type valueType = (obj as INotifyValue).Value != null ? (obj as INotifyValue).Value.GetType() : obj.GetType().GetGenericArguments()[0];
+                if (valueType == typeof(string) || valueType.IsValueType)
                     return SyncType.SimpleObj;
             }
             if (obj is NotifyData)
@@ -169,11 +171,32 @@ namespace Smart.Basic
                             break;
                         case SyncType.ComplexCollection:
                             i = 0;
-                            foreach (NotifyData nd in data as IList)
+                            foreach (object nd in data as IList)
                             {
                                 List<int> indexList = new List<int>(itemIndexList);
                                 indexList.Add(i);
-                                values.AddRange(nd.InitCompileDic(indexList, CompileFiledType.Collection));
+                                if (nd is NotifyData)
+                                    values.AddRange((nd as NotifyData).InitCompileDic(indexList, CompileFiledType.Collection));
+                                else
+                                {
+                                    // An inner list of notify values: each value adds its own
+                                    // position to the path.
+                                    int j = 0;
+                                    foreach (INotifyValue nv in nd as IList)
+                                    {
+                                        NotifyValueInfo nvi2 = new NotifyValueInfo(nv);
+                                        nvi2.FieldInfo = new StructFieldInfo()
+                                        {
+                                            Type = CompileFiledType.Collection,
+                                            FieldIndex = attr.StructFieldIndex,
+                                            FieldName = item.Name,
+                                            ItemIndexs = indexList.Concat(new[] { j++ }).ToArray(),
+                                            DisplayDecimalOffset = attr.DisplayDecimalOffset,
+                                            NotSendToDevice = attr.NotSendToDevice
+                                        };
+                                        values.Add(nvi2);
+                                    }
+                                }
                                 i++;
                             }
                             break;
@@ -212,13 +235,13 @@ namespace Smart.Basic
             {
                 if (data[i] != oldBytes[i])
                 {
-                    byte[] tempData = new byte[1000];
+                    byte[] tempData = new byte[data.Length];
                     tempData[0] = data[i];
                     index = i;
                     int j = 0;
-                    for (; i < data.Length; i++)
+                    for (; i <= data.Length; i++)
                     {
-                        if (data[i] != oldBytes[i])
+                        if (i < data.Length && data[i] != oldBytes[i])
                         {
                             count++;
                             tempData[j] = data[i];
@@ -226,8 +249,8 @@ namespace Smart.Basic
                         }
                         else
                         {
-                            // A run is recorded only when an unchanged byte ends it; a run
-                            // reaching the end of data is not added to the lists.
+                            // A run is recorded when an unchanged byte or the end of data ends
+                            // it.
                             offList.Add(index);
                             countList.Add(count);
                             count = 0;

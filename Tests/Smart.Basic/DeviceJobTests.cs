@@ -125,6 +125,72 @@ namespace Smart.Tests.BasicTests
         }
 
         /// <summary>
+        /// A generator level set through the program is read back unchanged from the device's block.
+        /// </summary>
+        [Fact]
+        public void GenLevelSet_ReadsBackFromTheDevicesBlock()
+        {
+            fx.EnsureLoggedIn();
+            GEN gen = fx.OnUI(() => (GEN)VertexCollectionManager.CurrentVertex.DspParamDic["GEN"][1]);
+            int level = fx.OnUI(() => gen.SignalGenAttr.Level.Value) == -1500 ? -1600 : -1500;
+            GEN read = new GEN();
+
+            fx.OnUI(() => gen.SignalGenAttr.Level.Value = level);
+
+            Assert.True(DeviceFixture.WaitUntil(() =>
+            {
+                byte[] block = fx.Device.State.Current.TopoFileData.VertexArray.First(v => v.PIndex == gen.CompileIndex).ProcrAttr.ToArray();
+                read.FillParams(ZenriLor.DataPack.ToStruct<ZenriLor.Topo_S.SignalGen_t>(block));
+                return read.SignalGenAttr.Level.Value == level;
+            }), "read back " + read.SignalGenAttr.Level.Value);
+        }
+
+        /// <summary>
+        /// A bypassed automixer stays bypassed when cloned or copied while a vertex is current.
+        /// </summary>
+        [Fact]
+        public void AutoMixerCloneAndCopy_KeepBypass()
+        {
+            fx.EnsureLoggedIn();
+            AutoMixer source = new AutoMixer();
+            source.Slope.Value = 200;
+            source.ChanList[0].Gain.Value = -600;
+            source.ByPass.Value = true;
+
+            AutoMixer clone = fx.OnUI(() => (AutoMixer)source.Clone());
+            AutoMixer copy = new AutoMixer();
+            fx.OnUI(() => copy.SetParamValue(source));
+
+            Assert.True(clone.ByPass.Value, "clone");
+            Assert.True(copy.ByPass.Value, "copy");
+        }
+
+        /// <summary>
+        /// Listeners of a finished topology download read the device's new topology in the vertex.
+        /// </summary>
+        [Fact]
+        public void TopologyDownloadFinished_ListenersSeeTheNewTopology()
+        {
+            fx.EnsureLoggedIn();
+            Inputter input = fx.OnUI(() => (Inputter)VertexCollectionManager.CurrentVertex.DspParamDic["InputSource"][5]);
+            bool mute = !fx.OnUI(() => input.Mute.Value);
+            fx.Device.State.SetVertex(new ZenriLor.ParmControl.cmd_data((uint)input.CompileIndex, (uint)ZenriLor.ParmControl.eInputCtlPara.IN_Mute, new[] { mute ? 1 : 0 }));
+            bool? seen = null;
+            EventHandler<NetEventArgs> read = (s, e) => seen = input.Mute.Value;
+            PresetManager.TopoDownLoaded += read;
+            try
+            {
+                Assert.NotNull(WaitFor(h => PresetManager.TopoDownLoaded += h, h => PresetManager.TopoDownLoaded -= h,
+                    () => PresetManager.currentPresetInfo.Download(255, 255, "")));
+            }
+            finally
+            {
+                PresetManager.TopoDownLoaded -= read;
+            }
+            Assert.Equal(mute, seen);
+        }
+
+        /// <summary>
         /// A device report that routes all inputs (input -1) to one output of the all-channel mixer
         /// reaches every input row of that output, the mixer having more inputs than outputs.
         /// </summary>
