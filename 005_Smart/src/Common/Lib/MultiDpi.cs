@@ -7,7 +7,7 @@ namespace Smart.Common.Lib
 {
     /// <summary>
     /// Shrinks control fonts on non-96 DPI screens, caching each control's first-seen font size by
-    /// Name so repeated calls scale from the original instead of compounding.
+    /// control so repeated calls scale from the original instead of compounding.
     /// </summary>
     public class MultiDpi
     {
@@ -24,52 +24,52 @@ namespace Smart.Common.Lib
         /// <summary>
         /// label控件字典
         /// </summary>
-        private static Dictionary<string, float> LabelDictionary = new Dictionary<string, float>();
+        private static Dictionary<Control, float> LabelDictionary = new Dictionary<Control, float>();
 
         /// <summary>
         /// ToolStrip控件字典
         /// </summary>
-        private static Dictionary<string, float> ToolStripDictionary = new Dictionary<string, float>();
+        private static Dictionary<Control, float> ToolStripDictionary = new Dictionary<Control, float>();
 
         /// <summary>
         /// UserControl控件字典
         /// </summary>
-        private static Dictionary<string, float> UserControlDictionary = new Dictionary<string, float>();
+        private static Dictionary<Control, float> UserControlDictionary = new Dictionary<Control, float>();
 
         /// <summary>
         /// Button控件字典
         /// </summary>
-        private static Dictionary<string, float> ButtonDictionary = new Dictionary<string, float>();
+        private static Dictionary<Control, float> ButtonDictionary = new Dictionary<Control, float>();
 
         /// <summary>
         /// CheckBox控件字典
         /// </summary>
-        private static Dictionary<string, float> CheckBoxDictionary = new Dictionary<string, float>();
+        private static Dictionary<Control, float> CheckBoxDictionary = new Dictionary<Control, float>();
 
         /// <summary>
         /// ComboBox控件字典
         /// </summary>
-        private static Dictionary<string, float> ComboBoxDictionary = new Dictionary<string, float>();
+        private static Dictionary<Control, float> ComboBoxDictionary = new Dictionary<Control, float>();
 
         /// <summary>
         /// RadioButton控件字典
         /// </summary>
-        private static Dictionary<string, float> RadioButtonDictionary = new Dictionary<string, float>();
+        private static Dictionary<Control, float> RadioButtonDictionary = new Dictionary<Control, float>();
 
         /// <summary>
         /// GroupBox控件字典
         /// </summary>
-        private static Dictionary<string, float> GroupBoxDictionary = new Dictionary<string, float>();
+        private static Dictionary<Control, float> GroupBoxDictionary = new Dictionary<Control, float>();
 
         /// <summary>
         /// ListView控件字典
         /// </summary>
-        private static Dictionary<string, float> ListViewDictionary = new Dictionary<string, float>();
+        private static Dictionary<Control, float> ListViewDictionary = new Dictionary<Control, float>();
 
         /// <summary>
         /// TreeView控件字典
         /// </summary>
-        private static Dictionary<string, float> TreeViewDictionary = new Dictionary<string, float>();
+        private static Dictionary<Control, float> TreeViewDictionary = new Dictionary<Control, float>();
 
         /// <summary>
         /// 当前dpi
@@ -101,71 +101,71 @@ namespace Smart.Common.Lib
             {
                 if (control is Label || control is TextBox)
                 {
-                    // Cache key is control.Name, so two controls of the same kind sharing a name
-                    // (or both unnamed) share one stored size, the first one recorded.
-                    if (LabelDictionary.Where(info => info.Key == control.Name).Count() == 0)
+                    // Cache key is the control itself, so controls sharing a name (or unnamed ones)
+                    // each keep their own first-recorded size.
+                    if (LabelDictionary.Where(info => info.Key == control).Count() == 0)
                     {
-                        LabelDictionary.Add(control.Name, control.Font.Size);
+                        LabelDictionary.Add(control, control.Font.Size);
                     }
                     // Size is original * 96 / current, so fonts shrink as DPI rises: 9pt at 120
                     // DPI becomes 9 * 96 / 120 = 7.2pt.
-                    control.Font = new Font(control.Font.FontFamily, LabelDictionary[control.Name] * defaultDpi / CurrentDpi, control.Font.Style);
+                    control.Font = new Font(control.Font.FontFamily, LabelDictionary[control] * defaultDpi / CurrentDpi, control.Font.Style);
                 }
                 else if (control is ToolStrip)
                 {
-                    if (ToolStripDictionary.Where(info => info.Key == control.Name).Count() == 0)
+                    if (ToolStripDictionary.Where(info => info.Key == control).Count() == 0)
                     {
-                        ToolStripDictionary.Add(control.Name, control.Font.Size);
+                        ToolStripDictionary.Add(control, control.Font.Size);
                     }
-                    control.Font = new Font(control.Font.FontFamily, ToolStripDictionary[control.Name] * defaultDpi / CurrentDpi, control.Font.Style);
+                    control.Font = new Font(control.Font.FontFamily, ToolStripDictionary[control] * defaultDpi / CurrentDpi, control.Font.Style);
                 }
                 else if (control is Button)
                 {
-                    if (ButtonDictionary.Where(info => info.Key == control.Name).Count() == 0)
+                    if (ButtonDictionary.Where(info => info.Key == control).Count() == 0)
                     {
-                        ButtonDictionary.Add(control.Name, control.Font.Size);
+                        ButtonDictionary.Add(control, control.Font.Size);
                     }
-                    control.Font = new Font(control.Font.FontFamily, ButtonDictionary[control.Name] * defaultDpi / CurrentDpi, control.Font.Style);
+                    control.Font = new Font(control.Font.FontFamily, ButtonDictionary[control] * defaultDpi / CurrentDpi, control.Font.Style);
                 }
                 else if (control is CheckBox)
                 {
-                    if (CheckBoxDictionary.Where(info => info.Key == control.Name).Count() == 0)
+                    if (CheckBoxDictionary.Where(info => info.Key == control).Count() == 0)
                     {
-                        CheckBoxDictionary.Add(control.Name, control.Font.Size);
+                        CheckBoxDictionary.Add(control, control.Font.Size);
                     }
-                    control.Font = new Font(control.Font.FontFamily, CheckBoxDictionary[control.Name] * defaultDpi / CurrentDpi, control.Font.Style);
+                    control.Font = new Font(control.Font.FontFamily, CheckBoxDictionary[control] * defaultDpi / CurrentDpi, control.Font.Style);
                 }
                 else if (control is ComboBox)
                 {
-                    if (ComboBoxDictionary.Where(info => info.Key == control.Name).Count() == 0)
+                    if (ComboBoxDictionary.Where(info => info.Key == control).Count() == 0)
                     {
-                        ComboBoxDictionary.Add(control.Name, control.Font.Size);
+                        ComboBoxDictionary.Add(control, control.Font.Size);
                     }
-                    control.Font = new Font(control.Font.FontFamily, ComboBoxDictionary[control.Name] * defaultDpi / CurrentDpi, control.Font.Style);
+                    control.Font = new Font(control.Font.FontFamily, ComboBoxDictionary[control] * defaultDpi / CurrentDpi, control.Font.Style);
                 }
                 else if (control is RadioButton)
                 {
-                    if (RadioButtonDictionary.Where(info =>  info.Key == control.Name).Count() == 0)
+                    if (RadioButtonDictionary.Where(info =>  info.Key == control).Count() == 0)
                     {
-                        RadioButtonDictionary.Add(control.Name, control.Font.Size);
+                        RadioButtonDictionary.Add(control, control.Font.Size);
                     }
-                    control.Font = new Font(control.Font.FontFamily, RadioButtonDictionary[control.Name] * defaultDpi / CurrentDpi, control.Font.Style);
+                    control.Font = new Font(control.Font.FontFamily, RadioButtonDictionary[control] * defaultDpi / CurrentDpi, control.Font.Style);
                 }
                 else if (control is ListView)
                 {
-                    if (ListViewDictionary.Where(info => info.Key == control.Name).Count() == 0)
+                    if (ListViewDictionary.Where(info => info.Key == control).Count() == 0)
                     {
-                        ListViewDictionary.Add(control.Name, control.Font.Size);
+                        ListViewDictionary.Add(control, control.Font.Size);
                     }
-                    control.Font = new Font(control.Font.FontFamily, ListViewDictionary[control.Name] * defaultDpi / CurrentDpi, control.Font.Style);
+                    control.Font = new Font(control.Font.FontFamily, ListViewDictionary[control] * defaultDpi / CurrentDpi, control.Font.Style);
                 }
                 else if (control is TreeView)
                 {
-                    if (TreeViewDictionary.Where(info => info.Key == control.Name).Count() == 0)
+                    if (TreeViewDictionary.Where(info => info.Key == control).Count() == 0)
                     {
-                        TreeViewDictionary.Add(control.Name, control.Font.Size);
+                        TreeViewDictionary.Add(control, control.Font.Size);
                     }
-                    control.Font = new Font(control.Font.FontFamily, TreeViewDictionary[control.Name] * defaultDpi / CurrentDpi, control.Font.Style);
+                    control.Font = new Font(control.Font.FontFamily, TreeViewDictionary[control] * defaultDpi / CurrentDpi, control.Font.Style);
                 }
 
                 // Recurses into children after scaling this control, so nested labels, buttons and
@@ -183,20 +183,20 @@ namespace Smart.Common.Lib
                 // own cache entry.
                 if (control is GroupBox)
                 {
-                    if (GroupBoxDictionary.Where(info => info.Key == control.Name).Count() == 0)
+                    if (GroupBoxDictionary.Where(info => info.Key == control).Count() == 0)
                     {
-                        GroupBoxDictionary.Add(control.Name, control.Font.Size);
+                        GroupBoxDictionary.Add(control, control.Font.Size);
                     }
-                    control.Font = new Font(control.Font.FontFamily, GroupBoxDictionary[control.Name] * defaultDpi / CurrentDpi, control.Font.Style);
+                    control.Font = new Font(control.Font.FontFamily, GroupBoxDictionary[control] * defaultDpi / CurrentDpi, control.Font.Style);
                 }
 
                 if (control is UserControl)
                 {
-                    if (UserControlDictionary.Where(info => info.Key == control.Name).Count() == 0)
+                    if (UserControlDictionary.Where(info => info.Key == control).Count() == 0)
                     {
-                        UserControlDictionary.Add(control.Name, control.Font.Size);
+                        UserControlDictionary.Add(control, control.Font.Size);
                     }
-                    control.Font = new Font(control.Font.FontFamily, UserControlDictionary[control.Name] * defaultDpi / CurrentDpi, control.Font.Style);
+                    control.Font = new Font(control.Font.FontFamily, UserControlDictionary[control] * defaultDpi / CurrentDpi, control.Font.Style);
                 }
             }
 
