@@ -38,5 +38,29 @@ namespace Smart.Tests.CommonTests
                 currentDpi.SetValue(null, 0f);
             }
         }
+
+        [Fact]
+        public void DrawHelper_DrawMark_HorizontalMarksStayInTheirRect()
+        {
+            using (var bitmap = new Bitmap(200, 30))
+            using (var g = Graphics.FromImage(bitmap))
+            using (var font = new Font(FontFamily.GenericSansSerif, 9f))
+            {
+                g.Clear(Color.White);
+                // The mark area starts 100 px in, right of a caption.
+                DrawHelper.DrawMark(g, new Rectangle(100, 0, 100, 30), new[] { "0", "5", "10" }, MarkAlign.Top, font, Color.Black);
+
+                int firstInked = -1;
+                for (int x = 0; x < bitmap.Width && firstInked < 0; x++)
+                {
+                    for (int y = 0; y < bitmap.Height; y++)
+                    {
+                        if (bitmap.GetPixel(x, y).R < 128) { firstInked = x; break; }
+                    }
+                }
+                // The first mark sits at the area's left edge.
+                Assert.InRange(firstInked, 100, 110);
+            }
+        }
     }
 }

@@ -454,9 +454,9 @@ namespace Smart.Common.Lib
                     //第一个不偏移
                     if (i == 0)
                     {
-                        // Horizontally the first mark is pinned to x=0 (not rect.X) and the last
+                        // Horizontally the first mark is pinned to the left edge and the last
                         // to the right edge so neither runs outside the area.
-                        pMark.X = 0;
+                        pMark.X = rect.X;
                     }
                     //最后一个需要偏移
                     else if (i == marks.Length - 1)
