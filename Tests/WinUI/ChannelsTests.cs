@@ -1,11 +1,13 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Smart.Basic;
 using Smart.Basic.Configuration;
 using Smart.Basic.DspParams;
+using Smart.WinUI.Configuration;
 using Smart.WinUI.Lib;
 using Smart.WinUI.Service;
 using Smart.WinUI.UserControls;
@@ -122,6 +124,35 @@ namespace Smart.Tests.WinUITests
             finally
             {
                 OpenDetail(DetailViewType.MainView, 0);
+            }
+        }
+
+        /// <summary>
+        /// The strips' layout file as the program writes it after a group with channels was hidden:
+        /// the group stays hidden when the file is read again.
+        /// </summary>
+        [Fact]
+        public void StripLayout_HiddenGroupWithChannels_StaysHiddenWhenRead()
+        {
+            string file = Path.GetTempFileName();
+            try
+            {
+                File.WriteAllText(file, "<ArrayOfInpOutpGroupConfigInfo><InpOutpGroupConfigInfo Version=\"8x8\"><ChanView ContainType=\"Input\" IsVisible=\"true\">"
+                    + "<Detail Index=\"8\" ChanOrGroupName=\"Group1\" ChanViewType=\"InputGroup\" ChanGroupType=\"Group\" IsVisible=\"false\" ChanIndex=\"1,3\" ID=\"16\" />"
+                    + "</ChanView></InpOutpGroupConfigInfo></ArrayOfInpOutpGroupConfigInfo>");
+                ChanViewDetail group = ConfigFile.ReadConfig<List<InpOutpGroupConfigInfo>>(file)[0].ChanViewList[0].ChanViewDetailList[0];
+                Assert.Equal(new[] { 1, 3 }, group.ChanIndex);
+                Assert.False(group.IsVisible);
+
+                // once in use (the layout attaches its handlers), a group that gets channels again shows
+                group.ChanIndexChanged += (sender, e) => { };
+                group.ChanIndexstr = "";
+                group.ChanIndexstr = "2";
+                Assert.True(group.IsVisible);
+            }
+            finally
+            {
+                File.Delete(file);
             }
         }
 

@@ -207,7 +207,9 @@ namespace Smart.WinUI.Configuration
                 if (chanIndex != value)
                 {
                     // For groups other than Chan, visibility follows the list: an empty list hides
-                    // the entry, and going from empty to non-empty shows it. A change between two
+                    // the entry, and going from empty to non-empty shows it once the entry is in
+                    // use (InpOutpGroupConfig attaches ChanIndexChanged after loading), so the
+                    // IsVisible read from XML before the list is kept. A change between two
                     // non-empty lists leaves visibility as it was.
                     if (ChanGroupType != GroupType.Chan)
                     {
@@ -215,7 +217,7 @@ namespace Smart.WinUI.Configuration
                         {
                             this.IsVisible = false;
                         }
-                        else if (value != null && chanIndex.Length ==0 && value.Length > 0)
+                        else if (value != null && chanIndex.Length ==0 && value.Length > 0 && myChanIndexPropertyChanged != null)
                         {
                             this.IsVisible = true;
                         }
