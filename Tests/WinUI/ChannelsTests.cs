@@ -128,6 +128,47 @@ namespace Smart.Tests.WinUITests
         }
 
         /// <summary>
+        /// The output matrix of a model with ducker and SPL: with the SPL output routed into AFC, ANS
+        /// or AEC, switching that block on takes the inputs routed into SPL out of the mix and keeps
+        /// those routed into ANS (only ANS itself takes them out).
+        /// </summary>
+        [Fact]
+        public void OutputMatrix_SplRoutedIntoAfcAnsOrAec_SwitchingItOnTakesTheSplInputsOut()
+        {
+            VersionModuleInfo module = BasicConfig.ModuleInfo;
+            try
+            {
+                BasicConfig.ModuleInfo = BasicConfig.ModuleConfig.VersionCfgs.First(v => v.VersionName == "SMART AVA 8x8");
+                OutputDetailView detail = Assert.IsType<OutputDetailView>(OpenDetail(DetailViewType.OutputDetailView, 1));
+                AllMixerViewData data = detail.Views.OfType<AllMixerView>().Single().AllMixerData;
+                int router = data.InANCrouter.Value;
+                data.InANCrouter.Value = 0;            // SPL routed
+                data.InANCMixerValues[0].Value = true; // input 1 into SPL
+                data.InANSMixerValues[1].Value = true; // input 2 into ANS
+                foreach (Tuple<NotifyValue<bool>, NotifyValue<bool>> block in new[] { Tuple.Create(data.AFCValue, data.InAFCMixerValues[17]),
+                    Tuple.Create(data.ANSValue, data.InANSMixerValues[17]), Tuple.Create(data.AECValue, data.InLocalAECMixerValues[17]) })
+                {
+                    data.MixerValues[0].Value = true;
+                    data.MixerValues[1].Value = true;
+                    block.Item2.Value = true; // SPL output into the block
+                    block.Item1.Value = true; // the block switched on in the matrix
+                    Assert.False(data.MixerValues[0].Value);
+                    Assert.Equal(block.Item1 != data.ANSValue, data.MixerValues[1].Value);
+                    block.Item1.Value = false;
+                    block.Item2.Value = false;
+                }
+                data.InANSMixerValues[1].Value = false;
+                data.InANCMixerValues[0].Value = false;
+                data.InANCrouter.Value = router;
+            }
+            finally
+            {
+                OpenDetail(DetailViewType.MainView, 0);
+                BasicConfig.ModuleInfo = module;
+            }
+        }
+
+        /// <summary>
         /// The strips' layout file as the program writes it after a group with channels was hidden:
         /// the group stays hidden when the file is read again.
         /// </summary>

@@ -163,7 +163,7 @@ namespace Smart.WinUI.View
                         }
                     }
                     // Entry 17 marks that the level control (SPL) output feeds AFC. The inputs are
-                    // checked against InANSMixerValues, and the route is checked against
+                    // checked against InANCMixerValues, and the route is checked against
                     // InANCrouter.
                     if (allMixerData.InAFCMixerValues[17].Value)
                     {
@@ -172,12 +172,12 @@ namespace Smart.WinUI.View
                             for (int i = 0; i < BasicConfig.ModuleInfo.InChnnNum; i++)
                             {
                                 index = ViewDataService.GetInputChan(i);
-                                if (allMixerData.InANSMixerValues[index].Value)
+                                if (allMixerData.InANCMixerValues[index].Value)
                                 {
                                     allMixerData.MixerValues[index].Value = false;
                                 }
                             }
-                            if (!allMixerData.InANSMixerValues.All(v => !v.Value))
+                            if (!allMixerData.InANCMixerValues.All(v => !v.Value))
                             {
                                 allMixerData.SPLValue.Value = false;
                             }
@@ -253,12 +253,12 @@ namespace Smart.WinUI.View
                             for (int i = 0; i < BasicConfig.ModuleInfo.InChnnNum; i++)
                             {
                                 index = ViewDataService.GetInputChan(i);
-                                if (allMixerData.InANSMixerValues[index].Value)
+                                if (allMixerData.InANCMixerValues[index].Value)
                                 {
                                     allMixerData.MixerValues[index].Value = false;
                                 }
                             }
-                            if (!allMixerData.InANSMixerValues.All(v => !v.Value))
+                            if (!allMixerData.InANCMixerValues.All(v => !v.Value))
                             {
                                 allMixerData.SPLValue.Value = false;
                             }
@@ -334,12 +334,12 @@ namespace Smart.WinUI.View
                             for (int i = 0; i < BasicConfig.ModuleInfo.InChnnNum; i++)
                             {
                                 index = ViewDataService.GetInputChan(i);
-                                if (allMixerData.InANSMixerValues[index].Value)
+                                if (allMixerData.InANCMixerValues[index].Value)
                                 {
                                     allMixerData.MixerValues[index].Value = false;
                                 }
                             }
-                            if (!allMixerData.InANSMixerValues.All(v => !v.Value))
+                            if (!allMixerData.InANCMixerValues.All(v => !v.Value))
                             {
                                 allMixerData.SPLValue.Value = false;
                             }

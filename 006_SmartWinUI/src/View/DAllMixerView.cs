@@ -91,13 +91,13 @@ namespace Smart.WinUI.View
                         {
                             for (int i = 0; i < BasicConfig.ModuleInfo.InChnnNum; i++)
                             {
-                                if (dallMixerData.InANSMixerValues[i].Value)   // 一个选中则将相同通道置否 SPL
+                                if (dallMixerData.InANCMixerValues[i].Value)   // 一个选中则将相同通道置否 SPL
                                 {
                                     dallMixerData.MixerValues[i].Value = false;
                                 }
                             }
 
-                            if (!dallMixerData.InANSMixerValues.All(v => !v.Value))  // 有一个选中则将SPL反选
+                            if (!dallMixerData.InANCMixerValues.All(v => !v.Value))  // 有一个选中则将SPL反选
                             {
                                 dallMixerData.SPLValue.Value = false;
                             }
@@ -187,13 +187,13 @@ namespace Smart.WinUI.View
                         {
                             for (int i = 0; i < BasicConfig.ModuleInfo.InChnnNum; i++)
                             {
-                                if (dallMixerData.InANSMixerValues[i].Value)   // 一个选中则将相同通道置否 SPL
+                                if (dallMixerData.InANCMixerValues[i].Value)   // 一个选中则将相同通道置否 SPL
                                 {
                                     dallMixerData.MixerValues[i].Value = false;
                                 }
                             }
 
-                            if (!dallMixerData.InANSMixerValues.All(v => !v.Value))  // 有一个选中则将SPL反选
+                            if (!dallMixerData.InANCMixerValues.All(v => !v.Value))  // 有一个选中则将SPL反选
                             {
                                 dallMixerData.SPLValue.Value = false;
                             }
@@ -278,13 +278,13 @@ namespace Smart.WinUI.View
                         {
                             for (int i = 0; i < BasicConfig.ModuleInfo.InChnnNum; i++)
                             {
-                                if (dallMixerData.InANSMixerValues[i].Value)   // 一个选中则将相同通道置否 ANS
+                                if (dallMixerData.InANCMixerValues[i].Value)   // 一个选中则将相同通道置否 SPL
                                 {
                                     dallMixerData.MixerValues[i].Value = false;
                                 }
                             }
 
-                            if (!dallMixerData.InANSMixerValues.All(v => !v.Value))  // 有一个选中则将SPL反选
+                            if (!dallMixerData.InANCMixerValues.All(v => !v.Value))  // 有一个选中则将SPL反选
                             {
                                 dallMixerData.SPLValue.Value = false;
                             }

@@ -786,12 +786,12 @@ namespace Smart.WinUI.View
                             {
                                 for (int i = 0; i < BasicConfig.ModuleInfo.InChnnNum; i++)
                                 {
-                                    if (this.dallMixerData.InANSMixerValues[i].Value)
+                                    if (this.dallMixerData.InANCMixerValues[i].Value)
                                     {
                                         this.dallMixerData.MixerValues[i].Value = false;
                                     }
                                 }
-                                if (!dallMixerData.InANSMixerValues.All(v => !v.Value))
+                                if (!dallMixerData.InANCMixerValues.All(v => !v.Value))
                                 {
                                     dallMixerData.SPLValue.Value = false;
                                 }
@@ -872,12 +872,12 @@ namespace Smart.WinUI.View
                             {
                                 for (int i = 0; i < BasicConfig.ModuleInfo.InChnnNum; i++)
                                 {
-                                    if (this.dallMixerData.InANSMixerValues[i].Value)
+                                    if (this.dallMixerData.InANCMixerValues[i].Value)
                                     {
                                         this.dallMixerData.MixerValues[i].Value = false;
                                     }
                                 }
-                                if (!dallMixerData.InANSMixerValues.All(v => !v.Value))
+                                if (!dallMixerData.InANCMixerValues.All(v => !v.Value))
                                 {
                                     dallMixerData.SPLValue.Value = false;
                                 }
@@ -952,12 +952,12 @@ namespace Smart.WinUI.View
                             {
                                 for (int i = 0; i < BasicConfig.ModuleInfo.InChnnNum; i++)
                                 {
-                                    if (this.dallMixerData.InANSMixerValues[i].Value)
+                                    if (this.dallMixerData.InANCMixerValues[i].Value)
                                     {
                                         this.dallMixerData.MixerValues[i].Value = false;
                                     }
                                 }
-                                if (!dallMixerData.InANSMixerValues.All(v => !v.Value))
+                                if (!dallMixerData.InANCMixerValues.All(v => !v.Value))
                                 {
                                     dallMixerData.SPLValue.Value = false;
                                 }
