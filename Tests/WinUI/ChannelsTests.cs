@@ -1,11 +1,13 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Smart.Basic;
 using Smart.Basic.Configuration;
 using Smart.Basic.DspParams;
+using Smart.WinUI.Configuration;
 using Smart.WinUI.Lib;
 using Smart.WinUI.Service;
 using Smart.WinUI.UserControls;
@@ -122,6 +124,76 @@ namespace Smart.Tests.WinUITests
             finally
             {
                 OpenDetail(DetailViewType.MainView, 0);
+            }
+        }
+
+        /// <summary>
+        /// The output matrix of a model with ducker and SPL: with the SPL output routed into AFC, ANS
+        /// or AEC, switching that block on takes the inputs routed into SPL out of the mix and keeps
+        /// those routed into ANS (only ANS itself takes them out).
+        /// </summary>
+        [Fact]
+        public void OutputMatrix_SplRoutedIntoAfcAnsOrAec_SwitchingItOnTakesTheSplInputsOut()
+        {
+            VersionModuleInfo module = BasicConfig.ModuleInfo;
+            try
+            {
+                BasicConfig.ModuleInfo = BasicConfig.ModuleConfig.VersionCfgs.First(v => v.VersionName == "SMART AVA 8x8");
+                OutputDetailView detail = Assert.IsType<OutputDetailView>(OpenDetail(DetailViewType.OutputDetailView, 1));
+                AllMixerViewData data = detail.Views.OfType<AllMixerView>().Single().AllMixerData;
+                int router = data.InANCrouter.Value;
+                data.InANCrouter.Value = 0;            // SPL routed
+                data.InANCMixerValues[0].Value = true; // input 1 into SPL
+                data.InANSMixerValues[1].Value = true; // input 2 into ANS
+                foreach (Tuple<NotifyValue<bool>, NotifyValue<bool>> block in new[] { Tuple.Create(data.AFCValue, data.InAFCMixerValues[17]),
+                    Tuple.Create(data.ANSValue, data.InANSMixerValues[17]), Tuple.Create(data.AECValue, data.InLocalAECMixerValues[17]) })
+                {
+                    data.MixerValues[0].Value = true;
+                    data.MixerValues[1].Value = true;
+                    block.Item2.Value = true; // SPL output into the block
+                    block.Item1.Value = true; // the block switched on in the matrix
+                    Assert.False(data.MixerValues[0].Value);
+                    Assert.Equal(block.Item1 != data.ANSValue, data.MixerValues[1].Value);
+                    block.Item1.Value = false;
+                    block.Item2.Value = false;
+                }
+                data.InANSMixerValues[1].Value = false;
+                data.InANCMixerValues[0].Value = false;
+                data.InANCrouter.Value = router;
+            }
+            finally
+            {
+                OpenDetail(DetailViewType.MainView, 0);
+                BasicConfig.ModuleInfo = module;
+            }
+        }
+
+        /// <summary>
+        /// The strips' layout file as the program writes it after a group with channels was hidden:
+        /// the group stays hidden when the file is read again.
+        /// </summary>
+        [Fact]
+        public void StripLayout_HiddenGroupWithChannels_StaysHiddenWhenRead()
+        {
+            string file = Path.GetTempFileName();
+            try
+            {
+                File.WriteAllText(file, "<ArrayOfInpOutpGroupConfigInfo><InpOutpGroupConfigInfo Version=\"8x8\"><ChanView ContainType=\"Input\" IsVisible=\"true\">"
+                    + "<Detail Index=\"8\" ChanOrGroupName=\"Group1\" ChanViewType=\"InputGroup\" ChanGroupType=\"Group\" IsVisible=\"false\" ChanIndex=\"1,3\" ID=\"16\" />"
+                    + "</ChanView></InpOutpGroupConfigInfo></ArrayOfInpOutpGroupConfigInfo>");
+                ChanViewDetail group = ConfigFile.ReadConfig<List<InpOutpGroupConfigInfo>>(file)[0].ChanViewList[0].ChanViewDetailList[0];
+                Assert.Equal(new[] { 1, 3 }, group.ChanIndex);
+                Assert.False(group.IsVisible);
+
+                // once in use (the layout attaches its handlers), a group that gets channels again shows
+                group.ChanIndexChanged += (sender, e) => { };
+                group.ChanIndexstr = "";
+                group.ChanIndexstr = "2";
+                Assert.True(group.IsVisible);
+            }
+            finally
+            {
+                File.Delete(file);
             }
         }
 
