@@ -215,6 +215,37 @@ namespace Smart.Tests.WinUITests
             }
         }
 
+        /// <summary>
+        /// The left view's record of a call it dialled and of a call it answered holds the call's number while
+        /// the call is on (the device completes the record when it ends).
+        /// </summary>
+        [Fact]
+        public void Telephone_LeftViewLogsTheNumberOfItsCall()
+        {
+            TelView view = ViewCollection.GetView<TelView>();
+            DeviceStub.PhoneLine line = fixture.Stub.State.Phone(0);
+            Action<string> press = name => { CheckedButton b = PagesProcessingTests.Field<CheckedButton>(view, name); b.Checked = true; b.Checked = false; };
+            Func<string, bool> opened = n => Device(() => line.CallLog.Any(l => l.Status == 0 && Encoding.ASCII.GetString(l.TelNumber).TrimEnd('\0') == n));
+            TelManager.CurrentTel.CloseAutoAccept();
+            TelManager.CurrentTel.GetLogList();
+            Assert.True(ShellFixture.Pump(() => !line.AutoAccept && TelManager.CurrentTel.LogInfos != null, 5000), "auto answer stays on or no call log");
+            ShellFixture.Pump(() => false, 1100); // a call starts in another second than the last one
+
+            PagesProcessingTests.Field<NotifyValue<string>>(view, "myTextBox_TelNumValue").Value = "24680";
+            press("checkedButton_Dial");
+            Assert.True(ShellFixture.Pump(() => opened("24680"), 5000), "the dialled call's record has not its number");
+            press("checkedButton_HangUp");
+            Assert.True(ShellFixture.Pump(() => TelManager.CurrentTel.Status == TelStatus.Free, 5000), "the left view did not hang up");
+            ShellFixture.Pump(() => false, 1100); // the next call starts in another second
+
+            fixture.Stub.Ring("13579");
+            Assert.True(ShellFixture.Pump(() => TelManager.CurrentTel.Status == TelStatus.Ring, 5000), "the call does not ring");
+            press("checkedButton_Accept");
+            Assert.True(ShellFixture.Pump(() => opened("13579"), 5000), "the answered call's record has not its number");
+            press("checkedButton_HangUp");
+            Assert.True(ShellFixture.Pump(() => TelManager.CurrentTel.Status == TelStatus.Free, 5000), "the left view did not hang up");
+        }
+
         [Fact]
         public void Dante_RouteChangeReachesTheDeviceAndIsReadBack()
         {

@@ -429,11 +429,16 @@ namespace Smart.WinUI.View
                     break;
 
                 case TelStatus.Ringing:
-                    if (e.obj != null)
+                    // A dialled call brings its number as text; an answered call keeps the number
+                    // its ring brought (InComing above).
+                    if (e.obj is string)
                     {
                         this.TelNum = ((object)e.obj).ToString().Trim(new char[1]);
                     }
-                    this.TelNum = "Null";
+                    else if (this.Action != eAction.Accepted)
+                    {
+                        this.TelNum = "Null";
+                    }
                     // The start time is taken only once per call; isSetStartTime is cleared again
                     // on UnHook and InComing, so the next call gets a fresh start record.
                     if (!this.isSetStartTime)
