@@ -246,6 +246,45 @@ namespace Smart.Tests.WinUITests
             Assert.True(ShellFixture.Pump(() => TelManager.CurrentTel.Status == TelStatus.Free, 5000), "the left view did not hang up");
         }
 
+        /// <summary>
+        /// Two calls the left view dialled end one after another at the far end (auto hang-up on): the view
+        /// closes each call's own record (status 1), so the phone view lists both.
+        /// </summary>
+        [Fact]
+        public void Telephone_CallsEndedAtTheFarEnd_EachRecordIsClosed()
+        {
+            TelView view = ViewCollection.GetView<TelView>();
+            DeviceStub.PhoneLine line = fixture.Stub.State.Phone(0);
+            Func<string, ushort[]> status = n => TelManager.CurrentTel.LogInfos.Where(l => Encoding.ASCII.GetString(l.TelNumber).TrimEnd('\0') == n).Select(l => l.Status).ToArray();
+            TelManager.CurrentTel.OpenAutoHang();
+            TelManager.CurrentTel.GetLogList();
+            Assert.True(ShellFixture.Pump(() => line.AutoHang && TelManager.CurrentTel.LogInfos != null, 5000), "auto hang-up stays off or no call log");
+            try
+            {
+                foreach (string number in new[] { "35001", "35002" })
+                {
+                    ShellFixture.Pump(() => false, 1100); // each call starts in another second
+                    PagesProcessingTests.Field<NotifyValue<string>>(view, "myTextBox_TelNumValue").Value = number;
+                    PagesProcessingTests.Field<CheckedButton>(view, "checkedButton_Dial").Checked = true;
+                    PagesProcessingTests.Field<CheckedButton>(view, "checkedButton_Dial").Checked = false;
+                    Assert.True(ShellFixture.Pump(() => status(number).SequenceEqual(new ushort[] { 0 }), 5000), "no open record of " + number);
+                    fixture.Stub.FarEndHangUp();
+                    Assert.True(ShellFixture.Pump(() => TelManager.CurrentTel.Status == TelStatus.Free, 5000), "the far end did not hang up");
+                }
+                ShellFixture.Pump(() => false, 500);
+                TelManager.CurrentTel.GetLogList();
+                Assert.True(ShellFixture.Pump(() => status("35001").SequenceEqual(new ushort[] { 1 }) && status("35002").SequenceEqual(new ushort[] { 1 }), 5000),
+                    "records (35001, 35002): " + string.Join(",", status("35001")) + "; " + string.Join(",", status("35002")));
+            }
+            finally
+            {
+                TelManager.CurrentTel.CloseAutoHang();
+                // a hang-up on the idle line clears the view's call action, as after a call it ended itself
+                PagesProcessingTests.Field<CheckedButton>(view, "checkedButton_HangUp").Checked = true;
+                PagesProcessingTests.Field<CheckedButton>(view, "checkedButton_HangUp").Checked = false;
+            }
+        }
+
         [Fact]
         public void Dante_RouteChangeReachesTheDeviceAndIsReadBack()
         {

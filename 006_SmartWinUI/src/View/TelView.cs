@@ -605,8 +605,8 @@ namespace Smart.WinUI.View
 
         /// <summary>
         /// Writes a call log record to the device. Status 0 creates a new record at the next index
-        /// with the start time; any other status reloads the first open start record and fills in
-        /// its duration. Nothing is written while disconnected, when no call action is recorded, or
+        /// with the start time; any other status reloads the first open start record, closes it and
+        /// fills in its duration. Nothing is written while disconnected, when no call action is recorded, or
         /// when no number is known.
         /// </summary>
         private void SetLog(ushort status)
@@ -634,6 +634,7 @@ namespace Smart.WinUI.View
                     // Duration in seconds from start to end; for example, a start of 1000 and an
                     // end of 1065 give 65.
                     logInfo.Interval = this.endTime - logInfo.StartTime;
+                    logInfo.Status = status;
                 }
                 TelManager.CurrentTel.WriteTelLog(logInfo, logInfo.LogNo);
             }
