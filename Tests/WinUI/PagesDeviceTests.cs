@@ -285,6 +285,41 @@ namespace Smart.Tests.WinUITests
             }
         }
 
+        /// <summary>
+        /// Log records 0, 1 and 2 are used and 1 is deleted: the next call the left view logs takes the free
+        /// record 1 and leaves record 2 as it was.
+        /// </summary>
+        [Fact]
+        public void Telephone_CallAfterAMiddleRecordIsDeleted_TakesTheFreeRecord()
+        {
+            TelView view = ViewCollection.GetView<TelView>();
+            TelParam tel = TelManager.CurrentTel;
+            DeviceStub.PhoneLine line = fixture.Stub.State.Phone(0);
+            Func<int, string> number = i => Encoding.ASCII.GetString(tel.LogInfos[i].TelNumber).TrimEnd('\0');
+            tel.CleanLog();
+            Assert.True(ShellFixture.Pump(() => tel.LogInfos != null && tel.LogInfos.Length > 3 && tel.LogInfos.All(l => l.TelNumber.All(b => b == 0)), 5000), "the call log is not cleared");
+            for (int i = 0; i < 3; i++)
+            {
+                byte[] digits = new byte[16];
+                Encoding.ASCII.GetBytes("4600" + i).CopyTo(digits, 0);
+                tel.WriteTelLog(new LogInfo_t { LogNo = i, StartTime = 1000u + (uint)i, Status = 1, InOrOut = 1, TelNumber = digits }, i);
+            }
+            Assert.True(ShellFixture.Pump(() => number(2) == "46002", 5000), "the records are not written");
+            tel.DeleteLog(1);
+            Assert.True(ShellFixture.Pump(() => number(1) == "", 5000), "record 1 is not deleted");
+            ShellFixture.Pump(() => false, 1100); // a call starts in another second than the last one
+
+            PagesProcessingTests.Field<NotifyValue<string>>(view, "myTextBox_TelNumValue").Value = "46100";
+            PagesProcessingTests.Field<CheckedButton>(view, "checkedButton_Dial").Checked = true;
+            PagesProcessingTests.Field<CheckedButton>(view, "checkedButton_Dial").Checked = false;
+            Assert.True(ShellFixture.Pump(() => line.Status == DeviceStub.PhoneLine.Connect && tel.LogInfos.Any(l => l.Status == 0 && l.TelNumber[0] != 0), 5000), "the call is not logged");
+            PagesProcessingTests.Field<CheckedButton>(view, "checkedButton_HangUp").Checked = true;
+            PagesProcessingTests.Field<CheckedButton>(view, "checkedButton_HangUp").Checked = false;
+            Assert.True(ShellFixture.Pump(() => line.Status == DeviceStub.PhoneLine.Free, 5000), "the left view did not hang up");
+            tel.GetLogList();
+            Assert.True(ShellFixture.Pump(() => number(1) == "46100" && number(2) == "46002", 5000), "records 1, 2: " + number(1) + ", " + number(2));
+        }
+
         [Fact]
         public void Dante_RouteChangeReachesTheDeviceAndIsReadBack()
         {

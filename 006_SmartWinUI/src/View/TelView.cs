@@ -604,7 +604,7 @@ namespace Smart.WinUI.View
         }
 
         /// <summary>
-        /// Writes a call log record to the device. Status 0 creates a new record at the next index
+        /// Writes a call log record to the device. Status 0 creates a new record at the first free index
         /// with the start time; any other status reloads the first open start record, closes it and
         /// fills in its duration. Nothing is written while disconnected, when no call action is recorded, or
         /// when no number is known.
@@ -616,8 +616,7 @@ namespace Smart.WinUI.View
                 LogInfo_t logInfo = default(LogInfo_t);
                 if (status == 0)
                 {
-                    // The new record goes into the slot right after the used ones, as counted by
-                    // GetLogIndex.
+                    // The new record goes into the first free slot, as found by GetLogIndex.
                     logInfo.LogNo = this.GetLogIndex();
                     logInfo.StartTime = this.StartTime;
                     logInfo.Status = status;
@@ -641,16 +640,16 @@ namespace Smart.WinUI.View
         }
 
         /// <summary>
-        /// Counts log entries whose number is not all padding; with 3 used entries the result is 3,
-        /// which SetLog uses as the next record index. Returns 0 when disconnected or when no log
-        /// is loaded.
+        /// The LogNo of the first free entry, whose number is all padding; with entries 0 and 2 used
+        /// the result is 1, which SetLog uses as the next record index. With no free entry it is the
+        /// number of entries. Returns 0 when disconnected or when no log is loaded.
         /// </summary>
         private int GetLogIndex()
         {
             int result = 0;
             if (DevManager.ConnState && TelManager.CurrentTel.LogInfos != null)
             {
-                result = TelManager.CurrentTel.LogInfos.Where(info => Encoding.UTF8.GetString(info.TelNumber).Trim(new char[1]) != "").Count();
+                result = TelManager.CurrentTel.LogInfos.Where(info => Encoding.UTF8.GetString(info.TelNumber).Trim(new char[1]) == "").Select(info => info.LogNo).DefaultIfEmpty(TelManager.CurrentTel.LogInfos.Length).Min();
             }
             return result;
         }
