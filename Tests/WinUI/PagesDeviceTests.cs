@@ -320,6 +320,28 @@ namespace Smart.Tests.WinUITests
             Assert.True(ShellFixture.Pump(() => number(1) == "46100" && number(2) == "46002", 5000), "records 1, 2: " + number(1) + ", " + number(2));
         }
 
+        /// <summary>
+        /// Backspace typed in the left view's number box deletes the digit before the caret.
+        /// </summary>
+        [Fact]
+        public void Telephone_BackspaceInTheNumberBox_DeletesADigit()
+        {
+            TelView view = ViewCollection.GetView<TelView>();
+            view.DevManager_DeviceLogin(null, null);
+            MyTextBox box = PagesProcessingTests.Field<MyTextBox>(view, "myTextBox_TelNum");
+            Assert.True(ShellFixture.Pump(() => box.Enabled, 5000), "the number box stays closed");
+            NotifyValue<string> number = PagesProcessingTests.Field<NotifyValue<string>>(view, "myTextBox_TelNumValue");
+            number.Value = "5678";
+            TextBox text = box.Controls.OfType<TextBox>().Single();
+            text.SelectionStart = 4;
+            // the key's messages as the keyboard sends them: key down, its character, key up
+            foreach (int[] key in new[] { new[] { 0x100, (int)Keys.Back }, new[] { 0x102, 8 }, new[] { 0x101, (int)Keys.Back } })
+            {
+                Call(text, "WndProc", Message.Create(text.Handle, key[0], (IntPtr)key[1], IntPtr.Zero));
+            }
+            Assert.True(ShellFixture.Pump(() => number.Value == "567", 3000), "the number is " + number.Value);
+        }
+
         [Fact]
         public void Dante_RouteChangeReachesTheDeviceAndIsReadBack()
         {

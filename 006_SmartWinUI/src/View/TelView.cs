@@ -1147,11 +1147,12 @@ namespace Smart.WinUI.View
         }
 
         /// <summary>
-        /// Only digits, '-', '*' and '#' reach the text box; any other key character is suppressed.
+        /// Only digits, '-', '*', '#' and Backspace reach the text box; any other key character is
+        /// suppressed.
         /// </summary>
         private void myTextBox_TelNum_uKeyPress(object sender, KeyPressEventArgs e)
         {
-            Regex regex = new Regex("^[0-9-*#]");
+            Regex regex = new Regex("^[0-9-*#\b]");
             if (!regex.IsMatch(String.Format("{0}", e.KeyChar)))
             {
                 e.Handled = true;
