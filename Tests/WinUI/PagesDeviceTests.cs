@@ -215,6 +215,133 @@ namespace Smart.Tests.WinUITests
             }
         }
 
+        /// <summary>
+        /// The left view's record of a call it dialled and of a call it answered holds the call's number while
+        /// the call is on (the device completes the record when it ends).
+        /// </summary>
+        [Fact]
+        public void Telephone_LeftViewLogsTheNumberOfItsCall()
+        {
+            TelView view = ViewCollection.GetView<TelView>();
+            DeviceStub.PhoneLine line = fixture.Stub.State.Phone(0);
+            Action<string> press = name => { CheckedButton b = PagesProcessingTests.Field<CheckedButton>(view, name); b.Checked = true; b.Checked = false; };
+            Func<string, bool> opened = n => Device(() => line.CallLog.Any(l => l.Status == 0 && Encoding.ASCII.GetString(l.TelNumber).TrimEnd('\0') == n));
+            TelManager.CurrentTel.CloseAutoAccept();
+            TelManager.CurrentTel.GetLogList();
+            Assert.True(ShellFixture.Pump(() => !line.AutoAccept && TelManager.CurrentTel.LogInfos != null, 5000), "auto answer stays on or no call log");
+            ShellFixture.Pump(() => false, 1100); // a call starts in another second than the last one
+
+            PagesProcessingTests.Field<NotifyValue<string>>(view, "myTextBox_TelNumValue").Value = "24680";
+            press("checkedButton_Dial");
+            Assert.True(ShellFixture.Pump(() => opened("24680"), 5000), "the dialled call's record has not its number");
+            press("checkedButton_HangUp");
+            Assert.True(ShellFixture.Pump(() => TelManager.CurrentTel.Status == TelStatus.Free, 5000), "the left view did not hang up");
+            ShellFixture.Pump(() => false, 1100); // the next call starts in another second
+
+            fixture.Stub.Ring("13579");
+            Assert.True(ShellFixture.Pump(() => TelManager.CurrentTel.Status == TelStatus.Ring, 5000), "the call does not ring");
+            press("checkedButton_Accept");
+            Assert.True(ShellFixture.Pump(() => opened("13579"), 5000), "the answered call's record has not its number");
+            press("checkedButton_HangUp");
+            Assert.True(ShellFixture.Pump(() => TelManager.CurrentTel.Status == TelStatus.Free, 5000), "the left view did not hang up");
+        }
+
+        /// <summary>
+        /// Two calls the left view dialled end one after another at the far end (auto hang-up on): the view
+        /// closes each call's own record (status 1), so the phone view lists both.
+        /// </summary>
+        [Fact]
+        public void Telephone_CallsEndedAtTheFarEnd_EachRecordIsClosed()
+        {
+            TelView view = ViewCollection.GetView<TelView>();
+            DeviceStub.PhoneLine line = fixture.Stub.State.Phone(0);
+            Func<string, ushort[]> status = n => TelManager.CurrentTel.LogInfos.Where(l => Encoding.ASCII.GetString(l.TelNumber).TrimEnd('\0') == n).Select(l => l.Status).ToArray();
+            TelManager.CurrentTel.OpenAutoHang();
+            TelManager.CurrentTel.GetLogList();
+            Assert.True(ShellFixture.Pump(() => line.AutoHang && TelManager.CurrentTel.LogInfos != null, 5000), "auto hang-up stays off or no call log");
+            try
+            {
+                foreach (string number in new[] { "35001", "35002" })
+                {
+                    ShellFixture.Pump(() => false, 1100); // each call starts in another second
+                    PagesProcessingTests.Field<NotifyValue<string>>(view, "myTextBox_TelNumValue").Value = number;
+                    PagesProcessingTests.Field<CheckedButton>(view, "checkedButton_Dial").Checked = true;
+                    PagesProcessingTests.Field<CheckedButton>(view, "checkedButton_Dial").Checked = false;
+                    Assert.True(ShellFixture.Pump(() => status(number).SequenceEqual(new ushort[] { 0 }), 5000), "no open record of " + number);
+                    fixture.Stub.FarEndHangUp();
+                    Assert.True(ShellFixture.Pump(() => TelManager.CurrentTel.Status == TelStatus.Free, 5000), "the far end did not hang up");
+                }
+                ShellFixture.Pump(() => false, 500);
+                TelManager.CurrentTel.GetLogList();
+                Assert.True(ShellFixture.Pump(() => status("35001").SequenceEqual(new ushort[] { 1 }) && status("35002").SequenceEqual(new ushort[] { 1 }), 5000),
+                    "records (35001, 35002): " + string.Join(",", status("35001")) + "; " + string.Join(",", status("35002")));
+            }
+            finally
+            {
+                TelManager.CurrentTel.CloseAutoHang();
+                // a hang-up on the idle line clears the view's call action, as after a call it ended itself
+                PagesProcessingTests.Field<CheckedButton>(view, "checkedButton_HangUp").Checked = true;
+                PagesProcessingTests.Field<CheckedButton>(view, "checkedButton_HangUp").Checked = false;
+            }
+        }
+
+        /// <summary>
+        /// Log records 0, 1 and 2 are used and 1 is deleted: the next call the left view logs takes the free
+        /// record 1 and leaves record 2 as it was.
+        /// </summary>
+        [Fact]
+        public void Telephone_CallAfterAMiddleRecordIsDeleted_TakesTheFreeRecord()
+        {
+            TelView view = ViewCollection.GetView<TelView>();
+            TelParam tel = TelManager.CurrentTel;
+            DeviceStub.PhoneLine line = fixture.Stub.State.Phone(0);
+            Func<int, string> number = i => Encoding.ASCII.GetString(tel.LogInfos[i].TelNumber).TrimEnd('\0');
+            tel.CleanLog();
+            Assert.True(ShellFixture.Pump(() => tel.LogInfos != null && tel.LogInfos.Length > 3 && tel.LogInfos.All(l => l.TelNumber.All(b => b == 0)), 5000), "the call log is not cleared");
+            for (int i = 0; i < 3; i++)
+            {
+                byte[] digits = new byte[16];
+                Encoding.ASCII.GetBytes("4600" + i).CopyTo(digits, 0);
+                tel.WriteTelLog(new LogInfo_t { LogNo = i, StartTime = 1000u + (uint)i, Status = 1, InOrOut = 1, TelNumber = digits }, i);
+            }
+            Assert.True(ShellFixture.Pump(() => number(2) == "46002", 5000), "the records are not written");
+            tel.DeleteLog(1);
+            Assert.True(ShellFixture.Pump(() => number(1) == "", 5000), "record 1 is not deleted");
+            ShellFixture.Pump(() => false, 1100); // a call starts in another second than the last one
+
+            PagesProcessingTests.Field<NotifyValue<string>>(view, "myTextBox_TelNumValue").Value = "46100";
+            PagesProcessingTests.Field<CheckedButton>(view, "checkedButton_Dial").Checked = true;
+            PagesProcessingTests.Field<CheckedButton>(view, "checkedButton_Dial").Checked = false;
+            Assert.True(ShellFixture.Pump(() => line.Status == DeviceStub.PhoneLine.Connect && tel.LogInfos.Any(l => l.Status == 0 && l.TelNumber[0] != 0), 5000), "the call is not logged");
+            PagesProcessingTests.Field<CheckedButton>(view, "checkedButton_HangUp").Checked = true;
+            PagesProcessingTests.Field<CheckedButton>(view, "checkedButton_HangUp").Checked = false;
+            Assert.True(ShellFixture.Pump(() => line.Status == DeviceStub.PhoneLine.Free, 5000), "the left view did not hang up");
+            tel.GetLogList();
+            Assert.True(ShellFixture.Pump(() => number(1) == "46100" && number(2) == "46002", 5000), "records 1, 2: " + number(1) + ", " + number(2));
+        }
+
+        /// <summary>
+        /// Backspace typed in the left view's number box deletes the digit before the caret.
+        /// </summary>
+        [Fact]
+        public void Telephone_BackspaceInTheNumberBox_DeletesADigit()
+        {
+            TelView view = ViewCollection.GetView<TelView>();
+            view.DevManager_DeviceLogin(null, null);
+            MyTextBox box = PagesProcessingTests.Field<MyTextBox>(view, "myTextBox_TelNum");
+            Assert.True(ShellFixture.Pump(() => box.Enabled, 5000), "the number box stays closed");
+            NotifyValue<string> number = PagesProcessingTests.Field<NotifyValue<string>>(view, "myTextBox_TelNumValue");
+            number.Value = "5678";
+            TextBox text = box.Controls.OfType<TextBox>().Single();
+            text.SelectionStart = 4;
+            // the key's messages as the keyboard sends them: key down, its character, key up
+            foreach (int[] key in new[] { new[] { 0x100, (int)Keys.Back }, new[] { 0x102, 8 }, new[] { 0x101, (int)Keys.Back } })
+            {
+                Call(text, "WndProc", Message.Create(text.Handle, key[0], (IntPtr)key[1], IntPtr.Zero));
+            }
+            Assert.True(ShellFixture.Pump(() => number.Value == "567", 3000), "the number is " + number.Value);
+        }
+
         [Fact]
         public void Dante_RouteChangeReachesTheDeviceAndIsReadBack()
         {

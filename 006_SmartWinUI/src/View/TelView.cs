@@ -429,11 +429,16 @@ namespace Smart.WinUI.View
                     break;
 
                 case TelStatus.Ringing:
-                    if (e.obj != null)
+                    // A dialled call brings its number as text; an answered call keeps the number
+                    // its ring brought (InComing above).
+                    if (e.obj is string)
                     {
                         this.TelNum = ((object)e.obj).ToString().Trim(new char[1]);
                     }
-                    this.TelNum = "Null";
+                    else if (this.Action != eAction.Accepted)
+                    {
+                        this.TelNum = "Null";
+                    }
                     // The start time is taken only once per call; isSetStartTime is cleared again
                     // on UnHook and InComing, so the next call gets a fresh start record.
                     if (!this.isSetStartTime)
@@ -599,9 +604,9 @@ namespace Smart.WinUI.View
         }
 
         /// <summary>
-        /// Writes a call log record to the device. Status 0 creates a new record at the next index
-        /// with the start time; any other status reloads the first open start record and fills in
-        /// its duration. Nothing is written while disconnected, when no call action is recorded, or
+        /// Writes a call log record to the device. Status 0 creates a new record at the first free index
+        /// with the start time; any other status reloads the first open start record, closes it and
+        /// fills in its duration. Nothing is written while disconnected, when no call action is recorded, or
         /// when no number is known.
         /// </summary>
         private void SetLog(ushort status)
@@ -611,8 +616,7 @@ namespace Smart.WinUI.View
                 LogInfo_t logInfo = default(LogInfo_t);
                 if (status == 0)
                 {
-                    // The new record goes into the slot right after the used ones, as counted by
-                    // GetLogIndex.
+                    // The new record goes into the first free slot, as found by GetLogIndex.
                     logInfo.LogNo = this.GetLogIndex();
                     logInfo.StartTime = this.StartTime;
                     logInfo.Status = status;
@@ -629,22 +633,23 @@ namespace Smart.WinUI.View
                     // Duration in seconds from start to end; for example, a start of 1000 and an
                     // end of 1065 give 65.
                     logInfo.Interval = this.endTime - logInfo.StartTime;
+                    logInfo.Status = status;
                 }
                 TelManager.CurrentTel.WriteTelLog(logInfo, logInfo.LogNo);
             }
         }
 
         /// <summary>
-        /// Counts log entries whose number is not all padding; with 3 used entries the result is 3,
-        /// which SetLog uses as the next record index. Returns 0 when disconnected or when no log
-        /// is loaded.
+        /// The LogNo of the first free entry, whose number is all padding; with entries 0 and 2 used
+        /// the result is 1, which SetLog uses as the next record index. With no free entry it is the
+        /// number of entries. Returns 0 when disconnected or when no log is loaded.
         /// </summary>
         private int GetLogIndex()
         {
             int result = 0;
             if (DevManager.ConnState && TelManager.CurrentTel.LogInfos != null)
             {
-                result = TelManager.CurrentTel.LogInfos.Where(info => Encoding.UTF8.GetString(info.TelNumber).Trim(new char[1]) != "").Count();
+                result = TelManager.CurrentTel.LogInfos.Where(info => Encoding.UTF8.GetString(info.TelNumber).Trim(new char[1]) == "").Select(info => info.LogNo).DefaultIfEmpty(TelManager.CurrentTel.LogInfos.Length).Min();
             }
             return result;
         }
@@ -1142,11 +1147,12 @@ namespace Smart.WinUI.View
         }
 
         /// <summary>
-        /// Only digits, '-', '*' and '#' reach the text box; any other key character is suppressed.
+        /// Only digits, '-', '*', '#' and Backspace reach the text box; any other key character is
+        /// suppressed.
         /// </summary>
         private void myTextBox_TelNum_uKeyPress(object sender, KeyPressEventArgs e)
         {
-            Regex regex = new Regex("^[0-9-*#]");
+            Regex regex = new Regex("^[0-9-*#\b]");
             if (!regex.IsMatch(String.Format("{0}", e.KeyChar)))
             {
                 e.Handled = true;
